@@ -1,0 +1,865 @@
+using App.Gui;
+using App.Interop;
+using AppState;
+using AutoPec;
+using Curves;
+using Frames.Control;
+using Leadtools.Multimedia;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using ns1;
+using ns10;
+using ns12;
+using ns13;
+using ns9;
+using System;
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace PEMProV3
+{
+	public sealed partial class frmMain : Form
+	{
+		private void method_118()
+		{
+			try
+			{
+				this.calibrationData.vmethod_0();
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception ex2 = ex;
+				ProjectData.ClearProjectError();
+			}
+			this.method_119();
+		}
+
+		private void method_119()
+		{
+			if (base.InvokeRequired)
+			{
+				this.Invoke(new MethodInvoker(this.method_119), new object[0]);
+				return;
+			}
+			try
+			{
+				this.calibrationData.PercentComplete -= new CalibrationData.PercentCompleteHandler(this.ReportMountReadProgress);
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception ex2 = ex;
+				ProjectData.ClearProjectError();
+			}
+			AppHelpers.smethod_173();
+			this.btnApFromMount.Text = "From Mount";
+			this.btnApToMount.Enabled = true;
+			this.btnApToFile1.Enabled = true;
+			this.btnApPeSmooth.Enabled = true;
+			this.btnApPeInvert.Enabled = true;
+			this.btnApPeShiftLeft.Enabled = true;
+			this.btnApPeShiftRight.Enabled = true;
+			this.btnApPeScale.Enabled = true;
+			this.btnApPeClear.Enabled = true;
+			this.btnApRemoveDrift.Enabled = true;
+			this.btnApPeReverse.Enabled = true;
+			this.method_120();
+			this.m_Graph.Refresh();
+			AppHelpers.smethod_168(this);
+		}
+
+		private void method_123(object sender, EventArgs e)
+		{
+			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
+			{
+				AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				return;
+			}
+			AppHelpers.smethod_874(false, this);
+			AppHelpers.smethod_794(this.calibrationData);
+			this.m_Graph.Refresh();
+			this.method_120();
+			AppHelpers.smethod_874(true, this);
+		}
+
+		private void method_124(object sender, EventArgs e)
+		{
+			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
+			{
+				AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				return;
+			}
+			AppHelpers.smethod_874(false, this);
+			this.calibrationData.vmethod_6((int)Math.Round(checked(this.nudApPeShift.Value)));
+			this.m_Graph.Refresh();
+			this.method_120();
+			AppHelpers.smethod_874(true, this);
+		}
+
+		private void method_125(object sender, EventArgs e)
+		{
+			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
+			{
+				AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				return;
+			}
+			AppHelpers.smethod_874(false, this);
+			this.calibrationData.vmethod_5((int)Math.Round(checked(this.nudApPeShift.Value)));
+			this.m_Graph.Refresh();
+			this.method_120();
+			AppHelpers.smethod_874(true, this);
+		}
+
+		private void method_126(object sender, EventArgs e)
+		{
+			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
+			{
+				AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				return;
+			}
+			AppHelpers.smethod_874(false, this);
+			this.calibrationData.vmethod_7();
+			this.m_Graph.Refresh();
+			this.method_120();
+			AppHelpers.smethod_874(true, this);
+		}
+
+		private void method_127(object sender, EventArgs e)
+		{
+			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
+			{
+				AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				return;
+			}
+			AppHelpers.smethod_874(false, this);
+			this.calibrationData.vmethod_8(this.nudApPeScale.Value);
+			this.m_Graph.Refresh();
+			this.method_120();
+			AppHelpers.smethod_874(true, this);
+		}
+
+		private void method_128(object sender, EventArgs e)
+		{
+			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
+			{
+				AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				return;
+			}
+			AppHelpers.smethod_874(false, this);
+			this.calibrationData.vmethod_9();
+			this.m_Graph.Refresh();
+			this.method_120();
+			AppHelpers.smethod_874(true, this);
+		}
+
+		private void method_129(object sender, EventArgs e)
+		{
+			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
+			{
+				AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				return;
+			}
+			AppHelpers.smethod_874(false, this);
+			AppHelpers.smethod_479(this.calibrationData);
+			this.m_Graph.Refresh();
+			this.method_120();
+			AppHelpers.smethod_874(true, this);
+		}
+
+		internal frmPopupData _dataPopup
+		{
+			get
+			{
+				return this.frmPopupData_0;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			private set
+			{
+				FormClosingEventHandler value2 = new FormClosingEventHandler(this.OnDataPopupClosing);
+				frmPopupData frmPopupData = this.frmPopupData_0;
+				if (frmPopupData != null)
+				{
+					frmPopupData.FormClosing -= value2;
+				}
+				this.frmPopupData_0 = value;
+				frmPopupData = this.frmPopupData_0;
+				if (frmPopupData != null)
+				{
+					frmPopupData.FormClosing += value2;
+				}
+			}
+		}
+
+		private void method_133(object sender, EventArgs e)
+		{
+			this.point_1.X = -1;
+			this.point_1.Y = -1;
+			this.lblCursorX.Text = "";
+			this.lblCursorY.Text = "";
+			this.m_Graph.Refresh();
+			if (this._dataPopup == null)
+			{
+				return;
+			}
+			this._dataPopup.Visible = false;
+			this._dataPopup.MakeVisible = false;
+		}
+
+		private void method_136(int percent)
+		{
+			if (base.InvokeRequired)
+			{
+				this.Invoke(new PercentProgressHandler(this.method_136), new object[]
+				{
+					percent
+				});
+				return;
+			}
+			this.m_Graph.Refresh();
+			AppHelpers.smethod_585("Please wait..." + Constants.vbCrLf + Constants.vbCrLf + "Writing to mount. " + Conversions.ToString(percent) + "%");
+			Application.DoEvents();
+		}
+
+		private void method_137()
+		{
+			try
+			{
+				this.calibrationData.vmethod_1();
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception ex2 = ex;
+				ProjectData.ClearProjectError();
+			}
+			this.method_138();
+		}
+
+		private void method_140(object sender, EventArgs e)
+		{
+			About about = new About();
+			about.TopMost = true;
+			about.ShowDialog();
+		}
+
+		private void method_141(object sender, EventArgs e)
+		{
+		}
+
+		private void method_144(object sender, EventArgs e)
+		{
+			this.tbxCurve1File.Text = "";
+			this.tbxCurve1File.Tag = "";
+			AppHelpers.smethod_265(this.calibrationFrames[0]);
+			this.m_Graph.Refresh();
+			this.btnClearCurve1.Enabled = false;
+			this.btnInfoCurve1.Enabled = false;
+			this.btnInvertCurve1.Enabled = false;
+			this.btnReverseCurve1.Enabled = false;
+			AppHelpers.smethod_477(this);
+			AppHelpers.smethod_209(false, this);
+		}
+
+		private void method_145(object sender, EventArgs e)
+		{
+			this.tbxCurve2File.Text = "";
+			this.tbxCurve2File.Tag = "";
+			AppHelpers.smethod_265(this.calibrationFrames[1]);
+			this.m_Graph.Refresh();
+			this.btnClearCurve2.Enabled = false;
+			this.btnInfoCurve2.Enabled = false;
+			this.btnInvertCurve2.Enabled = false;
+			this.btnReverseCurve2.Enabled = false;
+			AppHelpers.smethod_477(this);
+			AppHelpers.smethod_209(false, this);
+		}
+
+		private void method_146(object sender, EventArgs e)
+		{
+			if (this.chkShowFullFilename.Checked)
+			{
+				this.tbxCurve1File.Text = Conversions.ToString(this.tbxCurve1File.Tag);
+				this.tbxCurve2File.Text = Conversions.ToString(this.tbxCurve2File.Tag);
+			}
+			else
+			{
+				this.tbxCurve1File.Text = AppHelpers.smethod_1044(Conversions.ToString(this.tbxCurve1File.Tag), this);
+				this.tbxCurve2File.Text = AppHelpers.smethod_1044(Conversions.ToString(this.tbxCurve2File.Tag), this);
+			}
+		}
+
+		private void method_147(object sender, EventArgs e)
+		{
+			if (this.cbxShiftCurve.SelectedIndex < 0 || this.cbxShiftCurve.SelectedIndex > 2)
+			{
+				AppHelpers.smethod_234(this, "No valid curve selected", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				return;
+			}
+			AppHelpers.smethod_918(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex], checked(-(int)Math.Round(this.nudCurveShiftIncrement.Value)));
+			this.tbxCurveOffset.Text = ApplicationState.smethod_4(AppHelpers.smethod_200(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex]), "0");
+			AppHelpers.smethod_209(false, this);
+		}
+
+		private void method_148(object sender, EventArgs e)
+		{
+			if (this.cbxShiftCurve.SelectedIndex < 0 || this.cbxShiftCurve.SelectedIndex > 2)
+			{
+				AppHelpers.smethod_234(this, "No valid curve selected", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				return;
+			}
+			AppHelpers.smethod_918(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex], (int)Math.Round(this.nudCurveShiftIncrement.Value));
+			this.tbxCurveOffset.Text = ApplicationState.smethod_4(AppHelpers.smethod_200(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex]), "0");
+			AppHelpers.smethod_209(false, this);
+		}
+
+		private void method_149(object sender, EventArgs e)
+		{
+			this.ratioNumerator = new decimal(this.nudRefineScaleRedCurve.Value);
+			AppHelpers.smethod_209(false, this);
+		}
+
+		private void method_150(object sender, EventArgs e)
+		{
+			this.ratioDenominator = new decimal(this.nudRefineScaleBlueCurve.Value);
+			AppHelpers.smethod_209(false, this);
+		}
+
+		private void method_151(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_209(false, this);
+		}
+
+		private void method_152(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_209(false, this);
+		}
+
+		private void method_153(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_477(this);
+		}
+
+		private void method_154(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_477(this);
+		}
+
+		private void method_155(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_477(this);
+		}
+
+		private void method_156(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_1348(this, false);
+		}
+
+		private void method_157(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_209(false, this);
+		}
+
+		private void method_160(object sender, EventArgs e)
+		{
+			CurveInfo curveInfo = new CurveInfo(Conversions.ToString(this.tbxCurve1File.Tag), false);
+			AppHelpers.smethod_531(curveInfo, this.calibrationFrames[0]);
+			curveInfo.ShowDialog(this);
+		}
+
+		private void method_161(object sender, EventArgs e)
+		{
+			CurveInfo curveInfo = new CurveInfo(Conversions.ToString(this.tbxCurve2File.Tag), false);
+			AppHelpers.smethod_531(curveInfo, this.calibrationFrames[1]);
+			curveInfo.ShowDialog(this);
+		}
+
+		private void method_162(object sender, EventArgs e)
+		{
+			this.m_Graph.Refresh();
+		}
+
+		private void method_163(object sender, EventArgs e)
+		{
+			Register register = new Register();
+			register.StartPosition = FormStartPosition.CenterParent;
+			register.ShowDialog(this);
+			AppHelpers.smethod_93();
+		}
+
+		private void method_164(object sender, EventArgs e)
+		{
+			if (this.mnuKeepOnTop.Checked)
+			{
+				this.mnuKeepOnTop.Checked = false;
+			}
+			else
+			{
+				this.mnuKeepOnTop.Checked = true;
+			}
+			base.TopMost = this.mnuKeepOnTop.Checked;
+			Interaction.SaveSetting("PEMProV3", "Settings", "OnTop", Conversions.ToString(this.mnuKeepOnTop.Checked));
+		}
+
+		private void method_166(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_736(this);
+			this.PlaybackTimer.Interval = (int)Math.Round(this.exposureSeconds * 1000.0);
+			AppHelpers.smethod_1322(this, "Program Mount");
+			this.m_Graph.Refresh();
+		}
+
+		private void method_167(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_502(this);
+		}
+
+		private void method_169(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_802(this.calibrationFrames[0]);
+			AppHelpers.smethod_209(false, this);
+		}
+
+		private void method_170(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_802(this.calibrationFrames[1]);
+			AppHelpers.smethod_209(false, this);
+		}
+
+		private void method_171(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_917(this.calibrationFrames[0]);
+			AppHelpers.smethod_209(false, this);
+		}
+
+		private void method_172(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_917(this.calibrationFrames[1]);
+			AppHelpers.smethod_209(false, this);
+		}
+
+		private void method_173(object sender, EventArgs e)
+		{
+			if (this.mnuCalibrateImages.Checked)
+			{
+				this.mnuCalibrateImages.Checked = false;
+			}
+			else
+			{
+				this.mnuCalibrateImages.Checked = true;
+			}
+			Interaction.SaveSetting("PEMProV3", "Settings", "CalibrateImages", Conversions.ToString(this.mnuCalibrateImages.Checked));
+		}
+
+		private void method_174(object sender, EventArgs e)
+		{
+			try
+			{
+				Help.ShowHelp(this, AppHelpers.smethod_368() + "\\" + this.helpFileName);
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception ex2 = ex;
+				AppHelpers.smethod_234(this, "Unable to open " + this.helpFileName, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		private void method_175(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_330(this);
+		}
+
+		private void method_176(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_330(this);
+		}
+
+		private void method_177(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_330(this);
+		}
+
+		private void method_179(object sender, EventArgs e)
+		{
+			if (this.mnuDisconnectScopeOnDisconnect.Checked)
+			{
+				this.mnuDisconnectScopeOnDisconnect.Checked = false;
+			}
+			else
+			{
+				this.mnuDisconnectScopeOnDisconnect.Checked = true;
+			}
+			Interaction.SaveSetting("PEMProV3", "Settings", "DisconnectScopeOnDisconnect", Conversions.ToString(this.mnuDisconnectScopeOnDisconnect.Checked));
+		}
+
+		private void method_180(object sender, EventArgs e)
+		{
+			if (this.mnuDisconnectCameraOnDisconnect.Checked)
+			{
+				this.mnuDisconnectCameraOnDisconnect.Checked = false;
+			}
+			else
+			{
+				this.mnuDisconnectCameraOnDisconnect.Checked = true;
+			}
+			Interaction.SaveSetting("PEMProV3", "Settings", "DisconnectCameraOnDisconnect", Conversions.ToString(this.mnuDisconnectCameraOnDisconnect.Checked));
+		}
+
+		private void method_181(object sender, EventArgs e)
+		{
+			if (this.mnuDisableFundAutoFind.Checked)
+			{
+				this.mnuDisableFundAutoFind.Checked = false;
+			}
+			else
+			{
+				this.mnuDisableFundAutoFind.Checked = true;
+			}
+			Interaction.SaveSetting("PEMProV3", "Settings", "DisableFundAutoFind", Conversions.ToString(this.mnuDisableFundAutoFind.Checked));
+		}
+
+		private void method_182(object sender, EventArgs e)
+		{
+			if (this.mnuSaveCapturedImages.Checked)
+			{
+				this.mnuSaveCapturedImages.Checked = false;
+			}
+			else
+			{
+				this.mnuSaveCapturedImages.Checked = true;
+			}
+			Interaction.SaveSetting("PEMProV3", "Settings", "SaveCapturedImages", Conversions.ToString(this.mnuSaveCapturedImages.Checked));
+		}
+
+		internal frmMainSimulator m_frmPecSim
+		{
+			get
+			{
+				return this.frmMainSimulator_0;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				FormClosingEventHandler value2 = new FormClosingEventHandler(this.method_183);
+				frmMainSimulator.PecStateChangedHandler value3 = new frmMainSimulator.PecStateChangedHandler(this.method_184);
+				frmMainSimulator frmMainSimulator = this.frmMainSimulator_0;
+				if (frmMainSimulator != null)
+				{
+					frmMainSimulator.FormClosing -= value2;
+					frmMainSimulator.PecStateChangedEvent -= value3;
+				}
+				this.frmMainSimulator_0 = value;
+				frmMainSimulator = this.frmMainSimulator_0;
+				if (frmMainSimulator != null)
+				{
+					frmMainSimulator.FormClosing += value2;
+					frmMainSimulator.PecStateChangedEvent += value3;
+				}
+			}
+		}
+
+		private void method_184(int state)
+		{
+			AppHelpers.smethod_1436(this, (MountType)state);
+		}
+
+		private void method_185(object sender, EventArgs e)
+		{
+			ParamountWizard paramountWizard = new ParamountWizard();
+			if (ApplicationState.paramountWizard_0 == null)
+			{
+				ApplicationState.paramountWizard_0 = new ParamountWizard();
+			}
+			ApplicationState.paramountWizard_0.OnCloseEvent += new ParamountWizard.WizardCloseHandler(this.method_186);
+			ApplicationState.paramountWizard_0.Show();
+			ApplicationState.paramountWizard_0.WindowState = FormWindowState.Normal;
+		}
+
+		private void method_186()
+		{
+			if (base.InvokeRequired)
+			{
+				AppHelpers.smethod_234(this, "Invoke here!", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+			}
+			ApplicationState.paramountWizard_0.OnCloseEvent -= new ParamountWizard.WizardCloseHandler(this.method_186);
+			AppHelpers.smethod_1322(this, "Analyze");
+			this.method_206();
+		}
+
+		internal frmAutoPecControl _frmAutoPecControl
+		{
+			get
+			{
+				return this.frmAutoPecControl_0;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				FormClosingEventHandler value2 = new FormClosingEventHandler(this.method_586);
+				frmAutoPecControl frmAutoPecControl = this.frmAutoPecControl_0;
+				if (frmAutoPecControl != null)
+				{
+					frmAutoPecControl.FormClosing -= value2;
+				}
+				this.frmAutoPecControl_0 = value;
+				frmAutoPecControl = this.frmAutoPecControl_0;
+				if (frmAutoPecControl != null)
+				{
+					frmAutoPecControl.FormClosing += value2;
+				}
+			}
+		}
+
+		private void method_187(object sender, EventArgs e)
+		{
+			if (this.isReady)
+			{
+				this.btnStartAutoPec.Text = "&Start";
+				this.isReady = false;
+				AppHelpers.smethod_991(this);
+				return;
+			}
+			this.btnStartAutoPec.Text = "&Stop";
+			this.isReady = true;
+			AppHelpers.smethod_762(this);
+		}
+
+		private void method_190(object sender, EventArgs e)
+		{
+			WormPeriodCalculator wormPeriodCalculator = new WormPeriodCalculator();
+			wormPeriodCalculator.ShowDialog();
+		}
+
+		private void method_191(object sender, EventArgs e)
+		{
+			this.Close();
+		}
+
+		private void method_192(object sender, EventArgs e)
+		{
+			SettingsSummary settingsSummary = new SettingsSummary();
+			settingsSummary.ShowDialog();
+		}
+
+		private void method_193(object sender, EventArgs e)
+		{
+			if (this.settingsLoaded)
+			{
+				Interaction.SaveSetting("PEMProV3", "Settings", "AutoGuiderRaAxis", Conversions.ToString(this.cbxAutoGuiderAxis.SelectedIndex));
+			}
+		}
+
+		private void method_194(object sender, EventArgs e)
+		{
+			if (this.pointCount <= 0 && this.trialCount <= 0)
+			{
+				return;
+			}
+			this.startIndex = -1;
+			this.endIndex = -1;
+			this.btnOffsetMinus.Enabled = false;
+			this.btnOffsetPlus.Enabled = true;
+			this.lblMatchCycles.Text = "All Cycles Visible";
+			this.m_Graph.Refresh();
+		}
+
+		private void method_195(object sender, EventArgs e)
+		{
+			this.minValue = 0.0;
+			this.licenseDays = 0.0;
+			this.maxValue = 0.0;
+			this.licenseOffset = 0.0;
+			this.pbYAxisLabel.Refresh();
+			this.m_Graph.Refresh();
+		}
+
+		private void method_197(int percent)
+		{
+			if (!base.InvokeRequired)
+			{
+				AppHelpers.smethod_585("Reading PEC data from mount..." + ApplicationState.smethod_4(percent, "0"));
+			}
+		}
+
+		private void method_199(int percent)
+		{
+			if (!base.InvokeRequired)
+			{
+				AppHelpers.smethod_585("Writing PEC data to mount..." + ApplicationState.smethod_4(percent, "0"));
+			}
+		}
+
+		private void method_203(int cellIndex, double cellValue)
+		{
+			if (ApplicationState.lx200PECEdit_0 != null && this.graphData != null)
+			{
+				this.graphData.set_RawCell(cellIndex, cellValue);
+				AppHelpers.smethod_375(this);
+				this.lvwLX200.Items[checked(cellIndex - 1)].EnsureVisible();
+				this.lvwLX200.Items[checked(cellIndex - 1)].Selected = true;
+				this.m_Graph.Refresh();
+			}
+		}
+
+		public void method_206()
+		{
+			if (base.InvokeRequired)
+			{
+				this.BeginInvoke(new MethodInvoker(this.method_206));
+				return;
+			}
+			this.btnCreatePECurve.PerformClick();
+		}
+
+		private void method_209(object sender, EventArgs e)
+		{
+			if (this.graphData == null)
+			{
+				AppHelpers.smethod_234(this, "No LX200 PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				return;
+			}
+			AppHelpers.smethod_690(this.graphData);
+			AppHelpers.smethod_375(this);
+			AppHelpers.smethod_1012(this, -1);
+			this.m_Graph.Refresh();
+		}
+
+		private void frmMain_HelpRequested(object sender, HelpEventArgs e)
+		{
+			string fullPath = Path.GetFullPath(this.helpFileName);
+			Help.ShowHelp(this, fullPath);
+			e.Handled = true;
+		}
+
+		private void method_211(object sender, HelpEventArgs e)
+		{
+		}
+
+		private void method_212(object sender, HelpEventArgs e)
+		{
+			string fullPath = Path.GetFullPath(this.helpFileName);
+			Help.ShowHelp(this, fullPath);
+			e.Handled = false;
+		}
+
+		private void method_213(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_738(this);
+		}
+
+		private void method_214(object sender, EventArgs e)
+		{
+			this.mnuSeparateGraph.Checked = !this.showToolTips;
+			this.showToolTips = !this.showToolTips;
+			AppHelpers.smethod_1041(this, this.mnuSeparateGraph.Checked);
+		}
+
+		private void method_215(object sender, EventArgs e)
+		{
+			if (this.mnuRestoreLastPosition.Checked)
+			{
+				this.mnuRestoreLastPosition.Checked = false;
+			}
+			else
+			{
+				this.mnuRestoreLastPosition.Checked = true;
+			}
+			Interaction.SaveSetting("PEMProV3", "Settings", "RestoreLastPosition", Conversions.ToString(this.mnuRestoreLastPosition.Checked));
+		}
+
+		private void method_216(object sender, EventArgs e)
+		{
+			if (this.graphData == null)
+			{
+				AppHelpers.smethod_234(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				return;
+			}
+			this.graphData.vmethod_10();
+			AppHelpers.smethod_375(this);
+			AppHelpers.smethod_1012(this, -1);
+			this.m_Graph.Refresh();
+		}
+
+		private void method_217(object sender, EventArgs e)
+		{
+			if (this.graphData == null)
+			{
+				AppHelpers.smethod_234(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				return;
+			}
+			this.graphData.vmethod_9((int)Math.Round(checked(this.nudLX200ShiftValue.Value)));
+			AppHelpers.smethod_375(this);
+			AppHelpers.smethod_1012(this, -1);
+			this.m_Graph.Refresh();
+		}
+
+		private void method_218(object sender, EventArgs e)
+		{
+			if (this.graphData == null)
+			{
+				AppHelpers.smethod_234(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				return;
+			}
+			this.graphData.vmethod_8((int)Math.Round(checked(this.nudLX200ShiftValue.Value)));
+			AppHelpers.smethod_375(this);
+			AppHelpers.smethod_1012(this, -1);
+			this.m_Graph.Refresh();
+		}
+
+		private void method_219(object sender, EventArgs e)
+		{
+			if (this.graphData == null)
+			{
+				AppHelpers.smethod_234(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				return;
+			}
+			this.graphData.vmethod_7();
+			AppHelpers.smethod_375(this);
+			AppHelpers.smethod_1012(this, -1);
+			this.m_Graph.Refresh();
+		}
+
+		private void method_220(object sender, EventArgs e)
+		{
+			if (this.settingsLoaded)
+			{
+				Interaction.SaveSetting("PEMProV3", "Settings", "SouthernHemisphere", Conversions.ToString(this.chkSouthernHemisphere.Checked));
+			}
+		}
+
+		private void method_221(object sender, EventArgs e)
+		{
+			if (this.settingsLoaded)
+			{
+				this.mnuAskFilenameAndComments.Checked = !this.mnuAskFilenameAndComments.Checked;
+				Interaction.SaveSetting("PEMProV3", "Settings", "AskFileNameAndComments", Conversions.ToString(this.mnuAskFilenameAndComments.Checked));
+			}
+		}
+
+		private void method_222(object sender, EventArgs e)
+		{
+			AppHelpers.smethod_234(this, this.UserComments, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+		}
+
+		private void method_223(object sender, EventArgs e)
+		{
+			if (this.graphData == null)
+			{
+				AppHelpers.smethod_234(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				return;
+			}
+			this.graphData.vmethod_11(this.nudLX200ScaleValue.Value);
+			AppHelpers.smethod_375(this);
+			AppHelpers.smethod_1012(this, -1);
+			this.m_Graph.Refresh();
+		}
+
+		private void method_228(object sender, EventArgs e)
+		{
+			this.method_227(true, false);
+		}
+	}
+}

@@ -1,0 +1,100 @@
+#pragma warning disable 1591
+
+namespace PEMProV3
+{
+    public sealed partial class frmMain
+    {
+        public enum PoleAlignState
+        {
+            Idle,
+            PreInitAzimuth,
+            InitAzimuth,
+            TakeImageFindStar,
+            WaitImageFindStar,
+            TakeDarkFindStar,
+            WaitDarkFindStar,
+            SelectStar,
+            AdjustExposure,
+            WaitAdjustExposure,
+            TrackingStar,
+            WaitTrackingStarExposure,
+            DelayTrackingStarExposure,
+            VideoWaitTrackingLock,
+            VideoSelectStar,
+            VideoTrackingStar,
+            InitAltitude,
+            TakeImageFindStarAltitude,
+            WaitImageFindStarAltitude,
+            TakeDarkFindStarAltitude,
+            WaitDarkFindStarAltitude,
+            SelectStarAltitude,
+            AdjustExposureAltitude,
+            WaitAdjustExposureAltitude,
+            TrackingStarAltitude,
+            WaitTrackingStarExposureAltitude,
+            DelayTrackingStarExposureAltitude,
+            VideoWaitTrackingLockAltitude,
+            VideoSelectStarAltitude,
+            VideoTrackingStarAltitude,
+
+            AdjustmentModeAzimuth,//=30
+            WaitDarkAdjustmentModeAzimuth,
+            TakeLightImageAdjustmentModeAzimuth,
+            WaitImageAdjustmentModeAzimuth,
+            VideoImageDoneAdjustmentModeAzimuth,
+            TakeUpdateDarkAdjustmentModeAzimuth,
+            WaitUpdateDarkAdjustmentModeAzimuth,
+            TakeUpdateImageAdjustmentModeAzimuth,
+            WaitUpdateImageAdjustmentModeAzimuth,
+            VideoImageDoneUpdateAdjustmentModeAzimuth,
+            AdjustAzDelayBetweenImages,
+
+            AdjustmentModeAltitude,//=41
+            WaitDarkAdjustmentModeAltitude,
+            TakeLightImageAdjustmentModeAltitude,
+            WaitImageAdjustmentModeAltitude,
+            VideoImageDoneAdjustmentModeAltitude,
+            TakeUpdateDarkAdjustmentModeAltitude,
+            WaitUpdateDarkAdjustmentModeAltitude,
+            TakeUpdateImageAdjustmentModeAltitude,
+            WaitUpdateImageAdjustmentModeAltitude,
+            VideoImageDoneUpdateAdjustmentModeAltitude,
+            AdjustAltDelayBetweenImages,
+
+            InitFindNorth,//=52
+            TakeDarkFindNorth,
+            WaitDarkFindNorth,
+            TakeImage1FindNorth,
+            WaitImage1FindNorth,
+            SlewScopeFindNorth,
+            WaitSlewScopeFindNorth,
+            StartSlewSettleFindNorth,
+            WaitSlewSettleFindNorth,
+            TakeImage2FindNorth,
+            WaitImage2FindNorth,
+            SlewScopeFindEastWest,
+            WaitSlewScopeFindEastWest,
+            StartSlewSettleFindEastWest,
+            WaitSlewSettleFindEastWest,
+            TakeImage3FindNorth,
+            WaitImage3FindNorth,
+            CalibrateStopScope,
+            CalibrateWaitStopScope,
+            CalibrateMoveEast,
+            CalibrateWaitMoveEast,
+            SlewSouth,
+            WaitSlewSouth,
+            SlewWest,
+            WaitSlewWest,
+            SlewEast,
+            WaitSlewEast,
+            MoveScopeToFindBetterStar,
+            WaitScopeToFindBetterStar,
+
+            StopMovement,
+            WaitCalibrateImageDone,
+            WaitCalibrateFormClose,
+            Done
+        }
+    }
+}
