@@ -7,6 +7,7 @@ namespace LTMMLib
     using System.Runtime.InteropServices;
     
     
+#if LTMM_DUPLICATES // built copy: IltmmConvert in PrimaryInteropAssembly.cs
     /// <summary>
     /// Media Converter Library
     /// Digital media file converter.
@@ -111,6 +112,7 @@ namespace LTMMLib
         [DispId(94)]
         void set_SelectedSourceStream([In()] ltmmConvert_Stream StreamType, [In()] int pVal);
     }
+#endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.InteropServices", "4.0.2.0")]
     [GuidAttribute("0019001F-B1BA-11CE-ABC6-F5B2E79D9E3F")]
@@ -120,6 +122,7 @@ namespace LTMMLib
     {
     }
     
+#if LTMM_DUPLICATES // built copies: IltmmConvertCtrl in Interop.LTMMLib.2.cs, _IltmmConvertCtrlEvents in Interop.LTMMLib_1.0.0.0.cs
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.InteropServices", "4.0.2.0")]
     [ComImport()]
     [GuidAttribute("00190020-B1BA-11CE-ABC6-F5B2E79D9E3F")]
@@ -224,11 +227,11 @@ namespace LTMMLib
     public interface _IltmmConvertCtrlEvents
     {
     }
+#endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.InteropServices", "4.0.2.0")]
     [GuidAttribute("00190020-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [CoClassAttribute(typeof(ltmmConvertCtrlClass))]
-    [ComSourceInterfacesAttribute("LTMMLib._IltmmConvertCtrlEvents\0\0")]
     [ComImport()]
     public interface ltmmConvertCtrl : IltmmConvertCtrl, _IltmmConvertCtrlEvents_Event, IltmmObjectWrapper
     {

@@ -2,6 +2,7 @@ namespace LTMMLib
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
     using System;
     
     
