@@ -372,6 +372,7 @@ namespace PemProScopeSim {
                 tTime = DataSamples[nIndex].dTime;
                 CentroidValue = DataSamples[nIndex].dCentroid;
                 DriftOffset = DataSamples[nIndex].dDriftOffset;
+                return true;
             } else {
                 Interaction.MsgBox("PecCurve::GetOriginalDataPoint: Bad Index Value=" + Convert.ToString(nIndex));
             }
@@ -423,6 +424,7 @@ namespace PemProScopeSim {
 
             } catch (Exception ex) {
                 Interaction.MsgBox("PecCurve::WritePecFile: Failed to write file " + FileName);
+                return false;
             }
 
             return true;

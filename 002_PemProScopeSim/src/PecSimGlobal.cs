@@ -2,6 +2,7 @@ namespace PemProScopeSim
 {
     using System;
     using Microsoft.VisualBasic;
+    using ns13;
 
     internal class PecSimGlobal
     {

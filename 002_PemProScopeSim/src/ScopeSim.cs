@@ -5,8 +5,9 @@ namespace PemProScopeSim {
 
         public double GetCurrentPE {
             get {
-                // The same value is returned on every read, and no mount state is consulted.
-                return 1.5;
+                // The PE the simulator window shows as the current PE: the loaded curve at the
+                // current worm phase, scaled to the configured peak-to-peak.
+                return PecSimGlobal.g_frmPecSim.GetCurrentPE();
             }
         }
         

@@ -94,9 +94,10 @@ namespace PemProScopeSim
                 // The cell count is saved as a whole number, because the settings key holds an
                 // integer count and not a decimal.
                 Interaction.SaveSetting(PecSimGlobal.g_sPecSimName, "Settings", "NumPecCells", Strings.Format(Convert.ToInt32(this.nudPecCells.Value), ""));
-                // The table is not rebuilt here, so the stored table can hold a different number
-                // of cells from the count.
+                // The table is rebuilt for the new count, so it keeps one entry per cell plus the
+                // closing entry.
                 PecSimGlobal.m_nPecCells = Convert.ToInt32(this.nudPecCells.Value);
+                PecSimGlobal.ResetPecTable();
                 PecSimGlobal.g_frmPecSim.RefreshAll();
             }
         }

@@ -10,6 +10,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using ns13;
 
 namespace PemProScopeSim
 {
@@ -32,6 +33,10 @@ namespace PemProScopeSim
 		}
 
 		public delegate void MethodInvoker(string sCommand, IPEndPoint remoteIp);
+
+		public delegate void PecStateChangedHandler(int state);
+
+		public event PecStateChangedHandler PecStateChangedEvent;
 
 		private IContainer components;
 
@@ -125,7 +130,7 @@ namespace PemProScopeSim
 
 		private Random m_Random;
 
-		private PecCurve m_PeCurve;
+		internal PecCurve m_PeCurve;
 
 		private PecCurve m_PeCorrCurve;
 
@@ -1112,7 +1117,7 @@ namespace PemProScopeSim
 			PecSimGlobal.ResetPecTable();
 			try
 			{
-				string sCurveFile = Interaction.GetSetting(PecSimGlobal.g_sPecSimName, "Settings", "CurveDir", "PEMProSimulatorTestCurve.ppc");
+				string sCurveFile = Interaction.GetSetting(PecSimGlobal.g_sPecSimName, "Settings", "CurveDir", System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PEMProSimulatorTestCurve.ppc"));
 				this.Text = "PEMProSim " + sCurveFile;
 				// The curve is read inside a try block, so a missing or unreadable file leaves the
 				// curve unchanged and the form still loads.
@@ -1328,6 +1333,8 @@ namespace PemProScopeSim
 				// B*t*t, with t counted from m_tDriftStart and not from the request time.
 				double dX = Conversions.ToDouble(Operators.AddObject(Interaction.IIf(PecSimGlobal.m_bXDriftEnabled, RuntimeHelpers.GetObjectValue(this.CalculateXDrift(dDriftTime)), 0), PecSimGlobal.m_dXDriftStart));
 				double dY = Conversions.ToDouble(Operators.AddObject(Interaction.IIf(PecSimGlobal.m_bYDriftEnabled, RuntimeHelpers.GetObjectValue(this.CalculateYDrift(dDriftTime)), 0), PecSimGlobal.m_dYDriftStart));
+				PecSimGlobal.m_dXPos = dX;
+				PecSimGlobal.m_dYPos = dY;
 				// RA axis codes 0 and 1 place the periodic error on X, any other code places it on
 				// Y; seeing noise goes on both axes either way.
 				if (this.IsRaX())
@@ -1483,10 +1490,9 @@ namespace PemProScopeSim
 						int nCell = Conversions.ToInteger(Operators.DivideObject(Operators.MultiplyObject(PecSimGlobal.m_nPecCells, oPhase), PecSimGlobal.m_dWormPeriod));
 						if (nCell >= 0 && nCell < PecSimGlobal.m_dPecTable.Length)
 						{
-							// Updating adds half of the stored value plus the new move onto the
-							// stored value. For example, a stored 2 and a move of 1 give 2 + (2 +
-							// 1) / 2 = 3.5.
-							PecSimGlobal.m_dPecTable[nCell] = Conversions.ToDouble(Operators.AddObject(PecSimGlobal.m_dPecTable[nCell], Operators.DivideObject(Operators.AddObject(PecSimGlobal.m_dPecTable[nCell], oMove), 2)));
+							// Updating adds half of the new move onto the stored value. For
+							// example, a stored 2 and a move of 1 give 2 + 1 / 2 = 2.5.
+							PecSimGlobal.m_dPecTable[nCell] = Conversions.ToDouble(Operators.AddObject(PecSimGlobal.m_dPecTable[nCell], Operators.DivideObject(oMove, 2)));
 						}
 						break;
 					}
@@ -1508,10 +1514,14 @@ namespace PemProScopeSim
 				else if (Operators.CompareString(sMode, "update", false) == 0)
 				{
 					pecState = PecSimGlobal.PecState.PecUpdating;
+					this.m_tPecRecordEnd = DateTime.Now.AddSeconds(PecSimGlobal.m_dWormPeriod);
 				}
 				else if (Operators.CompareString(sMode, "record", false) == 0)
 				{
 					pecState = PecSimGlobal.PecState.PecRecording;
+					PecSimGlobal.ResetPecTable();
+					this.m_nPecShift = 0;
+					this.m_tPecRecordEnd = DateTime.Now.AddSeconds(PecSimGlobal.m_dWormPeriod);
 				}
 				// A mode other than the four names sets the state to off. No reply is sent for pec
 				// commands.
@@ -1552,7 +1562,7 @@ namespace PemProScopeSim
 			return PecSimGlobal.m_dCurrentWormPhase;
 		}
 
-		private double GetCurrentPE()
+		internal double GetCurrentPE()
 		{
 			this.GetCurrentPhase();
 			return this.GetPE(PecSimGlobal.m_dCurrentWormPhase, false);
@@ -1816,6 +1826,7 @@ namespace PemProScopeSim
 		private void SetPecState(PecSimGlobal.PecState pecState)
 		{
 			PecSimGlobal.m_nPecState = pecState;
+			this.PecStateChangedEvent?.Invoke((int)pecState);
 			if (pecState != PecSimGlobal.PecState.PecOff)
 			{
 				if (pecState != PecSimGlobal.PecState.PecOn)

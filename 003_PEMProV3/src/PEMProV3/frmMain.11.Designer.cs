@@ -3,11 +3,10 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 namespace PEMProV3;
 
-[DesignerGenerated]
 public sealed partial class frmMain : Form
 {
     [DebuggerStepThrough]
-    partial void InitializeComponentPart18()
+    private void InitializeComponentPart18()
     {
         var resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
         lblMosaicRaTelescope.BackgroundStyle.BorderTopWidth = 1;

@@ -455,7 +455,7 @@ namespace PEMProV3
                 // EndInvoke rethrows any exception raised inside the asynchronous call, which is
                 // why it sits in the try block. A return of -1 is reported as "Error"; any other
                 // value is reported as "OK".
-                int result = this.gdelegate29_0.EndInvoke(asyncResult);
+                int result = this.getIntValueE.EndInvoke(asyncResult);
                 this.ReportStatus(Conversions.ToString(Interaction.IIf(result == -1, "Error", "OK")), result);
             }
             catch (Exception ex)
@@ -493,7 +493,7 @@ namespace PEMProV3
             {
                 // Unlike the status path, every normal return is reported as "OK" whatever its
                 // value; only an exception produces the "ERROR:" text with code -2.
-                int result = this.gdelegate31_0.EndInvoke(asyncResult);
+                int result = this.getIntValueG.EndInvoke(asyncResult);
                 this.ReportResult("OK", result);
             }
             catch (Exception ex)
@@ -528,7 +528,7 @@ namespace PEMProV3
             {
                 // Any normal return is reported as "OK"; exceptions from EndInvoke become "ERROR:"
                 // plus the message with code -2.
-                int result = this.gdelegate25_0.EndInvoke(asyncResult);
+                int result = this.getIntValueA.EndInvoke(asyncResult);
                 this.ReportMountResult("OK", result);
             }
             catch (Exception ex)
@@ -561,7 +561,7 @@ namespace PEMProV3
             {
                 // Same completion pattern: a thrown exception is turned into code -2 instead of
                 // escaping the callback thread.
-                int result = this.gdelegate26_0.EndInvoke(asyncResult);
+                int result = this.getIntValueB.EndInvoke(asyncResult);
                 this.ReportGuideResult("OK", result);
             }
             catch (Exception ex)
@@ -594,7 +594,7 @@ namespace PEMProV3
             {
                 // Same completion pattern as the other device callbacks; the result value is
                 // passed through unchanged.
-                int result = this.gdelegate28_0.EndInvoke(asyncResult);
+                int result = this.getIntValueD.EndInvoke(asyncResult);
                 this.ReportCameraResult("OK", result);
             }
             catch (Exception ex)
@@ -626,7 +626,7 @@ namespace PEMProV3
             try
             {
                 // Same completion pattern; -2 always means the asynchronous call threw.
-                int result = this.gdelegate30_0.EndInvoke(asyncResult);
+                int result = this.getIntValueF.EndInvoke(asyncResult);
                 this.ReportFocusResult("OK", result);
             }
             catch (Exception ex)
@@ -658,7 +658,7 @@ namespace PEMProV3
             try
             {
                 // Same completion pattern; exceptions are reported, not rethrown.
-                int result = this.gdelegate27_0.EndInvoke(asyncResult);
+                int result = this.getIntValueC.EndInvoke(asyncResult);
                 this.ReportCalibrationResult("OK", result);
             }
             catch (Exception ex)

@@ -3,7 +3,6 @@
 using System.Windows.Forms;
 using System.Timers;
 using System.Drawing.Drawing2D;
-using ServiceStack.Text;
 
 namespace PEMProV3
 {

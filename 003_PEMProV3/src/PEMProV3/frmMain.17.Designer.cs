@@ -12,6 +12,7 @@ using ns10;
 using ns12;
 using ns13;
 using ns9;
+using frmMainSimulator = PemProScopeSim.frmPecSim;
 using System;
 using System.IO;
 using System.Runtime.CompilerServices;
@@ -70,7 +71,7 @@ namespace PEMProV3
 			AppHelpers.smethod_168(this);
 		}
 
-		private void method_123(object sender, EventArgs e)
+		private void btnApPeSmooth_Click(object sender, EventArgs e)
 		{
 			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
 			{
@@ -84,7 +85,7 @@ namespace PEMProV3
 			AppHelpers.smethod_874(true, this);
 		}
 
-		private void method_124(object sender, EventArgs e)
+		private void btnApPeShiftLeft_Click(object sender, EventArgs e)
 		{
 			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
 			{
@@ -98,7 +99,7 @@ namespace PEMProV3
 			AppHelpers.smethod_874(true, this);
 		}
 
-		private void method_125(object sender, EventArgs e)
+		private void btnApPeShiftRight_Click(object sender, EventArgs e)
 		{
 			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
 			{
@@ -112,7 +113,7 @@ namespace PEMProV3
 			AppHelpers.smethod_874(true, this);
 		}
 
-		private void method_126(object sender, EventArgs e)
+		private void btnApPeInvert_Click(object sender, EventArgs e)
 		{
 			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
 			{
@@ -126,7 +127,7 @@ namespace PEMProV3
 			AppHelpers.smethod_874(true, this);
 		}
 
-		private void method_127(object sender, EventArgs e)
+		private void btnApPeScale_Click(object sender, EventArgs e)
 		{
 			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
 			{
@@ -140,7 +141,7 @@ namespace PEMProV3
 			AppHelpers.smethod_874(true, this);
 		}
 
-		private void method_128(object sender, EventArgs e)
+		private void btnApPeClear_Click(object sender, EventArgs e)
 		{
 			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
 			{
@@ -154,7 +155,7 @@ namespace PEMProV3
 			AppHelpers.smethod_874(true, this);
 		}
 
-		private void method_129(object sender, EventArgs e)
+		private void btnApRemoveDrift_Click(object sender, EventArgs e)
 		{
 			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
 			{
@@ -248,7 +249,7 @@ namespace PEMProV3
 		{
 		}
 
-		private void method_144(object sender, EventArgs e)
+		private void btnClearCurve1_Click(object sender, EventArgs e)
 		{
 			this.tbxCurve1File.Text = "";
 			this.tbxCurve1File.Tag = "";
@@ -262,7 +263,7 @@ namespace PEMProV3
 			AppHelpers.smethod_209(false, this);
 		}
 
-		private void method_145(object sender, EventArgs e)
+		private void btnClearCurve2_Click(object sender, EventArgs e)
 		{
 			this.tbxCurve2File.Text = "";
 			this.tbxCurve2File.Tag = "";
@@ -276,7 +277,7 @@ namespace PEMProV3
 			AppHelpers.smethod_209(false, this);
 		}
 
-		private void method_146(object sender, EventArgs e)
+		private void chkShowFullFilename_CheckedChanged(object sender, EventArgs e)
 		{
 			if (this.chkShowFullFilename.Checked)
 			{
@@ -290,7 +291,7 @@ namespace PEMProV3
 			}
 		}
 
-		private void method_147(object sender, EventArgs e)
+		private void btnShiftCurveLeft_Click(object sender, EventArgs e)
 		{
 			if (this.cbxShiftCurve.SelectedIndex < 0 || this.cbxShiftCurve.SelectedIndex > 2)
 			{
@@ -302,7 +303,7 @@ namespace PEMProV3
 			AppHelpers.smethod_209(false, this);
 		}
 
-		private void method_148(object sender, EventArgs e)
+		private void btnShiftCurveRight_Click(object sender, EventArgs e)
 		{
 			if (this.cbxShiftCurve.SelectedIndex < 0 || this.cbxShiftCurve.SelectedIndex > 2)
 			{
@@ -314,13 +315,13 @@ namespace PEMProV3
 			AppHelpers.smethod_209(false, this);
 		}
 
-		private void method_149(object sender, EventArgs e)
+		private void nudRefineScaleRedCurve_ValueChanged(object sender, EventArgs e)
 		{
 			this.ratioNumerator = new decimal(this.nudRefineScaleRedCurve.Value);
 			AppHelpers.smethod_209(false, this);
 		}
 
-		private void method_150(object sender, EventArgs e)
+		private void nudRefineScaleBlueCurve_ValueChanged(object sender, EventArgs e)
 		{
 			this.ratioDenominator = new decimal(this.nudRefineScaleBlueCurve.Value);
 			AppHelpers.smethod_209(false, this);
@@ -361,14 +362,14 @@ namespace PEMProV3
 			AppHelpers.smethod_209(false, this);
 		}
 
-		private void method_160(object sender, EventArgs e)
+		private void btnInfoCurve1_Click(object sender, EventArgs e)
 		{
 			CurveInfo curveInfo = new CurveInfo(Conversions.ToString(this.tbxCurve1File.Tag), false);
 			AppHelpers.smethod_531(curveInfo, this.calibrationFrames[0]);
 			curveInfo.ShowDialog(this);
 		}
 
-		private void method_161(object sender, EventArgs e)
+		private void btnInfoCurve2_Click(object sender, EventArgs e)
 		{
 			CurveInfo curveInfo = new CurveInfo(Conversions.ToString(this.tbxCurve2File.Tag), false);
 			AppHelpers.smethod_531(curveInfo, this.calibrationFrames[1]);
@@ -402,7 +403,7 @@ namespace PEMProV3
 			Interaction.SaveSetting("PEMProV3", "Settings", "OnTop", Conversions.ToString(this.mnuKeepOnTop.Checked));
 		}
 
-		private void method_166(object sender, EventArgs e)
+		private void btnUseCurveProgramMount_Click(object sender, EventArgs e)
 		{
 			AppHelpers.smethod_736(this);
 			this.PlaybackTimer.Interval = (int)Math.Round(this.exposureSeconds * 1000.0);
@@ -415,25 +416,25 @@ namespace PEMProV3
 			AppHelpers.smethod_502(this);
 		}
 
-		private void method_169(object sender, EventArgs e)
+		private void btnInvertCurve1_Click(object sender, EventArgs e)
 		{
 			AppHelpers.smethod_802(this.calibrationFrames[0]);
 			AppHelpers.smethod_209(false, this);
 		}
 
-		private void method_170(object sender, EventArgs e)
+		private void btnInvertCurve2_Click(object sender, EventArgs e)
 		{
 			AppHelpers.smethod_802(this.calibrationFrames[1]);
 			AppHelpers.smethod_209(false, this);
 		}
 
-		private void method_171(object sender, EventArgs e)
+		private void btnReverseCurve1_Click(object sender, EventArgs e)
 		{
 			AppHelpers.smethod_917(this.calibrationFrames[0]);
 			AppHelpers.smethod_209(false, this);
 		}
 
-		private void method_172(object sender, EventArgs e)
+		private void btnReverseCurve2_Click(object sender, EventArgs e)
 		{
 			AppHelpers.smethod_917(this.calibrationFrames[1]);
 			AppHelpers.smethod_209(false, this);
@@ -521,7 +522,7 @@ namespace PEMProV3
 			Interaction.SaveSetting("PEMProV3", "Settings", "DisableFundAutoFind", Conversions.ToString(this.mnuDisableFundAutoFind.Checked));
 		}
 
-		private void method_182(object sender, EventArgs e)
+		private void mnuSaveCapturedImages_Click(object sender, EventArgs e)
 		{
 			if (this.mnuSaveCapturedImages.Checked)
 			{
@@ -533,6 +534,8 @@ namespace PEMProV3
 			}
 			Interaction.SaveSetting("PEMProV3", "Settings", "SaveCapturedImages", Conversions.ToString(this.mnuSaveCapturedImages.Checked));
 		}
+
+		private frmMainSimulator frmMainSimulator_0;
 
 		internal frmMainSimulator m_frmPecSim
 		{
@@ -559,6 +562,12 @@ namespace PEMProV3
 					frmMainSimulator.PecStateChangedEvent += value3;
 				}
 			}
+		}
+
+		private void method_183(object sender, FormClosingEventArgs e)
+		{
+			// The simulator window is closing: drop it, which also detaches these handlers.
+			this.m_frmPecSim = null;
 		}
 
 		private void method_184(int state)
@@ -613,7 +622,7 @@ namespace PEMProV3
 			}
 		}
 
-		private void method_187(object sender, EventArgs e)
+		private void btnStartAutoPec_Click(object sender, EventArgs e)
 		{
 			if (this.isReady)
 			{
@@ -633,18 +642,18 @@ namespace PEMProV3
 			wormPeriodCalculator.ShowDialog();
 		}
 
-		private void method_191(object sender, EventArgs e)
+		private void mnuExit_Click(object sender, EventArgs e)
 		{
 			this.Close();
 		}
 
-		private void method_192(object sender, EventArgs e)
+		private void mnuSettingsSummary_Click(object sender, EventArgs e)
 		{
 			SettingsSummary settingsSummary = new SettingsSummary();
 			settingsSummary.ShowDialog();
 		}
 
-		private void method_193(object sender, EventArgs e)
+		private void cbxAutoGuiderAxis_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (this.settingsLoaded)
 			{
@@ -714,7 +723,7 @@ namespace PEMProV3
 			this.btnCreatePECurve.PerformClick();
 		}
 
-		private void method_209(object sender, EventArgs e)
+		private void btnLX200Smooth_Click(object sender, EventArgs e)
 		{
 			if (this.graphData == null)
 			{
@@ -770,7 +779,7 @@ namespace PEMProV3
 			Interaction.SaveSetting("PEMProV3", "Settings", "RestoreLastPosition", Conversions.ToString(this.mnuRestoreLastPosition.Checked));
 		}
 
-		private void method_216(object sender, EventArgs e)
+		private void btnLX200Invert_Click(object sender, EventArgs e)
 		{
 			if (this.graphData == null)
 			{
@@ -783,7 +792,7 @@ namespace PEMProV3
 			this.m_Graph.Refresh();
 		}
 
-		private void method_217(object sender, EventArgs e)
+		private void btnLX200ShiftLeft_Click(object sender, EventArgs e)
 		{
 			if (this.graphData == null)
 			{
@@ -796,7 +805,7 @@ namespace PEMProV3
 			this.m_Graph.Refresh();
 		}
 
-		private void method_218(object sender, EventArgs e)
+		private void btnLX200ShiftRight_Click(object sender, EventArgs e)
 		{
 			if (this.graphData == null)
 			{
@@ -809,7 +818,7 @@ namespace PEMProV3
 			this.m_Graph.Refresh();
 		}
 
-		private void method_219(object sender, EventArgs e)
+		private void btnLX200ClearPEC_Click(object sender, EventArgs e)
 		{
 			if (this.graphData == null)
 			{
@@ -839,12 +848,12 @@ namespace PEMProV3
 			}
 		}
 
-		private void method_222(object sender, EventArgs e)
+		private void btnViewComments_Click(object sender, EventArgs e)
 		{
 			AppHelpers.smethod_234(this, this.UserComments, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 		}
 
-		private void method_223(object sender, EventArgs e)
+		private void btnLX200Scale_Click(object sender, EventArgs e)
 		{
 			if (this.graphData == null)
 			{

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 namespace PEMProV3
 {
-    [DesignerGenerated]
     public sealed partial class frmMain : Form
     {
 

@@ -1,6 +1,4 @@
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using Microsoft.Win32;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -9,8 +7,6 @@ using System.IO;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using My;
-using My.Resources;
 
 namespace PEMProV3
 {

@@ -6,7 +6,6 @@ namespace PEMProV3
     using DevComponents.DotNetBar;
     using DevComponents.Editors;
 
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public sealed partial class frmMain : Form
     {
         internal LabelX Label33

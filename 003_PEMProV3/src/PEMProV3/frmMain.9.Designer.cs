@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 namespace PEMProV3
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public sealed partial class frmMain : Form
     {
 

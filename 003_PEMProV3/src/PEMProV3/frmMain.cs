@@ -476,7 +476,7 @@ namespace PEMProV3
 			this.isUpdateChecked = false;
 			this.isUpdateEnabled = true;
 			// The DateTime constructor throws ArgumentOutOfRangeException if the computed year
-			// falls outside 1 to 9999. The day comes from the constant defaultDayOfMonth, which is
+			// falls outside 1 to 9999. The day comes from the field defaultDayOfMonth, which is
 			// 15.
 			this.trialStart = new DateTime(AppHelpers.smethod_919() + 9, 8, defaultDayOfMonth);
 			// This has the same year rule as trialStart, with a fixed month of 6 and day of 1.
@@ -1061,7 +1061,7 @@ namespace PEMProV3
 
 		private string configPath;
 
-		private string userName;
+		internal string userName;
 
 		private string siteName;
 
@@ -1350,9 +1350,9 @@ namespace PEMProV3
 		internal int encodingVersion;
 
 		/// <summary>
-		/// This is a compile-time constant used as the day of trialStart.
+		/// This fixed value is used as the day of trialStart.
 		/// </summary>
-		private const int defaultDayOfMonth = 15;
+		private readonly int defaultDayOfMonth = 15;
 
 		internal frmMain.MosaicState currentMosaicState;
 

@@ -18,7 +18,7 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace ns13
 {
 	[DesignerGenerated()]
-	internal sealed partial class frmConfigDirection : Form
+	public sealed partial class frmConfigDirection : Form
 	{
 		/// <summary>
 		/// Settings dialog for the simulator. Each control writes its value to the user settings

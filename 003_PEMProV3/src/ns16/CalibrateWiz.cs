@@ -1,9 +1,8 @@
 namespace ns16;
 
-[Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
 internal sealed partial class CalibrateWiz : System.Windows.Forms.Form
 {
-    private System.ComponentModel.IContainer components2;
+    private System.ComponentModel.IContainer components;
     private ActiproSoftware.Wizard.Wizard _Wizard1;
     private ActiproSoftware.Wizard.WizardPage _WizardPage1;
     private ActiproSoftware.Wizard.WizardPage _WizardPage2;
@@ -121,32 +120,25 @@ internal sealed partial class CalibrateWiz : System.Windows.Forms.Form
     public PEMProV3.classAstroArt AstroArt;
     public ns24.MountBridge MountBridgeInstance;
     public object ImageState;
-    public object GuideState;
     public ns11.CalibrationSource CalibrationSourceInstance;
     public ns7.CustomCommandSource CustomCommandSourceInstance;
-    private double _scratchA;
-    private double _scratchB;
-    private double _scratchC;
-    /// <summary>
-    /// DeclinationDegrees and RightAscensionHours use different units, degrees and hours, so
-    /// convert one before combining them.
-    /// </summary>
-    public double DeclinationDegrees;
-    public double RightAscensionHours;
-    private double _scratchD;
+    private double azimuthDegrees;
+    private double guideAngleDegrees;
+    private double endAltitude;
+    private double endAzimuth;
     private double _scratchE;
     private double _scratchF;
     public object SharedStateObject;
     public bool IsVideoMode;
     public bool IsSlewing;
-    private bool _stateFlag;
+    private bool isAborted;
     /// <summary>
     /// IsCalibrated starts as false until code sets it.
     /// </summary>
     internal bool IsCalibrated;
-    private object _auxState;
-    private int _counter;
-    private double _scratchG;
+    private object pendingOperation;
+    private int currentStep;
+    private double lastOffset;
     internal string StatusText;
     /// <summary>
     /// System.Drawing.Color is a struct, so HighlightColor and DefaultColor hold Color.Empty until
@@ -166,18 +158,14 @@ internal sealed partial class CalibrateWiz : System.Windows.Forms.Form
     internal int FrameWidth;
     internal int FrameHeight;
     internal bool IsImageCaptured;
-    private bool _flagB;
-    private bool _flagC;
-    private App.Navigation.CommandSet _commandSet;
+    private bool isGuiding;
+    private bool isMoving;
+    private App.Navigation.CommandSet activeProfile;
     /// <summary>
     /// BackgroundWorker runs DoWork on a thread-pool thread, so that handler must not touch
     /// controls directly. ProgressChanged and RunWorkerCompleted return to the UI thread only when
     /// the worker is started from the UI thread.
     /// </summary>
     private System.ComponentModel.BackgroundWorker _m_PawSlewWorkerThread;
-    /// <summary>
-    /// PawSlewingScope is null until a window is assigned, so check it before use.
-    /// </summary>
-    internal ns21.frmPawSlewingScope PawSlewingScope;
     private ns7.frmCustomCommands _m_frmCustomCommands;
 }

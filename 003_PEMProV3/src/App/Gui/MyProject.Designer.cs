@@ -156,7 +156,7 @@ namespace App.Gui {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public global::PEMProV3.frmMain FrmMainInstance;
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public global::ns9.frmMainSimulator FrmMainSimulatorInstance;
+            public global::PemProScopeSim.frmPecSim FrmMainSimulatorInstance;
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public global::PEMProV3.frmMainVideo FrmMainVideoInstance;
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -168,13 +168,13 @@ namespace App.Gui {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public global::App.Navigation.frmNewTrial FrmNewTrialInstance;
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public global::frmOkCancel FrmOkCancelInstance;
+            public global::App.Gui.frmOkCancel FrmOkCancelInstance;
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public global::ns20.frmPawExposureSettings FrmPawExposureSettingsInstance;
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public global::ns21.frmPawSlewingScope FrmPawSlewingScopeInstance;
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public global::ns21.frmPecParameters FrmPecParametersInstance;
+            public global::PemProScopeSim.frmPecParameters FrmPecParametersInstance;
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public global::ns8.frmPecReplay FrmPecReplayInstance;
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -234,6 +234,34 @@ namespace App.Gui {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public global::ns10.WormPeriodCalculator WormPeriodCalculatorInstance;
             
+            [global::System.Diagnostics.DebuggerHiddenAttribute()]
+            private static T Create__Instance__<T>(T Instance) where T : global::System.Windows.Forms.Form, new() {
+                if (((Instance == null) || Instance.IsDisposed)) {
+                    if ((m_FormBeingCreated != null)) {
+                        if (m_FormBeingCreated.ContainsKey(typeof(T))) {
+                            throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_RecursiveFormCreate"));
+                        }
+                    }
+                    else {
+                        m_FormBeingCreated = new global::System.Collections.Hashtable();
+                    }
+                    m_FormBeingCreated.Add(typeof(T), null);
+                    try {
+                        return new T();
+                    }
+                    catch (global::System.Reflection.TargetInvocationException ex) when (ex.InnerException != null) {
+                        string BetterMessage = global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
+                        throw new global::System.InvalidOperationException(BetterMessage, ex.InnerException);
+                    }
+                    finally {
+                        m_FormBeingCreated.Remove(typeof(T));
+                    }
+                }
+                else {
+                    return Instance;
+                }
+            }
+
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             private void Dispose__Instance__<T>(ref T instance) where T : global::System.Windows.Forms.Form {
                 instance.Dispose();
@@ -959,7 +987,7 @@ namespace App.Gui {
                     }
                 }
             }
-            public global::ns9.frmMainSimulator frmMainSimulator {
+            public global::PemProScopeSim.frmPecSim frmMainSimulator {
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
                 get {
                     this.FrmMainSimulatorInstance = global::App.Gui.MyProject.MyForms.Create__Instance__(this.FrmMainSimulatorInstance);
@@ -1055,7 +1083,7 @@ namespace App.Gui {
                     }
                 }
             }
-            public global::frmOkCancel frmOkCancel {
+            public global::App.Gui.frmOkCancel frmOkCancel {
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
                 get {
                     this.FrmOkCancelInstance = global::App.Gui.MyProject.MyForms.Create__Instance__(this.FrmOkCancelInstance);
@@ -1103,7 +1131,7 @@ namespace App.Gui {
                     }
                 }
             }
-            public global::ns21.frmPecParameters frmPecParameters {
+            public global::PemProScopeSim.frmPecParameters frmPecParameters {
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
                 get {
                     this.FrmPecParametersInstance = global::App.Gui.MyProject.MyForms.Create__Instance__(this.FrmPecParametersInstance);

@@ -5,7 +5,6 @@ using System.Management;
 using Extreme.Mathematics;
 using Extreme.Mathematics.Curves;
 using Extreme.Mathematics.LinearAlgebra;
-using Extreme.Mathematics.Optimization;
 using Extreme.Mathematics.SignalProcessing;
 
 namespace OblaTra.FFT

@@ -28,5 +28,24 @@ namespace PEMProV3.My
 				SettingsAccess.Settings.Save();
 			}
 		}
+
+		public static MySettings Default
+		{
+			get
+			{
+				if (!addedHandler)
+				{
+					lock (addedHandlerLockObject)
+					{
+						if (!addedHandler)
+						{
+							MyProject.Application.Shutdown += new Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
+							addedHandler = true;
+						}
+					}
+				}
+				return defaultInstance;
+			}
+		}
 	}
 }

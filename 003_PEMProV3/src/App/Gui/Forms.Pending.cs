@@ -1,0 +1,148 @@
+// Forms that MyForms lists, or that code creates and shows without touching members of their own.
+// Each is an empty window until the job that opens it is written.
+using System.Windows.Forms;
+
+public class Register : Form { }
+public class frmAboutNew : Form { }
+
+namespace App.Navigation
+{
+    public class frmNewTrial : Form { }
+    public class frmPoleAlignSim : Form { }
+}
+
+namespace AppState
+{
+    public class AnalyzePE : Form { }
+    public class EditFundamentals : Form { }
+    public class frmColorPicker : Form { }
+    public class frmLeadtoolsDialogSelector : Form { }
+    public class frmWhichTheSky : Form { }
+}
+
+namespace AutoPec
+{
+    public class AnalyzeWait : Form { }
+    public class LX200PECEdit : Form { }
+    public class frmAutoPecControl : Form { }
+    public class frmFullScreenNSEW : Form { }
+}
+
+namespace BuildMetadata
+{
+    public class frmAskMeadePecTable : Form { }
+    public class frmStartRecordQuery : Form { }
+}
+
+namespace PecSyncWizards
+{
+    public class LX200GpsSyncWizard : Form { }
+    public class MountSelect : Form { }
+    public class frmCameraView : Form { }
+    public class frmMeadeHandBox : Form { }
+    public class frmPrivacyPolicy : Form { }
+}
+
+namespace ResourceAccessors
+{
+    public class frmAnalyzePE2 : Form { }
+    public class frmCcdImageView : Form { }
+    public class frmZoomToolBox : Form { }
+}
+
+namespace ns0
+{
+    public class frmAskManualFindStar : Form { }
+    public class frmDummy : Form { }
+    public class frmFreeUpgradeCheck : Form { }
+}
+
+namespace ns1
+{
+    public class SettingsSummary : Form { }
+    public class frm3DSpectrum : Form { }
+    public class frmAscomDriverIssue : Form { }
+    public class frmAskCalibrationValues : Form { }
+}
+
+namespace ns10
+{
+    public class WormPeriodCalculator : Form { }
+    public class frmCustomPECCurve : Form { }
+}
+
+namespace ns11
+{
+    public class frmAnalyzePE : Form { }
+    public class frmAskFilenameAndComments : Form { }
+    public class frmBitmapPowerViewer : Form { }
+}
+
+namespace ns12
+{
+    public class frmBetaExpired : Form { }
+}
+
+namespace ns13
+{
+    public class About : Form { }
+    public class frmCalibrationResults : Form { }
+    public class frmStarTrailViewer : Form { }
+}
+
+namespace ns15
+{
+    public class TimedMsgBox : Form { }
+    public class frmSGProOptions : Form { }
+}
+
+namespace ns18
+{
+    public class frmAbout : Form { }
+    public class frmMeadeDsiSettings : Form { }
+}
+
+namespace ns20
+{
+    public class SelectCurve : Form { }
+}
+
+namespace ns21
+{
+    public class frmBmpView : Form { }
+    public class frmGeminiCurveTweaks : Form { }
+    public class frmNewAboutBox : Form { }
+    public class frmPawSlewingScope : Form { }
+}
+
+namespace ns24
+{
+    public class MountWizard : Form { }
+    public class frmCreatePecCurve : Form { }
+    public class frmFullScreenBitmap : Form { }
+}
+
+namespace ns25
+{
+    public class Graph : Form { }
+}
+
+namespace ns26
+{
+    public class frmYesNoCancel : Form { }
+}
+
+namespace ns8
+{
+    public class TrialRegistration : Form { }
+    public class frmFitsReader : Form { }
+    public class frmPecReplay : Form { }
+    public class frmSiSpashScreen : Form { }
+}
+
+namespace ns9
+{
+    public class frmAskEqmodCurve : Form { }
+    public class frmDriftMeasureAndCorrect : Form { }
+    public class frmExpired : Form { }
+}

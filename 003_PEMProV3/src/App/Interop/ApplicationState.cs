@@ -1,0 +1,55 @@
+using System.IO;
+using Microsoft.VisualBasic.CompilerServices;
+using App.Gui;
+using AutoPec;
+using Frames.Control;
+using PEMProV3;
+
+namespace App.Interop
+{
+    /// <summary>
+    /// State the forms share, and the number formats they show.
+    /// </summary>
+    [StandardModule]
+    internal sealed class ApplicationState
+    {
+        /// <summary>
+        /// The program log; null until a log file is opened.
+        /// </summary>
+        internal static TextWriter class42_0;
+
+        internal static object object_0;
+
+        internal static string SupportForumUrl;
+
+        internal static ParamountWizard paramountWizard_0;
+
+        internal static LX200PECEdit lx200PECEdit_0;
+
+        /// <summary>
+        /// The main window: the default instance the application opens at start.
+        /// </summary>
+        internal static frmMain MainForm
+        {
+            get
+            {
+                return MyProject.Forms.frmMain;
+            }
+        }
+
+        internal static string FormatDouble(double value, string format)
+        {
+            return value.ToString(format);
+        }
+
+        internal static string FormatInteger(int value, string format)
+        {
+            return FormatDouble(value, format);
+        }
+
+        internal static string smethod_4(double value, string format)
+        {
+            return FormatDouble(value, format);
+        }
+    }
+}

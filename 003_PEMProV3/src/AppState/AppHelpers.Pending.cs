@@ -1,0 +1,457 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using App.Interop;
+using App.Navigation;
+using DevComponents.Editors;
+using Leadtools.Multimedia;
+using ns7;
+using ns9;
+using OblaTra.PHD2;
+using PecSyncWizards;
+using PEMProV3;
+
+namespace AppState
+{
+    // Routines whose jobs are not written yet: empty bodies and default results.
+    internal sealed partial class AppHelpers
+    {
+        internal static void smethod_24(int index, frmMain form)
+        {
+        }
+
+        internal static void smethod_33(bool value, frmMain form)
+        {
+        }
+
+        internal static void smethod_50(frmMain form, bool value)
+        {
+        }
+
+        internal static void smethod_59(bool value, frmMain form)
+        {
+        }
+
+        internal static void smethod_69(frmMain.PawPageNumbers page, frmMain form, frmMain.PawPageNumbers nextPage)
+        {
+        }
+
+        internal static void smethod_93()
+        {
+        }
+
+        internal static void smethod_111(frmMain form, bool value)
+        {
+        }
+
+        internal static void smethod_168(frmMain form)
+        {
+        }
+
+        internal static void smethod_173()
+        {
+        }
+
+        internal static void smethod_176(frmMain form)
+        {
+        }
+
+        internal static void smethod_178(frmMain form)
+        {
+        }
+
+        internal static void smethod_180(frmMain form)
+        {
+        }
+
+        internal static double smethod_200(CalibrationFrame frame)
+        {
+            return 0.0;
+        }
+
+        internal static void smethod_209(bool value, frmMain form)
+        {
+        }
+
+        internal static void smethod_242(string name, string text)
+        {
+        }
+
+        internal static bool smethod_246(frmMain form)
+        {
+            return false;
+        }
+
+        internal static void smethod_265(CalibrationFrame frame)
+        {
+        }
+
+        internal static void smethod_272(frmMain form)
+        {
+        }
+
+        internal static void smethod_273(CommandSet commandSet, string commands)
+        {
+        }
+
+        internal static void smethod_275(int value, object control, int count)
+        {
+        }
+
+        internal static void smethod_330(frmMain form)
+        {
+        }
+
+        internal static void smethod_353(frmMain form)
+        {
+        }
+
+        internal static string smethod_368()
+        {
+            return "";
+        }
+
+        internal static void smethod_375(frmMain form)
+        {
+        }
+
+        internal static void smethod_401(int y, frmMain form, MouseButtons button)
+        {
+        }
+
+        internal static void smethod_404(object mount, string command)
+        {
+        }
+
+        internal static void smethod_460(frmMain form)
+        {
+        }
+
+        internal static void smethod_477(frmMain form)
+        {
+        }
+
+        internal static void smethod_479(CalibrationData data)
+        {
+        }
+
+        internal static void smethod_502(frmMain form)
+        {
+        }
+
+        internal static void smethod_531(CurveInfo info, CalibrationFrame frame)
+        {
+        }
+
+        internal static void smethod_570(Form form)
+        {
+        }
+
+        internal static void smethod_585(string text)
+        {
+        }
+
+        internal static void smethod_591(frmMain form)
+        {
+        }
+
+        internal static void smethod_597(frmMain form)
+        {
+        }
+
+        internal static void smethod_669(frmMain form)
+        {
+        }
+
+        internal static void smethod_682(frmMain form)
+        {
+        }
+
+        internal static void smethod_690(GraphData data)
+        {
+        }
+
+        internal static void smethod_724()
+        {
+        }
+
+        internal static void smethod_735(frmMain form)
+        {
+        }
+
+        internal static void smethod_736(frmMain form)
+        {
+        }
+
+        internal static void smethod_738(frmMain form)
+        {
+        }
+
+        internal static void smethod_760(string folder)
+        {
+        }
+
+        internal static void smethod_762(frmMain form)
+        {
+        }
+
+        internal static void smethod_780(frmMain form)
+        {
+        }
+
+        internal static void smethod_794(CalibrationData data)
+        {
+        }
+
+        internal static void smethod_802(CalibrationFrame frame)
+        {
+        }
+
+        internal static void smethod_803(frmMain form)
+        {
+        }
+
+        internal static void smethod_860(frmMain form)
+        {
+        }
+
+        internal static void smethod_861(frmMain form)
+        {
+        }
+
+        internal static void smethod_874(bool value, frmMain form)
+        {
+        }
+
+        internal static void smethod_917(CalibrationFrame frame)
+        {
+        }
+
+        internal static void smethod_918(CalibrationFrame frame, int cells)
+        {
+        }
+
+        internal static void smethod_921(frmMain form)
+        {
+        }
+
+        internal static void smethod_936(frmMain form)
+        {
+        }
+
+        internal static string smethod_958(frmMain form, string cameraId)
+        {
+            return "";
+        }
+
+        internal static void smethod_988(MountInfo mountInfo, int index)
+        {
+        }
+
+        internal static void smethod_991(frmMain form)
+        {
+        }
+
+        internal static void smethod_1012(frmMain form, int value)
+        {
+        }
+
+        internal static void smethod_1034(ProductInfo profiles)
+        {
+        }
+
+        internal static void smethod_1041(frmMain form, bool value)
+        {
+        }
+
+        internal static string smethod_1044(string fileName, frmMain form)
+        {
+            return "";
+        }
+
+        internal static void smethod_1089(frmGeminPecStatus form)
+        {
+        }
+
+        internal static int smethod_1135()
+        {
+            return 0;
+        }
+
+        internal static void smethod_1139(frmMain form)
+        {
+        }
+
+        internal static void smethod_1171(frmMain form)
+        {
+        }
+
+        internal static void smethod_1285(frmMain form)
+        {
+        }
+
+        internal static void smethod_1303(Form form)
+        {
+        }
+
+        internal static void smethod_1322(frmMain form, string text)
+        {
+        }
+
+        internal static void smethod_1328(frmMain form)
+        {
+        }
+
+        internal static void smethod_1348(frmMain form, bool value)
+        {
+        }
+
+        internal static void smethod_1389(frmMain form)
+        {
+        }
+
+        internal static void smethod_1404(DateTime time, frmMain form, EventMonitoring.GuideStep guideStep, string text)
+        {
+        }
+
+        internal static void smethod_1436(frmMain form, MountType mountType)
+        {
+        }
+
+        internal static void ApplyFormStyle(frmShowUpdates form)
+        {
+        }
+
+        internal static void OpenLink(string url)
+        {
+        }
+
+        internal static bool Cancel_Step(frmWizard form, int step)
+        {
+            return false;
+        }
+
+        internal static bool Finish_Step(int step, frmWizard form)
+        {
+            return false;
+        }
+
+        internal static void Close_Form(frmWizard form)
+        {
+        }
+
+        internal static void SetNavigationButtons(frmWizard form)
+        {
+        }
+
+        internal static void ApplyFrameRate(frmMainVideo form)
+        {
+        }
+
+        internal static void ApplyVideoEnabled(frmMainVideo form)
+        {
+        }
+
+        internal static void InitializeVideoDisplay(frmMainVideo form)
+        {
+        }
+
+        internal static void RefreshVideoWindow(bool value1, bool value2, frmMainVideo form)
+        {
+        }
+
+        internal static void RestartTracking(frmMainVideo form)
+        {
+        }
+
+        internal static void SelectStarManually(frmMainVideo form)
+        {
+        }
+
+        internal static void SetControlsEnabled(bool enabled, frmMainVideo form)
+        {
+        }
+
+        internal static bool SetTrackingState(bool track, frmMainVideo form)
+        {
+            return false;
+        }
+
+        internal static void SetVideoProcAmp(int property, CaptureCtrl captureCtrl, int value, frmMainVideo form)
+        {
+        }
+
+        internal static void ShowVideoProperties(frmMainVideo form)
+        {
+        }
+
+        internal static void StopDecMove(frmMainVideo form)
+        {
+        }
+
+        internal static void UpdateVideoProperties(frmMainVideo form, frmVideoAdjust adjustForm)
+        {
+        }
+
+        internal static void ConfigureDarkSubtract(int value1, int value2, bool enabled, VideoCallbackFilter filter)
+        {
+        }
+
+        internal static bool GetCentroidData(VideoCallbackFilter filter, ref double x, ref double y, ref double maxPixel, ref int frameCount)
+        {
+            return false;
+        }
+
+        internal static Color GetPixelColor(int row, int column, VideoCallbackFilter filter)
+        {
+            return Color.Empty;
+        }
+
+        internal static bool LoadImageFile(VideoCallbackFilter filter, string fileName)
+        {
+            return false;
+        }
+
+        internal static void ResetFrameCounter(VideoCallbackFilter filter)
+        {
+        }
+
+        internal static void ResetStartTime(VideoCallbackFilter filter)
+        {
+        }
+
+        internal static void ResetTracking(VideoCallbackFilter filter)
+        {
+        }
+
+        internal static void SetCentroidPoint(int value1, VideoCallbackFilter filter, int value2)
+        {
+        }
+
+        internal static void SetCursorPosition(int x, int y, VideoCallbackFilter filter)
+        {
+        }
+
+        internal static void SetDarkFrameEnabled(bool enabled, VideoCallbackFilter filter)
+        {
+        }
+
+        internal static bool TakeExposure(VideoCallbackFilter filter, double exposureTime)
+        {
+            return false;
+        }
+
+        internal static double ParseDouble(string text)
+        {
+            return 0.0;
+        }
+
+        internal static void ReadInputValue(ref double value, DoubleInput input)
+        {
+        }
+
+        internal static void SetInputValue(DoubleInput input, double value)
+        {
+        }
+    }
+}

@@ -1,0 +1,124 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using App.Interop;
+using ns7;
+using PEMProV3;
+
+namespace AppState
+{
+    /// <summary>
+    /// The program's shared routines. What the start path needs is here; the rest is in
+    /// AppHelpers.Pending.cs until its job is written.
+    /// </summary>
+    [StandardModule]
+    internal sealed partial class AppHelpers
+    {
+        /// <summary>
+        /// Nothing in the program refuses a start: an unregistered start runs as the trial the main
+        /// form sets up.
+        /// </summary>
+        internal static bool CanStart()
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Base year of the trial dates the main form sets: the build year (BuildInfo.BuildDate,
+        /// 2019) is this value plus 9.
+        /// </summary>
+        internal static int smethod_919()
+        {
+            return 2010;
+        }
+
+        /// <summary>
+        /// The program's message box. The other message helpers take the same values in another
+        /// order and call this one.
+        /// </summary>
+        internal static MsgBoxResult smethod_234(Form owner, string prompt, MsgBoxStyle style, string title, int option)
+        {
+            return Interaction.MsgBox(prompt, style, title);
+        }
+
+        /// <summary>
+        /// The timed box: shown as the plain message box, which waits for the user.
+        /// </summary>
+        internal static void smethod_198(int value1, MsgBoxStyle style, int timeout, frmMain form, string prompt, int value2, string title, int option)
+        {
+            smethod_234(form, prompt, style, title, option);
+        }
+
+        internal static void smethod_827(string title, string prompt, int option, MsgBoxStyle style, frmGeminPecStatus form)
+        {
+            smethod_234(form, prompt, style, title, option);
+        }
+
+        internal static void ShowMessage(MsgBoxStyle style, string prompt, int option, string title, frmMainVideo form)
+        {
+            smethod_234(form, prompt, style, title, option);
+        }
+
+        internal static void ShowMessageBox(string title, MsgBoxStyle style, string prompt, frmShowUpdates form, int option)
+        {
+            smethod_234(form, prompt, style, title, option);
+        }
+
+        internal static void ShowNotice(string prompt, string title, frmMainVideo form, MsgBoxStyle style)
+        {
+            smethod_234(form, prompt, style, title, 0);
+        }
+
+        internal static void ErrorMessage(int option, string title, string prompt, App.Interop.frmWizard form, MsgBoxStyle style)
+        {
+            smethod_234(form, prompt, style, title, option);
+        }
+
+        /// <summary>
+        /// Writes one line to the program log (ApplicationState.class42_0); nothing while no log
+        /// is open.
+        /// </summary>
+        internal static void smethod_192(TextWriter log, string source, string message)
+        {
+            if (log != null)
+            {
+                log.WriteLine(DateAndTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + source + ": " + message);
+                log.Flush();
+            }
+        }
+
+        internal static void smethod_1211(TextWriter log, string source, string message)
+        {
+            smethod_192(log, source, message);
+        }
+
+        /// <summary>
+        /// Closes the program log.
+        /// </summary>
+        internal static void smethod_1220(TextWriter log)
+        {
+            if (log != null)
+            {
+                log.Close();
+            }
+        }
+
+        // The same routines under a second name.
+        internal static void OpenUrl(string url)
+        {
+            OpenLink(url);
+        }
+
+        internal static void SendMountCommand(object mount, string command)
+        {
+            smethod_404(mount, command);
+        }
+
+        internal static void SaveMountProfiles(ProductInfo profiles)
+        {
+            smethod_1034(profiles);
+        }
+    }
+}
