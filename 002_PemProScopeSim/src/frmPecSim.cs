@@ -1117,7 +1117,7 @@ namespace PemProScopeSim
 			PecSimGlobal.ResetPecTable();
 			try
 			{
-				string sCurveFile = Interaction.GetSetting(PecSimGlobal.g_sPecSimName, "Settings", "CurveDir", System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PEMProSimulatorTestCurve.ppc"));
+				string sCurveFile = Interaction.GetSetting(PecSimGlobal.g_sPecSimName, "Settings", "CurveDir", "PEMProSimulatorTestCurve.ppc");
 				this.Text = "PEMProSim " + sCurveFile;
 				// The curve is read inside a try block, so a missing or unreadable file leaves the
 				// curve unchanged and the form still loads.

@@ -160,14 +160,14 @@ namespace ns16
         private void OnCustomCommandsClick(object sender, global::System.EventArgs e)
         {
             this.m_frmCustomCommands = new global::ns7.frmCustomCommands();
-            this.m_frmCustomCommands.CustomCommands = global::App.Interop.ApplicationState.MainForm.CustomCommandsText;
+            this.m_frmCustomCommands.CustomCommands = global::App.Interop.ApplicationState.MainForm.logText;
             // Sending commands is offered only while a mount object is present.
             this.m_frmCustomCommands.MountConnected = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean((this.GuideState != null) ? true : false);
             if (this.m_frmCustomCommands.ShowDialog() == global::System.Windows.Forms.DialogResult.OK)
             {
-                global::App.Interop.ApplicationState.MainForm.CustomCommandsText = m_frmCustomCommands.CustomCommands;
-                global::App.Interop.ApplicationState.MainForm.MountProfiles.set_CustomCommands(global::App.Interop.ApplicationState.MainForm.MountProfiles.CheckedIndex, global::App.Interop.ApplicationState.MainForm.CustomCommandsText);
-                global::AppState.AppHelpers.SaveMountProfiles(global::App.Interop.ApplicationState.MainForm.MountProfiles);
+                global::App.Interop.ApplicationState.MainForm.logText = m_frmCustomCommands.CustomCommands;
+                global::App.Interop.ApplicationState.MainForm.productInfo.set_CustomCommands(global::App.Interop.ApplicationState.MainForm.productInfo.CheckedIndex, global::App.Interop.ApplicationState.MainForm.logText);
+                global::AppState.AppHelpers.SaveMountProfiles(global::App.Interop.ApplicationState.MainForm.productInfo);
             }
         }
 

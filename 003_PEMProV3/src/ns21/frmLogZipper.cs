@@ -521,7 +521,7 @@ namespace ns21
         this.nudDays.Value = 7M;
         ProjectData.ClearProjectError();
       }
-      this.UserName = ApplicationState.MainForm.string_18;
+      this.UserName = ApplicationState.MainForm.userName;
       AppHelpers.smethod_1303((Form) this);
       // loaded must turn true only after the stored day count has been applied; until then the
       // change handler skips both saving the setting and rebuilding the list, so the value read on

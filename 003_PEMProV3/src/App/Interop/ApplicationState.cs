@@ -18,7 +18,11 @@ namespace App.Interop
         /// </summary>
         internal static TextWriter class42_0;
 
-        internal static object object_0;
+        /// <summary>
+        /// The registration the revocation check reads. No key is held, so it names no serial:
+        /// the program runs as the trial.
+        /// </summary>
+        internal static object object_0 = new Registration();
 
         internal static string SupportForumUrl;
 
@@ -50,6 +54,17 @@ namespace App.Interop
         internal static string smethod_4(double value, string format)
         {
             return FormatDouble(value, format);
+        }
+    }
+
+    internal sealed class Registration
+    {
+        /// <summary>
+        /// The registered serial number; empty while unregistered.
+        /// </summary>
+        public string InitCentroidEngine()
+        {
+            return "";
         }
     }
 }
