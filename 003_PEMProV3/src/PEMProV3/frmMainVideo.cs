@@ -11,6 +11,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using ns0;
 using ns7;
 using ns18;
+using frmAbout = PemProScopeSim.frmAbout;
 using App.Gui;
 using App.Interop;
 using App.Navigation;

@@ -98,7 +98,6 @@ namespace ns15
 
 namespace ns18
 {
-    public class frmAbout : Form { }
     public class frmMeadeDsiSettings : Form { }
 }
 

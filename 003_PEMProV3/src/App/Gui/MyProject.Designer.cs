@@ -80,7 +80,7 @@ namespace App.Gui {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public global::ns1.frm3DSpectrum Frm3DSpectrumInstance;
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public global::ns18.frmAbout FrmAboutInstance;
+            public global::PemProScopeSim.frmAbout FrmAboutInstance;
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public global::frmAboutNew FrmAboutNewInstance;
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -379,7 +379,7 @@ namespace App.Gui {
                     }
                 }
             }
-            public global::ns18.frmAbout frmAbout {
+            public global::PemProScopeSim.frmAbout frmAbout {
                 [global::System.Diagnostics.DebuggerHiddenAttribute()]
                 get {
                     this.FrmAboutInstance = global::App.Gui.MyProject.MyForms.Create__Instance__(this.FrmAboutInstance);
