@@ -41,19 +41,12 @@ namespace App.Interop
             }
         }
 
-        internal static string FormatDouble(double value, string format)
-        {
-            return value.ToString(format);
-        }
-
-        internal static string FormatInteger(int value, string format)
-        {
-            return FormatDouble(value, format);
-        }
-
+        /// <summary>
+        /// A number in the given format, as the forms show it.
+        /// </summary>
         internal static string smethod_4(double value, string format)
         {
-            return FormatDouble(value, format);
+            return value.ToString(format);
         }
     }
 
