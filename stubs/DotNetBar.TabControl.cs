@@ -50,12 +50,6 @@ namespace DevComponents.DotNetBar
             }
         }
 
-        public TabItem SelectedTab
-        {
-            get { return selectedIndex >= 0 && selectedIndex < Tabs.Count ? Tabs[selectedIndex] : null; }
-            set { SelectedTabIndex = Tabs.IndexOf(value); }
-        }
-
         public override Rectangle DisplayRectangle
             => new Rectangle(0, StripHeight, ClientSize.Width, Math.Max(0, ClientSize.Height - StripHeight));
 
