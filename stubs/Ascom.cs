@@ -23,6 +23,15 @@ namespace ASCOM.DriverAccess
         public static string SimulatorHost = "127.0.0.1";
         public static int SimulatorPort = 9123;
 
+        public Telescope(string driverId)
+        {
+            DriverId = driverId;
+        }
+
+        public string DriverId { get; }
+
+        public bool Connected { get; set; }
+
         // Sends one command to the simulator and returns its answer (null when none came in time).
         public static string AskSimulator(string command)
         {
