@@ -38,6 +38,11 @@ namespace Leadtools.Multimedia
     public class DeviceList
     {
         public int Selection { get; set; } = -1;
+
+        private readonly System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
+
+        /// <summary>The index of the entry of that name, -1 (none) when there is none.</summary>
+        public int IndexOf(string name) { return names.IndexOf(name); }
     }
 
     public class WMProfile
@@ -60,6 +65,8 @@ namespace Leadtools.Multimedia
         public DeviceList VideoCompressors { get; } = new DeviceList();
         public DeviceList AudioCompressors { get; } = new DeviceList();
         public DeviceList TargetDevices { get; } = new DeviceList();
+        public DeviceList VideoCaptureSizes { get; } = new DeviceList();
+        public DeviceList VideoCaptureSubTypes { get; } = new DeviceList();
         public WMProfile WMProfile { get; } = new WMProfile();
         public AxHost.State OcxState { get; set; }
         public string TargetFile { get; set; }

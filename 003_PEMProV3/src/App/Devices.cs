@@ -63,7 +63,7 @@ namespace ns16
 
 namespace ns18
 {
-    public class CameraDevice
+    public partial class CameraDevice
     {
         public delegate void CameraCloseHandler();
 

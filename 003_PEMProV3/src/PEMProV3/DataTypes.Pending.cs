@@ -45,12 +45,4 @@ namespace PEMProV3
         {
         }
     }
-
-    public partial class VideoCallbackFilter
-    {
-        public Point this[int index]
-        {
-            get { return new Point(); }
-        }
-    }
 }

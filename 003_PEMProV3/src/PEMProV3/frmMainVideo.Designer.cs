@@ -286,6 +286,7 @@ namespace PEMProV3
 			HelpToolStripMenuItem1.Size = new System.Drawing.Size(187, 22);
 			HelpToolStripMenuItem1.Text = "&Help...";
 			HelpToolStripMenuItem1.Visible = false;
+			HelpToolStripMenuItem1.Click += new System.EventHandler(HelpToolStripMenuItem1_Click);
 			//
 			// RegistrationToolStripMenuItem
 			//
@@ -293,6 +294,7 @@ namespace PEMProV3
 			RegistrationToolStripMenuItem.Size = new System.Drawing.Size(187, 22);
 			RegistrationToolStripMenuItem.Text = "&Registration...";
 			RegistrationToolStripMenuItem.Visible = false;
+			RegistrationToolStripMenuItem.Click += new System.EventHandler(RegistrationToolStripMenuItem_Click);
 			//
 			// CheckForUpdatesToolStripMenuItem
 			//
@@ -300,6 +302,7 @@ namespace PEMProV3
 			CheckForUpdatesToolStripMenuItem.Size = new System.Drawing.Size(187, 22);
 			CheckForUpdatesToolStripMenuItem.Text = "&Check for Updates";
 			CheckForUpdatesToolStripMenuItem.Visible = false;
+			CheckForUpdatesToolStripMenuItem.Click += new System.EventHandler(CheckForUpdatesToolStripMenuItem_Click);
 			//
 			// SupportForumToolStripMenuItem
 			//
@@ -314,6 +317,7 @@ namespace PEMProV3
 			ASCOMWebSiteToolStripMenuItem.Size = new System.Drawing.Size(187, 22);
 			ASCOMWebSiteToolStripMenuItem.Text = "&ASCOM Web Site...";
 			ASCOMWebSiteToolStripMenuItem.Visible = false;
+			ASCOMWebSiteToolStripMenuItem.Click += new System.EventHandler(ASCOMWebSiteToolStripMenuItem_Click);
 			//
 			// mnuAbout
 			//

@@ -15,8 +15,6 @@ namespace AppState
 {
     public class AnalyzePE : Form { }
     public class EditFundamentals : Form { }
-    public class frmColorPicker : Form { }
-    public class frmLeadtoolsDialogSelector : Form { }
     public class frmWhichTheSky : Form { }
 }
 
@@ -134,7 +132,6 @@ namespace ns26
 namespace ns8
 {
     public class TrialRegistration : Form { }
-    public class frmFitsReader : Form { }
     public class frmPecReplay : Form { }
     public class frmSiSpashScreen : Form { }
 }
