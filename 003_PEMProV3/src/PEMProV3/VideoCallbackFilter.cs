@@ -219,17 +219,9 @@ namespace PEMProV3
         /// </summary>
         private void DrawOverlays(byte[] data, int stride, int bitCount, bool topDown)
         {
-            GCHandle handle = GCHandle.Alloc(data, GCHandleType.Pinned);
-            try
+            int[] overlay = new int[Width * Height];
+            using (var bmp = new Bitmap(Width, Height, PixelFormat.Format32bppArgb))
             {
-                IntPtr scan0 = handle.AddrOfPinnedObject();
-                int rowStride = stride;
-                if (!topDown)
-                {
-                    scan0 += (Height - 1) * stride;
-                    rowStride = -stride;
-                }
-                using (var bmp = new Bitmap(Width, Height, rowStride, bitCount == 32 ? PixelFormat.Format32bppRgb : PixelFormat.Format24bppRgb, scan0))
                 using (Graphics g = Graphics.FromImage(bmp))
                 using (var font = new Font("Microsoft Sans Serif", 8, FontStyle.Bold))
                 {
@@ -248,10 +240,24 @@ namespace PEMProV3
                     if (EnableCentroidCalculations && starFound)
                         g.DrawString(string.Format("X {0:0.00}  Y {1:0.00}  Max {2:0}", xCentroid, yCentroid, maxPixel), font, Brushes.Yellow, 2, Height - 16);
                 }
+                BitmapData bits = bmp.LockBits(new Rectangle(0, 0, Width, Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+                Marshal.Copy(bits.Scan0, overlay, 0, overlay.Length);
+                bmp.UnlockBits(bits);
             }
-            finally
+            int bytes = bitCount / 8;
+            for (int y = 0; y < Height; y++)
             {
-                handle.Free();
+                int row = (topDown ? y : Height - 1 - y) * stride;
+                for (int x = 0; x < Width; x++)
+                {
+                    Color c = Color.FromArgb(overlay[y * Width + x]);
+                    if (c.A == 0)
+                        continue;
+                    int i = row + x * bytes;
+                    data[i] = c.B;
+                    data[i + 1] = c.G;
+                    data[i + 2] = c.R;
+                }
             }
         }
     }
