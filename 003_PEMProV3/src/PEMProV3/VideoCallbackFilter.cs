@@ -229,6 +229,9 @@ namespace PEMProV3
                         foreach (Point p in badPixels)
                             if (p.X >= 0 && p.Y >= 0 && p.X < Width && p.Y < Height)
                                 bmp.SetPixel(p.X, p.Y, BadPixelHighlightColor);
+                    // In the bad pixel chooser, a box marks the pixel under the cursor.
+                    if (EnableBadPixelChooserMode)
+                        g.DrawRectangle(Pens.Yellow, cursorPoint.X - 2, cursorPoint.Y - 2, 4, 4);
                     if (EnableCrossHairs && starFound)
                     {
                         float x = (float)xCentroid, y = (float)yCentroid;
