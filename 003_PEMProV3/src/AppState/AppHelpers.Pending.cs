@@ -115,15 +115,7 @@ namespace AppState
         {
         }
 
-        internal static void smethod_401(int y, frmMain form, MouseButtons button)
-        {
-        }
-
         internal static void smethod_404(object mount, string command)
-        {
-        }
-
-        internal static void smethod_460(frmMain form)
         {
         }
 
@@ -151,19 +143,7 @@ namespace AppState
         {
         }
 
-        internal static void smethod_591(frmMain form)
-        {
-        }
-
         internal static void smethod_597(frmMain form)
-        {
-        }
-
-        internal static void smethod_669(frmMain form)
-        {
-        }
-
-        internal static void smethod_682(frmMain form)
         {
         }
 
@@ -172,14 +152,6 @@ namespace AppState
         }
 
         internal static void smethod_724()
-        {
-        }
-
-        internal static void smethod_735(frmMain form)
-        {
-        }
-
-        internal static void smethod_736(frmMain form)
         {
         }
 
@@ -207,15 +179,7 @@ namespace AppState
         {
         }
 
-        internal static void smethod_803(frmMain form)
-        {
-        }
-
         internal static void smethod_860(frmMain form)
-        {
-        }
-
-        internal static void smethod_861(frmMain form)
         {
         }
 
@@ -276,10 +240,6 @@ namespace AppState
         internal static int smethod_1135()
         {
             return 0;
-        }
-
-        internal static void smethod_1139(frmMain form)
-        {
         }
 
         internal static void smethod_1171(frmMain form)

@@ -772,6 +772,7 @@ namespace PEMProV3
         {
             mnuMouseOverShowsValues.Checked = !mnuMouseOverShowsValues.Checked;
             isStatsShown = mnuMouseOverShowsValues.Checked;
+            Interaction.SaveSetting("PEMProV3", "Settings", "MouseOverShowsValues", Conversions.ToString(mnuMouseOverShowsValues.Checked));
         }
 
         private void ConnectServerClick(object sender, EventArgs e)

@@ -648,7 +648,6 @@ namespace PEMProV3
         internal LabelX Label117ba;
         internal LabelX lblBacklashNorth;
         internal LabelX lblBacklashSouth;
-        internal LabelX lblMatchCycles;
         internal LabelX lblMaxStarBrightness;
         internal LabelX lblMinStarBrightness;
         internal LabelX lblPawElevationFeet;
@@ -784,7 +783,6 @@ namespace PEMProV3
         internal PictureBox pbPaAltDrift;
         internal PictureBox pbPawAdjustAlt;
         internal PictureBox pbPawAdjustAz;
-        internal PictureBox pbYAxisLabel;
         internal ComboBoxEx cbxBacklashMagnifierPosition;
         internal ComboBoxEx cbxCameraControl;
         internal ComboBoxEx cbxPawLatNS;
@@ -1016,10 +1014,20 @@ namespace PEMProV3
                 if (_m_Graph != null) _m_Graph.MouseDown -= MouseDownGraph;
                 if (_m_Graph != null) _m_Graph.MouseUp -= MouseUpGraph;
                 if (_m_Graph != null) _m_Graph.MouseLeave -= method_133;
+                if (_m_Graph != null) _m_Graph.Paint -= m_Graph_Paint;
+                if (_m_Graph != null) _m_Graph.MouseMove -= m_Graph_MouseMove;
+                if (_m_Graph != null) _m_Graph.Layout -= OnGraphLayoutUpdated;
+                if (_m_Graph != null) _m_Graph.Click -= OnGraphRefreshClick;
+                if (_m_Graph != null) _m_Graph.DoubleClick -= ShowDataPopupClick;
                 _m_Graph = value;
                 if (_m_Graph != null) _m_Graph.MouseDown += MouseDownGraph;
                 if (_m_Graph != null) _m_Graph.MouseUp += MouseUpGraph;
                 if (_m_Graph != null) _m_Graph.MouseLeave += method_133;
+                if (_m_Graph != null) _m_Graph.Paint += m_Graph_Paint;
+                if (_m_Graph != null) _m_Graph.MouseMove += m_Graph_MouseMove;
+                if (_m_Graph != null) _m_Graph.Layout += OnGraphLayoutUpdated;
+                if (_m_Graph != null) _m_Graph.Click += OnGraphRefreshClick;
+                if (_m_Graph != null) _m_Graph.DoubleClick += ShowDataPopupClick;
             }
         }
 

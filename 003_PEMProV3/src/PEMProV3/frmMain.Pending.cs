@@ -46,7 +46,6 @@ namespace PEMProV3
         private void btnEqmodSmooth_Click(object sender, EventArgs e) { }
         private void btnEqmodToFile_Click(object sender, EventArgs e) { }
         private void btnEqmodToMount_Click(object sender, EventArgs e) { }
-        private void btnExportAnalyze_Click(object sender, EventArgs e) { }
         private void btnFftShowSelectedFrequency_Click(object sender, EventArgs e) { }
         private void btnGeminiClearPEC_Click(object sender, EventArgs e) { }
         private void btnGeminiFromCreatedCurve_Click(object sender, EventArgs e) { }
@@ -55,7 +54,6 @@ namespace PEMProV3
         private void btnGeminiRecenterPhase_Click(object sender, EventArgs e) { }
         private void btnGeminiToFile_Click(object sender, EventArgs e) { }
         private void btnGeminiToMount_Click(object sender, EventArgs e) { }
-        private void btnLoadFile_Click(object sender, EventArgs e) { }
         private void btnLX200FromCreatedCurve_Click(object sender, EventArgs e) { }
         private void btnLX200FromFile_Click(object sender, EventArgs e) { }
         private void btnLX200FromMount_Click(object sender, EventArgs e) { }
@@ -112,8 +110,6 @@ namespace PEMProV3
         private void chkPawDeBayer_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawShowAltErrorInArcSecs_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawUseCustomCommands_CheckedChanged(object sender, EventArgs e) { }
-        private void chkSelectCycles_CheckedChanged(object sender, EventArgs e) { }
-        private void chkShowDataPoints_CheckedChanged(object sender, EventArgs e) { }
         private void ClearCameraAndMountOptions(object sender, EventArgs e) { }
         private void ComputePecTable(object sender, EventArgs e) { }
         private void cpEqmodFile_SelectedColorChanged(object sender, EventArgs e) { }
@@ -123,7 +119,6 @@ namespace PEMProV3
         private void EqmodRefinementPenWeightValueChanged(object sender, EventArgs e) { }
         private void EqmodStripPecFilenameCheckedChanged(object sender, EventArgs e) { }
         private void lvwLX200_DoubleClick(object sender, EventArgs e) { }
-        private void method_26(object sender, EventArgs e) { }
         private void method_27(object sender, EventArgs e) { }
         private void method_284(object sender, EventArgs e) { }
         private void method_287(object sender, EventArgs e) { }
@@ -142,12 +137,9 @@ namespace PEMProV3
         private void method_646(object sender, EventArgs e) { }
         private void method_647(object sender, EventArgs e) { }
         private void method_648(object sender, EventArgs e) { }
-        private void mnuAdjustDataForDeclination_Click(object sender, EventArgs e) { }
         private void mnuBelveLix_Click(object sender, EventArgs e) { }
         private void mnuCaptureForm_Click(object sender, EventArgs e) { }
-        private void mnuDeRotate_Click(object sender, EventArgs e) { }
         private void mnuEditASCOMSettings_Click(object sender, EventArgs e) { }
-        private void mnuExportPeData_Click(object sender, EventArgs e) { }
         private void mnuMeadeDsiSettings_Click(object sender, EventArgs e) { }
         private void mnuSavePecAsCSV_Click(object sender, EventArgs e) { }
         private void nudCelestronPEScalar_ValueChanged(object sender, EventArgs e) { }
@@ -200,7 +192,6 @@ namespace PEMProV3
         private void radFindNorthImage1_Click(object sender, EventArgs e) { }
         private void radFindNorthImage2_Click(object sender, EventArgs e) { }
         private void radFindNorthImage3_Click(object sender, EventArgs e) { }
-        private void RefreshGraph(object sender, EventArgs e) { }
         private void RefreshMosaicPreview(object sender, EventArgs e) { }
         private void RefreshMountStatus(object sender, EventArgs e) { }
         private void SaveMosaicBinning(object sender, EventArgs e) { }
@@ -254,7 +245,6 @@ namespace PEMProV3
         private void OnPaAzDriftPaint(object sender, PaintEventArgs e) { }
         private void OnWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) { }
         private void OnWorkerDoWork(object sender, DoWorkEventArgs e) { }
-        private void OnXAxisLabelPaint(object sender, PaintEventArgs e) { }
         private void pbPawFindNorth_MouseDown(object sender, MouseEventArgs e) { }
         private void pbPawFindNorth_Paint(object sender, PaintEventArgs e) { }
         private void wizPoleAlign_BackButtonClick(object sender, WizardPageCancelEventArgs e) { }
@@ -279,12 +269,10 @@ namespace PEMProV3
         private void method_102(object sender, EventArgs e) { }
         private void method_120() { }
         private void method_138() { }
-        private void method_227(bool flag, bool flag2) { }
         private void method_314(string message) { }
         private void method_442() { }
         private void method_47(object sender, KeyPressEventArgs e) { }
         private void method_526() { }
-        private void method_561() { }
         private void method_95(object sender, EventArgs e) { }
         private void method_98(object sender, EventArgs e) { }
         private void method_99(object sender, EventArgs e) { }

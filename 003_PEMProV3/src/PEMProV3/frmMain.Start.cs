@@ -33,6 +33,10 @@ namespace PEMProV3
                 this.chkXYCentroidInArcSecs.Checked = GetBool("XYInArcSecs", this.chkXYCentroidInArcSecs.Checked);
                 this.chkXDrift.Checked = GetBool("AdjustForXDrift", this.chkXDrift.Checked);
                 this.chkYDrift.Checked = GetBool("AdjustForYDrift", this.chkYDrift.Checked);
+                this.chkShowDataPoints.Checked = GetBool("ShowDataPoints", this.chkShowDataPoints.Checked);
+                this.mnuOverlapWormCycles.Checked = GetBool("OverlapWormCycles", this.mnuOverlapWormCycles.Checked);
+                this.mnuMouseOverShowsValues.Checked = GetBool("MouseOverShowsValues", this.mnuMouseOverShowsValues.Checked);
+                this.isStatsShown = this.mnuMouseOverShowsValues.Checked;
                 this.chkUseAutoguiderPort.Checked = GetBool("UseAutoguiderPort", this.chkUseAutoguiderPort.Checked);
                 this.chkSouthernHemisphere.Checked = GetBool("SouthernHemisphere", this.chkSouthernHemisphere.Checked);
                 this.chkSouthernHemisphereFlip.Checked = GetBool("CelestronSouthernHemisphereFlipIndex", this.chkSouthernHemisphereFlip.Checked);

@@ -13,7 +13,6 @@ namespace App.Navigation
 
 namespace AppState
 {
-    public class AnalyzePE : Form { }
     public class EditFundamentals : Form { }
     public class frmColorPicker : Form { }
     public class frmLeadtoolsDialogSelector : Form { }
@@ -22,7 +21,6 @@ namespace AppState
 
 namespace AutoPec
 {
-    public class AnalyzeWait : Form { }
     public class LX200PECEdit : Form { }
     public class frmAutoPecControl : Form { }
     public class frmFullScreenNSEW : Form { }
@@ -45,9 +43,7 @@ namespace PecSyncWizards
 
 namespace ResourceAccessors
 {
-    public class frmAnalyzePE2 : Form { }
     public class frmCcdImageView : Form { }
-    public class frmZoomToolBox : Form { }
 }
 
 namespace ns0
@@ -73,7 +69,6 @@ namespace ns10
 
 namespace ns11
 {
-    public class frmAnalyzePE : Form { }
     public class frmAskFilenameAndComments : Form { }
     public class frmBitmapPowerViewer : Form { }
 }
@@ -119,11 +114,6 @@ namespace ns24
     public class MountWizard : Form { }
     public class frmCreatePecCurve : Form { }
     public class frmFullScreenBitmap : Form { }
-}
-
-namespace ns25
-{
-    public class Graph : Form { }
 }
 
 namespace ns26

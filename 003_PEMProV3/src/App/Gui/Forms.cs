@@ -85,7 +85,7 @@ namespace PecSyncWizards
 
 namespace ns10
 {
-    public class frmPopupData : Form
+    public partial class frmPopupData : Form
     {
         public int Columns { get; set; }
 
@@ -115,7 +115,7 @@ namespace ns18
 
 namespace ns28
 {
-    public class frmPickCycles : Form
+    public partial class frmPickCycles : Form
     {
         public delegate void CycleListChangedHandler(int cycleMask);
 

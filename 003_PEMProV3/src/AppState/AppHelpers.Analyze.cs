@@ -1,0 +1,179 @@
+using System;
+using System.Windows.Forms;
+using App.Interop;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using PEMProV3;
+
+namespace AppState
+{
+    // The PE graph and the Analyze page: drift, units, worm cycles, figures and layout.
+    internal sealed partial class AppHelpers
+    {
+        /// <summary>
+        /// A mouse drag on the PE graph ends: the left button moves the graph up or down by the
+        /// distance dragged, the right button moves only its top (zoom).
+        /// </summary>
+        internal static void smethod_401(int y, frmMain form, MouseButtons button)
+        {
+            double yMin, yMax;
+            form.GetGraphYRange(out yMin, out yMax);
+            double delta = (y - form.licenseLevel) * (yMax - yMin) / Math.Max(1, form.m_Graph.ClientSize.Height - 1);
+            if (button == MouseButtons.Left) form.minValue = form.licenseDays + delta;
+            form.maxValue = form.licenseOffset + delta;
+            form.pbYAxisLabel.Refresh();
+            form.m_Graph.Refresh();
+        }
+
+        /// <summary>
+        /// Worm cycles overlapped or in a row: saved, and the figures and graph redrawn.
+        /// </summary>
+        internal static void smethod_460(frmMain form)
+        {
+            Interaction.SaveSetting("PEMProV3", "Settings", "OverlapWormCycles", Conversions.ToString(form.mnuOverlapWormCycles.Checked));
+            smethod_736(form);
+            form.m_Graph.Refresh();
+        }
+
+        /// <summary>
+        /// The RA and Dec drift: the slope of the straight line that fits the positions of the
+        /// samples in the chosen worm cycles, in pixels per second.
+        /// </summary>
+        internal static void smethod_591(frmMain form)
+        {
+            form.raDrift = 0.0;
+            form.decDrift = 0.0;
+            if (form.peLog == null) return;
+            double n = 0, st = 0, stt = 0, sr = 0, str = 0, sd = 0, std = 0;
+            for (int i = 0; i < form.peLog.Count; i++)
+            {
+                if (!form.IsCycleShown(i)) continue;
+                double t = form.peLog.Time[i];
+                n += 1;
+                st += t;
+                stt += t * t;
+                sr += form.peLog.Ra[i];
+                str += t * form.peLog.Ra[i];
+                sd += form.peLog.Dec[i];
+                std += t * form.peLog.Dec[i];
+            }
+            double d = n * stt - st * st;
+            if (n < 2 || d == 0.0) return;
+            form.raDrift = (n * str - st * sr) / d;
+            form.decDrift = (n * std - st * sd) / d;
+        }
+
+        /// <summary>
+        /// The PE the graph shows: the samples of the chosen worm cycles, each axis measured from
+        /// its drift line (drift removal on) or from its first shown position, in arc-seconds
+        /// (image scale) or pixels.
+        /// </summary>
+        internal static void smethod_669(frmMain form)
+        {
+            form.shownCycles = form.endIndex;
+            if (form.peLog == null) return;
+            PeLog log = form.peLog;
+            int count = 0;
+            double st = 0, sr = 0, sd = 0;
+            for (int i = 0; i < log.Count; i++)
+            {
+                if (!form.IsCycleShown(i)) continue;
+                count++;
+                st += log.Time[i];
+                sr += log.Ra[i];
+                sd += log.Dec[i];
+            }
+            form.peShownTime = new double[count];
+            form.peShownPhase = new double[count];
+            form.peShownRa = new double[count];
+            form.peShownDec = new double[count];
+            if (count == 0) return;
+            double tMean = st / count, raMean = sr / count, decMean = sd / count;
+            double scale = form.chkXYCentroidInArcSecs.Checked ? form.scaleFactor : 1.0;
+            int k = 0;
+            double ra0 = 0, dec0 = 0;
+            for (int i = 0; i < log.Count; i++)
+            {
+                if (!form.IsCycleShown(i)) continue;
+                if (k == 0) { ra0 = log.Ra[i]; dec0 = log.Dec[i]; }
+                double t = log.Time[i];
+                double ra = form.chkXDrift.Checked ? raMean + form.raDrift * (t - tMean) : ra0;
+                double dec = form.chkYDrift.Checked ? decMean + form.decDrift * (t - tMean) : dec0;
+                form.peShownTime[k] = t;
+                form.peShownPhase[k] = log.WormPhase[i];
+                form.peShownRa[k] = (log.Ra[i] - ra) * scale;
+                form.peShownDec[k] = (log.Dec[i] - dec) * scale;
+                k++;
+            }
+        }
+
+        /// <summary>
+        /// The Analyze page's drift and units boxes set the graph's own (whose handlers save them),
+        /// then the graph is worked out again.
+        /// </summary>
+        internal static void smethod_682(frmMain form)
+        {
+            form.chkXDrift.Checked = form.chkAnaXDrift.Checked;
+            form.chkYDrift.Checked = form.chkAnaYDrift.Checked;
+            form.chkXYCentroidInArcSecs.Checked = form.chkAnaXYCentroidInArcSecs.Checked;
+            form.pbYAxisLabel.Refresh();
+        }
+
+        /// <summary>
+        /// Playback count-down: the seconds left are shown and the graph redrawn.
+        /// </summary>
+        internal static void smethod_735(frmMain form)
+        {
+            form.CountdownTextBox.Text = ApplicationState.smethod_4(form.double_23, "0");
+            form.m_Graph.Refresh();
+        }
+
+        /// <summary>
+        /// Works the shown PE out again from the loaded log: drift, shown samples, drift figures and
+        /// the worm-cycle, sample and time figures.
+        /// </summary>
+        internal static void smethod_736(frmMain form)
+        {
+            smethod_591(form);
+            smethod_669(form);
+            smethod_861(form);
+            if (form.peShownTime == null) return;
+            int n = form.peShownTime.Length;
+            double span = n > 1 ? form.peShownTime[n - 1] - form.peShownTime[0] : 0.0;
+            form.txtWormCycles.Text = ApplicationState.smethod_4(span / form.defaultFocalLength, "0.00");
+            form.txtDataPoints.Text = Conversions.ToString(n) + " / " + Conversions.ToString(form.peLog.Count - n);
+            form.txtTotalTime.Text = TimeSpan.FromSeconds(Math.Round(span)).ToString();
+        }
+
+        /// <summary>
+        /// Worm period or image scale changed on the Analyze page.
+        /// </summary>
+        internal static void smethod_803(frmMain form)
+        {
+            smethod_736(form);
+            form.pbYAxisLabel.Refresh();
+        }
+
+        /// <summary>
+        /// The drift figures on the Analyze page, per minute in the graph's units.
+        /// </summary>
+        internal static void smethod_861(frmMain form)
+        {
+            double scale = form.chkXYCentroidInArcSecs.Checked ? form.scaleFactor : 1.0;
+            form.txtAnaXDrift.Text = ApplicationState.smethod_4(form.raDrift * 60.0 * scale, "0.00");
+            form.txtAnaYDrift.Text = ApplicationState.smethod_4(form.decDrift * 60.0 * scale, "0.00");
+        }
+
+        /// <summary>
+        /// Keeps the axis labels beside the graph: the Y label to its left over its height, the X
+        /// label under it over its width.
+        /// </summary>
+        internal static void smethod_1139(frmMain form)
+        {
+            form.pbYAxisLabel.Top = form.m_Graph.Top;
+            form.pbYAxisLabel.Height = form.m_Graph.Height;
+            form.pbXAxisLabel.Left = form.m_Graph.Left;
+            form.pbXAxisLabel.Width = form.m_Graph.Width;
+        }
+    }
+}
