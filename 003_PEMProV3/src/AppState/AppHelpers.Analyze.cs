@@ -71,6 +71,11 @@ namespace AppState
         internal static void smethod_669(frmMain form)
         {
             form.shownCycles = form.endIndex;
+            form.analyzeBoxesSyncing = true;
+            form.chkAnaXDrift.Checked = form.chkXDrift.Checked;
+            form.chkAnaYDrift.Checked = form.chkYDrift.Checked;
+            form.chkAnaXYCentroidInArcSecs.Checked = form.chkXYCentroidInArcSecs.Checked;
+            form.analyzeBoxesSyncing = false;
             if (form.peLog == null) return;
             PeLog log = form.peLog;
             int count = 0;
@@ -113,6 +118,7 @@ namespace AppState
         /// </summary>
         internal static void smethod_682(frmMain form)
         {
+            if (form.analyzeBoxesSyncing) return;
             form.chkXDrift.Checked = form.chkAnaXDrift.Checked;
             form.chkYDrift.Checked = form.chkAnaYDrift.Checked;
             form.chkXYCentroidInArcSecs.Checked = form.chkAnaXYCentroidInArcSecs.Checked;
@@ -130,7 +136,8 @@ namespace AppState
 
         /// <summary>
         /// Works the shown PE out again from the loaded log: drift, shown samples, drift figures and
-        /// the worm-cycle, sample and time figures.
+        /// the figures of the chosen cycles: worm cycles and time (shown samples times the log's
+        /// mean sample step) and samples shown (a log holds only good ones).
         /// </summary>
         internal static void smethod_736(frmMain form)
         {
@@ -139,9 +146,11 @@ namespace AppState
             smethod_861(form);
             if (form.peShownTime == null) return;
             int n = form.peShownTime.Length;
-            double span = n > 1 ? form.peShownTime[n - 1] - form.peShownTime[0] : 0.0;
+            int count = form.peLog.Count;
+            double step = count > 1 ? (form.peLog.Time[count - 1] - form.peLog.Time[0]) / (count - 1) : 0.0;
+            double span = n > 1 ? (n - 1) * step : 0.0;
             form.txtWormCycles.Text = ApplicationState.smethod_4(span / form.defaultFocalLength, "0.00");
-            form.txtDataPoints.Text = Conversions.ToString(n) + " / " + Conversions.ToString(form.peLog.Count - n);
+            form.txtDataPoints.Text = Conversions.ToString(n) + " / 0";
             form.txtTotalTime.Text = TimeSpan.FromSeconds(Math.Round(span)).ToString();
         }
 

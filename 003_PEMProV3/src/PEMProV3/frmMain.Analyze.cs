@@ -38,6 +38,9 @@ namespace PEMProV3
 
         internal double decDrift;
 
+        /// <summary>Set while the Analyze page's drift and units boxes are set from the graph's.</summary>
+        internal bool analyzeBoxesSyncing;
+
         /// <summary>The cycle choice peShown* was made for.</summary>
         internal int shownCycles = -2;
 
@@ -113,9 +116,6 @@ namespace PEMProV3
             lblAnalyzeScope.Text = peLog.Scope;
             btnViewComments.Enabled = peLog.Comments != "";
             txtAnaWormPhase.Text = ApplicationState.smethod_4(peLog.Count > 0 ? peLog.WormPhase[0] : 0.0, "0.00");
-            chkAnaXDrift.Checked = chkXDrift.Checked;
-            chkAnaYDrift.Checked = chkYDrift.Checked;
-            chkAnaXYCentroidInArcSecs.Checked = chkXYCentroidInArcSecs.Checked;
             nudAnalyzeWormPeriod.Enabled = true;
             nudAnalyzeImageScale.Enabled = true;
             nudAnalyzeWormPeriod.Value = peLog.WormPeriod;
@@ -166,9 +166,10 @@ namespace PEMProV3
                     lblMatchCycles.Text = "Selected Cycles Visible";
                 }
             }
-            else if (_frmPickCycles != null)
+            else
             {
-                _frmPickCycles.Close();
+                if (_frmPickCycles != null) _frmPickCycles.Close();
+                method_194(RuntimeHelpers.GetObjectValue(sender), e);
             }
         }
 
