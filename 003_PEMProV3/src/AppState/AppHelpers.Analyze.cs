@@ -36,31 +36,38 @@ namespace AppState
         }
 
         /// <summary>
-        /// The RA and Dec drift: the slope of the straight line that fits the positions of the
-        /// samples in the chosen worm cycles, in pixels per second.
+        /// The RA and Dec drift over the samples of the chosen worm cycles, in pixels per second:
+        /// the change of the mean position from the first worm period to the last, over the time
+        /// between them. A whole worm period's PE averages out, so the PE does not tilt the drift;
+        /// under two periods of data, the halves are compared.
         /// </summary>
         internal static void smethod_591(frmMain form)
         {
             form.raDrift = 0.0;
             form.decDrift = 0.0;
             if (form.peLog == null) return;
-            double n = 0, st = 0, stt = 0, sr = 0, str = 0, sd = 0, std = 0;
-            for (int i = 0; i < form.peLog.Count; i++)
+            PeLog log = form.peLog;
+            double tFirst = double.NaN, tLast = double.NaN;
+            for (int i = 0; i < log.Count; i++)
             {
                 if (!form.IsCycleShown(i)) continue;
-                double t = form.peLog.Time[i];
-                n += 1;
-                st += t;
-                stt += t * t;
-                sr += form.peLog.Ra[i];
-                str += t * form.peLog.Ra[i];
-                sd += form.peLog.Dec[i];
-                std += t * form.peLog.Dec[i];
+                if (double.IsNaN(tFirst)) tFirst = log.Time[i];
+                tLast = log.Time[i];
             }
-            double d = n * stt - st * st;
-            if (n < 2 || d == 0.0) return;
-            form.raDrift = (n * str - st * sr) / d;
-            form.decDrift = (n * std - st * sd) / d;
+            if (double.IsNaN(tFirst) || tLast <= tFirst) return;
+            double window = Math.Min(form.defaultFocalLength, (tLast - tFirst) / 2.0);
+            double n1 = 0, t1 = 0, r1 = 0, d1 = 0, n2 = 0, t2 = 0, r2 = 0, d2 = 0;
+            for (int i = 0; i < log.Count; i++)
+            {
+                if (!form.IsCycleShown(i)) continue;
+                double t = log.Time[i];
+                if (t < tFirst + window) { n1 += 1; t1 += t; r1 += log.Ra[i]; d1 += log.Dec[i]; }
+                if (t > tLast - window) { n2 += 1; t2 += t; r2 += log.Ra[i]; d2 += log.Dec[i]; }
+            }
+            if (n1 == 0 || n2 == 0 || t2 / n2 <= t1 / n1) return;
+            double dt = t2 / n2 - t1 / n1;
+            form.raDrift = (r2 / n2 - r1 / n1) / dt;
+            form.decDrift = (d2 / n2 - d1 / n1) / dt;
         }
 
         /// <summary>

@@ -64,6 +64,20 @@ namespace PEMProV3
             }
         }
 
+        private DevComponents.Editors.DoubleInput _nudGraphScale;
+
+        internal DevComponents.Editors.DoubleInput nudGraphScale
+        {
+            get { return _nudGraphScale; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_nudGraphScale != null) _nudGraphScale.ValueChanged -= RefreshGraph;
+                _nudGraphScale = value;
+                if (_nudGraphScale != null) _nudGraphScale.ValueChanged += RefreshGraph;
+            }
+        }
+
         internal LabelX lblMatchCycles
         {
             get { return _lblMatchCycles; }
@@ -183,6 +197,7 @@ namespace PEMProV3
         {
             AppHelpers.smethod_736(this);
             m_Graph.Refresh();
+            pbYAxisLabel.Refresh();
         }
 
         private void btnExportAnalyze_Click(object sender, EventArgs e)
@@ -236,14 +251,25 @@ namespace PEMProV3
                 return;
             }
             int n = peLog.Count;
-            double mx = 0.0, my = 0.0;
-            for (int i = 0; i < n; i++) { mx += peLog.Ra[i]; my += peLog.Dec[i]; }
+            double mx = 0.0, my = 0.0, mt = 0.0;
+            for (int i = 0; i < n; i++) { mx += peLog.Ra[i]; my += peLog.Dec[i]; mt += peLog.Time[i]; }
             mx /= n;
             my /= n;
+            mt /= n;
+            // The swing is measured about each axis's drift line, so a drift does not turn it.
+            double stt = 0.0, stx = 0.0, sty = 0.0;
+            for (int i = 0; i < n; i++)
+            {
+                double dt = peLog.Time[i] - mt;
+                stt += dt * dt;
+                stx += dt * (peLog.Ra[i] - mx);
+                sty += dt * (peLog.Dec[i] - my);
+            }
             double sxx = 0.0, syy = 0.0, sxy = 0.0;
             for (int i = 0; i < n; i++)
             {
-                double dx = peLog.Ra[i] - mx, dy = peLog.Dec[i] - my;
+                double dt = peLog.Time[i] - mt;
+                double dx = peLog.Ra[i] - mx - stx / stt * dt, dy = peLog.Dec[i] - my - sty / stt * dt;
                 sxx += dx * dx;
                 syy += dy * dy;
                 sxy += dx * dy;
@@ -274,7 +300,7 @@ namespace PEMProV3
                 AppHelpers.smethod_234(this, "No PE data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
-            string text = Interaction.InputBox("Declination of the star the data was recorded on (degrees):", "Adjust Data for Declination", "0");
+            string text = Interaction.InputBox("Declination (degrees):", "Adjust Data for Declination", "0");
             double dec;
             if (!double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out dec)) return;
             if (Math.Abs(dec) >= maxAltitude)

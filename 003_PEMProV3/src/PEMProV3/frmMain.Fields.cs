@@ -719,7 +719,6 @@ namespace PEMProV3
         internal TabItem SetupPage_TabItem1;
         internal DoubleInput nudBacklashExtraDelayMsecs;
         internal DoubleInput nudExposureTime;
-        internal DoubleInput nudGraphScale;
         internal DoubleInput nudPawAltGraphMins;
         internal DoubleInput nudPawAzGraphMins;
         internal DoubleInput nudPawCameraAngle;
