@@ -78,11 +78,12 @@ namespace AppState
         internal static void smethod_669(frmMain form)
         {
             form.shownCycles = form.endIndex;
+            bool syncing = form.analyzeBoxesSyncing;
             form.analyzeBoxesSyncing = true;
             form.chkAnaXDrift.Checked = form.chkXDrift.Checked;
             form.chkAnaYDrift.Checked = form.chkYDrift.Checked;
             form.chkAnaXYCentroidInArcSecs.Checked = form.chkXYCentroidInArcSecs.Checked;
-            form.analyzeBoxesSyncing = false;
+            form.analyzeBoxesSyncing = syncing;
             if (form.peLog == null) return;
             PeLog log = form.peLog;
             int count = 0;
