@@ -13,14 +13,12 @@ namespace App.Navigation
 
 namespace AppState
 {
-    public class AnalyzePE : Form { }
     public class EditFundamentals : Form { }
     public class frmWhichTheSky : Form { }
 }
 
 namespace AutoPec
 {
-    public class AnalyzeWait : Form { }
     public class LX200PECEdit : Form { }
     public class frmAutoPecControl : Form { }
     public class frmFullScreenNSEW : Form { }
@@ -43,9 +41,7 @@ namespace PecSyncWizards
 
 namespace ResourceAccessors
 {
-    public class frmAnalyzePE2 : Form { }
     public class frmCcdImageView : Form { }
-    public class frmZoomToolBox : Form { }
 }
 
 namespace ns0
@@ -71,7 +67,6 @@ namespace ns10
 
 namespace ns11
 {
-    public class frmAnalyzePE : Form { }
     public class frmAskFilenameAndComments : Form { }
     public class frmBitmapPowerViewer : Form { }
 }
@@ -117,11 +112,6 @@ namespace ns24
     public class MountWizard : Form { }
     public class frmCreatePecCurve : Form { }
     public class frmFullScreenBitmap : Form { }
-}
-
-namespace ns25
-{
-    public class Graph : Form { }
 }
 
 namespace ns26
