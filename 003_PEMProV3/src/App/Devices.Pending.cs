@@ -32,24 +32,3 @@ namespace ns9
         }
     }
 }
-
-namespace ns11
-{
-    /// <summary>
-    /// The SGPro camera server client.
-    /// </summary>
-    public class CalibrationSource
-    {
-        public CalibrationSource(int port, string host)
-        {
-        }
-
-        public void vmethod_1()
-        {
-        }
-
-        public void vmethod_4()
-        {
-        }
-    }
-}

@@ -25,7 +25,7 @@ namespace ns7
     /// <summary>
     /// The PHD2 guider connection.
     /// </summary>
-    public class CustomCommandSource
+    public partial class CustomCommandSource
     {
         public delegate void GuiderEventHandler(OblaTra.PHD2.EventMonitoring.GuideStep guideStep);
 
@@ -34,8 +34,6 @@ namespace ns7
         public event GuiderEventHandler GuiderEvent;
 
         public event AnyGuiderEventHandler AnyEvent;
-
-        public double ImageScale;
     }
 
     /// <summary>

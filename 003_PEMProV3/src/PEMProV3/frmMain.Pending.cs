@@ -245,7 +245,6 @@ namespace PEMProV3
         private void method_292(object sender, MouseEventArgs e) { }
         private void method_507() { }
         private void method_512(string message) { }
-        private void method_567(string eventText) { }
         private void method_586(object sender, FormClosingEventArgs e) { }
         private void method_634(object sender, PaintEventArgs e) { }
         private void method_635(object sender, MouseEventArgs e) { }

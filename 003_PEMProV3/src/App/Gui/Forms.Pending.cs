@@ -93,7 +93,6 @@ namespace ns13
 namespace ns15
 {
     public class TimedMsgBox : Form { }
-    public class frmSGProOptions : Form { }
 }
 
 namespace ns18

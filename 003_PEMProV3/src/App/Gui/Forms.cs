@@ -12,16 +12,6 @@ namespace Frames.Control
     }
 }
 
-namespace ResourceAccessors
-{
-    public class frmPHD2Helper : Form
-    {
-        public delegate void IsPhd2ConnectedHandler(ref bool isConnected);
-
-        public event IsPhd2ConnectedHandler IsPHD2Connected;
-    }
-}
-
 namespace ns7
 {
     public class frmBadPixelRemover : Form
