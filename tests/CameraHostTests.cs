@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using HostStandIns;
 using PemProScopeSim;
@@ -88,6 +89,29 @@ namespace Tests
                 f.Close();
                 sgpro.Stop();
                 sim.Close();
+            }
+        }
+
+        [Fact]
+        public void SGProConfigWithoutServerLogsTheError()
+        {
+            // The program's log (ApplicationState.class42_0; 002 has a class of the same name).
+            var logField = typeof(frmMain).Assembly.GetType("App.Interop.ApplicationState").GetField("class42_0", BindingFlags.Static | BindingFlags.NonPublic);
+            var log = new StringWriter();
+            logField.SetValue(null, log);
+            var f = new frmMain();
+            f.Show();
+            try
+            {
+                f.cbxCameraControl.Text = "SGPro";
+                f.ShowCameraHostButtons();
+                f.btnConfigCameraSettings.PerformClick();
+                Assert.Contains("SGPro Config: Error in setup dialog: ", log.ToString());
+            }
+            finally
+            {
+                logField.SetValue(null, null);
+                f.Close();
             }
         }
     }

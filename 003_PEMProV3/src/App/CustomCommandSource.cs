@@ -83,9 +83,13 @@ namespace ns7
             try
             {
                 StreamReader reader = new StreamReader(m_Client.GetStream(), Encoding.UTF8);
-                string line;
-                while ((line = reader.ReadLine()) != null)
+                while (true)
                 {
+                    string line = reader.ReadLine();
+                    if (line == null)
+                    {
+                        break;
+                    }
                     JsonObject message = JsonObject.Parse(line);
                     if (message.ContainsKey("jsonrpc"))
                     {
