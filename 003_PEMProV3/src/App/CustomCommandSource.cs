@@ -111,7 +111,7 @@ namespace ns7
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // The connection was closed.
             }
