@@ -86,7 +86,6 @@ namespace ns13
 namespace ns15
 {
     public class TimedMsgBox : Form { }
-    public class frmSGProOptions : Form { }
 }
 
 namespace ns18
