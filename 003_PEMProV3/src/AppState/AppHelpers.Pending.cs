@@ -111,10 +111,6 @@ namespace AppState
             return "";
         }
 
-        internal static void smethod_375(frmMain form)
-        {
-        }
-
         internal static void smethod_401(int y, frmMain form, MouseButtons button)
         {
         }
@@ -164,10 +160,6 @@ namespace AppState
         }
 
         internal static void smethod_682(frmMain form)
-        {
-        }
-
-        internal static void smethod_690(GraphData data)
         {
         }
 
@@ -249,10 +241,6 @@ namespace AppState
         }
 
         internal static void smethod_991(frmMain form)
-        {
-        }
-
-        internal static void smethod_1012(frmMain form, int value)
         {
         }
 

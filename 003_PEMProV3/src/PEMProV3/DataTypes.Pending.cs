@@ -19,33 +19,6 @@ namespace PEMProV3
         }
     }
 
-    public partial class GraphData
-    {
-        public void set_RawCell(int cellIndex, double cellValue)
-        {
-        }
-
-        public void vmethod_7()
-        {
-        }
-
-        public void vmethod_8(int cells)
-        {
-        }
-
-        public void vmethod_9(int cells)
-        {
-        }
-
-        public void vmethod_10()
-        {
-        }
-
-        public void vmethod_11(double scale)
-        {
-        }
-    }
-
     public partial class VideoCallbackFilter
     {
         public Point this[int index]

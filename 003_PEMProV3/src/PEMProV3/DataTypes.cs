@@ -39,9 +39,8 @@ namespace PEMProV3
         }
     }
 
-    public class DeviceSettings
+    public partial class DeviceSettings
     {
-        public int PecIndex;
     }
 
     /// <summary>
@@ -51,6 +50,7 @@ namespace PEMProV3
     {
         public GraphData(int cellCount)
         {
+            Cells = new double[cellCount];
         }
     }
 
@@ -92,7 +92,7 @@ namespace PEMProV3
         public int Height;
     }
 
-    public class CalibrationFrame
+    public partial class CalibrationFrame
     {
     }
 

@@ -195,7 +195,7 @@ namespace PEMProV3
 			this.btnLX200Reverse.Size = new System.Drawing.Size(64, 20);
 			this.btnLX200Reverse.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
 			this.btnLX200Reverse.TabIndex = 72;
-			this.btnLX200Reverse.Text = string_1;
+			this.btnLX200Reverse.Text = this.reverseButtonText;
 			this.ToolTip1.SetToolTip(this.btnLX200Reverse, "Smooth the PE data read from the mount.");
 			this.btnLX200Invert.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.btnLX200Invert.BackColor = System.Drawing.Color.Transparent;

@@ -19,19 +19,6 @@ namespace PEMProV3
         private void btnApToFile1_Click(object sender, EventArgs e) { }
         private void btnApToMount_Click(object sender, EventArgs e) { }
         private void btnBacklashStop_Click(object sender, EventArgs e) { }
-        private void btnCelestronClearPec_Click(object sender, EventArgs e) { }
-        private void btnCelestronFixDrift_Click(object sender, EventArgs e) { }
-        private void btnCelestronFromCreatedCurve_Click(object sender, EventArgs e) { }
-        private void btnCelestronFromFile_Click(object sender, EventArgs e) { }
-        private void btnCelestronFromMount_Click(object sender, EventArgs e) { }
-        private void btnCelestronInvert_Click(object sender, EventArgs e) { }
-        private void btnCelestronScale_Click(object sender, EventArgs e) { }
-        private void btnCelestronSeekIndex_Click(object sender, EventArgs e) { }
-        private void btnCelestronShiftLeft_Click(object sender, EventArgs e) { }
-        private void btnCelestronShiftRight_Click(object sender, EventArgs e) { }
-        private void btnCelestronSmooth_Click(object sender, EventArgs e) { }
-        private void btnCelestronToFile_Click(object sender, EventArgs e) { }
-        private void btnCelestronToMount_Click(object sender, EventArgs e) { }
         private void btnConfigMount_Click(object sender, EventArgs e) { }
         private void btnCreatePecCurve_Click(object sender, EventArgs e) { }
         private void btnDisplayMosaic_CheckedChanged(object sender, EventArgs e) { }
@@ -56,12 +43,6 @@ namespace PEMProV3
         private void btnGeminiToFile_Click(object sender, EventArgs e) { }
         private void btnGeminiToMount_Click(object sender, EventArgs e) { }
         private void btnLoadFile_Click(object sender, EventArgs e) { }
-        private void btnLX200FromCreatedCurve_Click(object sender, EventArgs e) { }
-        private void btnLX200FromFile_Click(object sender, EventArgs e) { }
-        private void btnLX200FromMount_Click(object sender, EventArgs e) { }
-        private void btnLX200Reverse_Click(object sender, EventArgs e) { }
-        private void btnLX200ToFile_Click(object sender, EventArgs e) { }
-        private void btnLX200ToMount_Click(object sender, EventArgs e) { }
         private void btnMosaicDisplaySnapShot_CheckedChanged(object sender, EventArgs e) { }
         private void btnMosaicHistogram_Click(object sender, EventArgs e) { }
         private void btnNSEWFullScreen_Click(object sender, EventArgs e) { }
@@ -106,7 +87,6 @@ namespace PEMProV3
         private void chkGeminiInvertCurve_CheckedChanged(object sender, EventArgs e) { }
         private void chkGeminiStoredPEC_CheckedChanged(object sender, EventArgs e) { }
         private void chkInternallyCalculateAltAz_CheckedChanged(object sender, EventArgs e) { }
-        private void chkMeadeFactoryPEC_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawAltShowRaGraph_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawCustomStartStop_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawDeBayer_CheckedChanged(object sender, EventArgs e) { }
@@ -122,7 +102,6 @@ namespace PEMProV3
         private void cpEqmodRefinement_SelectedColorChanged(object sender, EventArgs e) { }
         private void EqmodRefinementPenWeightValueChanged(object sender, EventArgs e) { }
         private void EqmodStripPecFilenameCheckedChanged(object sender, EventArgs e) { }
-        private void lvwLX200_DoubleClick(object sender, EventArgs e) { }
         private void method_26(object sender, EventArgs e) { }
         private void method_27(object sender, EventArgs e) { }
         private void method_284(object sender, EventArgs e) { }
@@ -150,8 +129,6 @@ namespace PEMProV3
         private void mnuExportPeData_Click(object sender, EventArgs e) { }
         private void mnuMeadeDsiSettings_Click(object sender, EventArgs e) { }
         private void mnuSavePecAsCSV_Click(object sender, EventArgs e) { }
-        private void nudCelestronPEScalar_ValueChanged(object sender, EventArgs e) { }
-        private void nudCelestronPhaseAdjust_ValueChanged(object sender, EventArgs e) { }
         private void nudCurveScaleFactor_ValueChanged(object sender, EventArgs e) { }
         private void nudExposureDelay_ValueChanged(object sender, EventArgs e) { }
         private void nudImageScale_ValueChanged(object sender, EventArgs e) { }
@@ -224,7 +201,6 @@ namespace PEMProV3
         private void tmrCheckConnectAPMount_Tick(object sender, EventArgs e) { }
         private void tmrDisconnectCamera_Tick(object sender, EventArgs e) { }
         private void tmrHistorySnapshotRefresh_Tick(object sender, EventArgs e) { }
-        private void tmrLX200_Tick(object sender, EventArgs e) { }
         private void tmrMosaic_Tick(object sender, EventArgs e) { }
         private void tmrMosaicSnapshotRefresh_Tick(object sender, EventArgs e) { }
         private void tmrPawMeasureNowRefresh_Tick(object sender, EventArgs e) { }

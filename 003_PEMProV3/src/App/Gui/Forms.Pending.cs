@@ -23,23 +23,19 @@ namespace AppState
 namespace AutoPec
 {
     public class AnalyzeWait : Form { }
-    public class LX200PECEdit : Form { }
     public class frmAutoPecControl : Form { }
     public class frmFullScreenNSEW : Form { }
 }
 
 namespace BuildMetadata
 {
-    public class frmAskMeadePecTable : Form { }
     public class frmStartRecordQuery : Form { }
 }
 
 namespace PecSyncWizards
 {
-    public class LX200GpsSyncWizard : Form { }
     public class MountSelect : Form { }
     public class frmCameraView : Form { }
-    public class frmMeadeHandBox : Form { }
     public class frmPrivacyPolicy : Form { }
 }
 
