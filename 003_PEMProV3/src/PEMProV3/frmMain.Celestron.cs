@@ -24,6 +24,19 @@ namespace PEMProV3
             return deviceSettings;
         }
 
+        /// <summary>
+        /// Enables the Celestron and LX200 buttons that need the mount, when a mount connects or disconnects.
+        /// </summary>
+        internal void EnableMountPecPages(bool connected)
+        {
+            foreach (Control button in new Control[] { btnCelestronFromMount, btnCelestronSeekIndex, btnCelestronClearPec, btnLX200FromMount })
+            {
+                button.Enabled = connected;
+            }
+            btnCelestronToMount.Enabled = connected && deviceSettings != null;
+            btnLX200ToMount.Enabled = connected && graphData != null;
+        }
+
         private bool CelestronConnected()
         {
             if (cameraState != null) return true;
