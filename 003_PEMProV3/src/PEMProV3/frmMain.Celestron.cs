@@ -35,6 +35,12 @@ namespace PEMProV3
             }
             btnCelestronToMount.Enabled = connected && deviceSettings != null;
             btnLX200ToMount.Enabled = connected && graphData != null;
+            if (!connected)
+            {
+                // The index has no mount to come from (tmrLX200 stops by itself).
+                isSlewing = false;
+                tmrQueryCelestronPecIndex.Stop();
+            }
         }
 
         private bool CelestronConnected()
