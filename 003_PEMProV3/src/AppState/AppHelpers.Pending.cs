@@ -111,10 +111,6 @@ namespace AppState
             return "";
         }
 
-        internal static void smethod_375(frmMain form)
-        {
-        }
-
         internal static void smethod_404(object mount, string command)
         {
         }
@@ -144,10 +140,6 @@ namespace AppState
         }
 
         internal static void smethod_597(frmMain form)
-        {
-        }
-
-        internal static void smethod_690(GraphData data)
         {
         }
 
@@ -213,10 +205,6 @@ namespace AppState
         }
 
         internal static void smethod_991(frmMain form)
-        {
-        }
-
-        internal static void smethod_1012(frmMain form, int value)
         {
         }
 
