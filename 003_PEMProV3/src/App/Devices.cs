@@ -49,7 +49,7 @@ namespace ns7
 
 namespace ns16
 {
-    public class PulsarDevice
+    public partial class PulsarDevice
     {
         public delegate void DownloadProgressChangedHandler(int percent);
 

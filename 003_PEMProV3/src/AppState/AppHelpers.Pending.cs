@@ -44,14 +44,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_168(frmMain form)
-        {
-        }
-
-        internal static void smethod_173()
-        {
-        }
-
         internal static void smethod_176(frmMain form)
         {
         }
@@ -131,10 +123,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_479(CalibrationData data)
-        {
-        }
-
         internal static void smethod_502(frmMain form)
         {
         }
@@ -144,10 +132,6 @@ namespace AppState
         }
 
         internal static void smethod_570(Form form)
-        {
-        }
-
-        internal static void smethod_585(string text)
         {
         }
 
@@ -199,10 +183,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_794(CalibrationData data)
-        {
-        }
-
         internal static void smethod_802(CalibrationFrame frame)
         {
         }
@@ -216,10 +196,6 @@ namespace AppState
         }
 
         internal static void smethod_861(frmMain form)
-        {
-        }
-
-        internal static void smethod_874(bool value, frmMain form)
         {
         }
 

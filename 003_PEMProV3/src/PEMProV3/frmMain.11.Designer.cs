@@ -362,6 +362,7 @@ public sealed partial class frmMain : Form
         // 
         // tmrCheckConnectAPMount
         // 
+        tmrCheckConnectAPMount.Enabled = true;
         tmrCheckConnectAPMount.Interval = 1000;
         // 
         // timerDisconnectMount

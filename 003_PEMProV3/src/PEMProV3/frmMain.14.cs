@@ -923,6 +923,7 @@ namespace PEMProV3
                 // with new ones.
                 this.lvwApPec.Items.Clear();
                 this.calibrationData.SouthernHemisphere = this.chkSouthernHemisphere.Checked;
+                this.calibrationData.Mount = this.cameraState;
                 // Subscribed on every start and removed on stop. A start without a matching stop
                 // would add a second handler and report progress twice.
                 this.calibrationData.PercentComplete += new ns9.CalibrationData.PercentCompleteHandler(this.ReportMountReadProgress);

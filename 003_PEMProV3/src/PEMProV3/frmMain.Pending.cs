@@ -15,9 +15,6 @@ namespace PEMProV3
         private void AzPrevDriftSetClick(object sender, EventArgs e) { }
         private void btnAdjustBacklashImage_Click(object sender, EventArgs e) { }
         private void btnApFromCreatedPeCurve_Click(object sender, EventArgs e) { }
-        private void btnApFromFile_Click(object sender, EventArgs e) { }
-        private void btnApToFile1_Click(object sender, EventArgs e) { }
-        private void btnApToMount_Click(object sender, EventArgs e) { }
         private void btnBacklashStop_Click(object sender, EventArgs e) { }
         private void btnCelestronClearPec_Click(object sender, EventArgs e) { }
         private void btnCelestronFixDrift_Click(object sender, EventArgs e) { }
@@ -115,7 +112,6 @@ namespace PEMProV3
         private void chkSelectCycles_CheckedChanged(object sender, EventArgs e) { }
         private void chkShowDataPoints_CheckedChanged(object sender, EventArgs e) { }
         private void ClearCameraAndMountOptions(object sender, EventArgs e) { }
-        private void ComputePecTable(object sender, EventArgs e) { }
         private void cpEqmodFile_SelectedColorChanged(object sender, EventArgs e) { }
         private void cpEqmodMount_SelectedColorChanged(object sender, EventArgs e) { }
         private void cpEqmodPEMPro_SelectedColorChanged(object sender, EventArgs e) { }
@@ -186,17 +182,7 @@ namespace PEMProV3
         private void OnWormPhaseDoubleClick(object sender, EventArgs e) { }
         private void PecRecordingTimer_Tick(object sender, EventArgs e) { }
         private void PlaybackTimer_Tick(object sender, EventArgs e) { }
-        private void PulsarClearPecClick(object sender, EventArgs e) { }
         private void PulsarFromCreatedCurveClick(object sender, EventArgs e) { }
-        private void PulsarFromFileClick(object sender, EventArgs e) { }
-        private void PulsarFromMountClick(object sender, EventArgs e) { }
-        private void PulsarInvertClick(object sender, EventArgs e) { }
-        private void PulsarScaleClick(object sender, EventArgs e) { }
-        private void PulsarShiftLeftClick(object sender, EventArgs e) { }
-        private void PulsarShiftRightClick(object sender, EventArgs e) { }
-        private void PulsarSmoothClick(object sender, EventArgs e) { }
-        private void PulsarToFileClick(object sender, EventArgs e) { }
-        private void PulsarToMountClick(object sender, EventArgs e) { }
         private void radFindNorthImage1_Click(object sender, EventArgs e) { }
         private void radFindNorthImage2_Click(object sender, EventArgs e) { }
         private void radFindNorthImage3_Click(object sender, EventArgs e) { }
@@ -221,7 +207,6 @@ namespace PEMProV3
         private void tmrAddSecretRegistry2_Tick(object sender, EventArgs e) { }
         private void tmrAskToCheckUpdates_Tick(object sender, EventArgs e) { }
         private void tmrAutomaticStop_Tick(object sender, EventArgs e) { }
-        private void tmrCheckConnectAPMount_Tick(object sender, EventArgs e) { }
         private void tmrDisconnectCamera_Tick(object sender, EventArgs e) { }
         private void tmrHistorySnapshotRefresh_Tick(object sender, EventArgs e) { }
         private void tmrLX200_Tick(object sender, EventArgs e) { }
@@ -244,7 +229,6 @@ namespace PEMProV3
         private void method_288(object sender, PaintEventArgs e) { }
         private void method_292(object sender, MouseEventArgs e) { }
         private void method_507() { }
-        private void method_512(string message) { }
         private void method_567(string eventText) { }
         private void method_586(object sender, FormClosingEventArgs e) { }
         private void method_634(object sender, PaintEventArgs e) { }
@@ -277,8 +261,6 @@ namespace PEMProV3
         private void method_84(string message, int code) { }
 
         private void method_102(object sender, EventArgs e) { }
-        private void method_120() { }
-        private void method_138() { }
         private void method_227(bool flag, bool flag2) { }
         private void method_314(string message) { }
         private void method_442() { }

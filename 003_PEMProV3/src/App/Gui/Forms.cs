@@ -2,16 +2,6 @@
 // windows themselves are still empty.
 using System.Windows.Forms;
 
-namespace Frames.Control
-{
-    public class ParamountWizard : Form
-    {
-        public delegate void WizardCloseHandler();
-
-        public event WizardCloseHandler OnCloseEvent;
-    }
-}
-
 namespace ResourceAccessors
 {
     public class frmPHD2Helper : Form
