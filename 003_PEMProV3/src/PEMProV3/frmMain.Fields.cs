@@ -832,7 +832,7 @@ namespace PEMProV3
         internal double double_102;
         internal double double_103;
         internal Point point_1;
-        internal string reverseButtonText;
+        internal string reverseButtonText = "Reverse";
         internal string string_1;
         internal double VideoImageScale;
         internal double ImageScale;
