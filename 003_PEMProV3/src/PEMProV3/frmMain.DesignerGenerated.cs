@@ -388,6 +388,7 @@ namespace PEMProV3
                 {
                     m_PulsarProgressForm.lblMessage.Text = "Please wait... Downloading from Pulsar: " + Conversions.ToString(percent) + "%";
                     m_PulsarProgressForm.Refresh();
+                    Application.DoEvents();
                 }
                 catch (Exception ex)
                 {

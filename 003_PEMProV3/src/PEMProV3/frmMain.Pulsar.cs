@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using App.Gui;
 using App.Interop;
 using AppState;
@@ -20,6 +21,7 @@ namespace PEMProV3
             this.m_PulsarProgressForm = new frmOkCancel();
             this.m_PulsarProgressForm.lblMessage.Text = "Please wait... Downloading from Pulsar: 0%";
             this.m_PulsarProgressForm.Show();
+            Application.DoEvents();
             try
             {
                 this.m_Pulsar.Download(this.cameraState);
