@@ -44,14 +44,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_168(frmMain form)
-        {
-        }
-
-        internal static void smethod_173()
-        {
-        }
-
         internal static void smethod_176(frmMain form)
         {
         }
@@ -119,10 +111,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_479(CalibrationData data)
-        {
-        }
-
         internal static void smethod_502(frmMain form)
         {
         }
@@ -132,10 +120,6 @@ namespace AppState
         }
 
         internal static void smethod_570(Form form)
-        {
-        }
-
-        internal static void smethod_585(string text)
         {
         }
 
@@ -163,19 +147,11 @@ namespace AppState
         {
         }
 
-        internal static void smethod_794(CalibrationData data)
-        {
-        }
-
         internal static void smethod_802(CalibrationFrame frame)
         {
         }
 
         internal static void smethod_860(frmMain form)
-        {
-        }
-
-        internal static void smethod_874(bool value, frmMain form)
         {
         }
 

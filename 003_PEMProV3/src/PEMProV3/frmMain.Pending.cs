@@ -15,9 +15,6 @@ namespace PEMProV3
         private void AzPrevDriftSetClick(object sender, EventArgs e) { }
         private void btnAdjustBacklashImage_Click(object sender, EventArgs e) { }
         private void btnApFromCreatedPeCurve_Click(object sender, EventArgs e) { }
-        private void btnApFromFile_Click(object sender, EventArgs e) { }
-        private void btnApToFile1_Click(object sender, EventArgs e) { }
-        private void btnApToMount_Click(object sender, EventArgs e) { }
         private void btnBacklashStop_Click(object sender, EventArgs e) { }
         private void btnConfigMount_Click(object sender, EventArgs e) { }
         private void btnCreatePecCurve_Click(object sender, EventArgs e) { }
@@ -91,7 +88,6 @@ namespace PEMProV3
         private void chkPawShowAltErrorInArcSecs_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawUseCustomCommands_CheckedChanged(object sender, EventArgs e) { }
         private void ClearCameraAndMountOptions(object sender, EventArgs e) { }
-        private void ComputePecTable(object sender, EventArgs e) { }
         private void cpEqmodFile_SelectedColorChanged(object sender, EventArgs e) { }
         private void cpEqmodMount_SelectedColorChanged(object sender, EventArgs e) { }
         private void cpEqmodPEMPro_SelectedColorChanged(object sender, EventArgs e) { }
@@ -155,17 +151,7 @@ namespace PEMProV3
         private void OnWormPhaseDoubleClick(object sender, EventArgs e) { }
         private void PecRecordingTimer_Tick(object sender, EventArgs e) { }
         private void PlaybackTimer_Tick(object sender, EventArgs e) { }
-        private void PulsarClearPecClick(object sender, EventArgs e) { }
         private void PulsarFromCreatedCurveClick(object sender, EventArgs e) { }
-        private void PulsarFromFileClick(object sender, EventArgs e) { }
-        private void PulsarFromMountClick(object sender, EventArgs e) { }
-        private void PulsarInvertClick(object sender, EventArgs e) { }
-        private void PulsarScaleClick(object sender, EventArgs e) { }
-        private void PulsarShiftLeftClick(object sender, EventArgs e) { }
-        private void PulsarShiftRightClick(object sender, EventArgs e) { }
-        private void PulsarSmoothClick(object sender, EventArgs e) { }
-        private void PulsarToFileClick(object sender, EventArgs e) { }
-        private void PulsarToMountClick(object sender, EventArgs e) { }
         private void radFindNorthImage1_Click(object sender, EventArgs e) { }
         private void radFindNorthImage2_Click(object sender, EventArgs e) { }
         private void radFindNorthImage3_Click(object sender, EventArgs e) { }
@@ -189,7 +175,6 @@ namespace PEMProV3
         private void tmrAddSecretRegistry2_Tick(object sender, EventArgs e) { }
         private void tmrAskToCheckUpdates_Tick(object sender, EventArgs e) { }
         private void tmrAutomaticStop_Tick(object sender, EventArgs e) { }
-        private void tmrCheckConnectAPMount_Tick(object sender, EventArgs e) { }
         private void tmrDisconnectCamera_Tick(object sender, EventArgs e) { }
         private void tmrHistorySnapshotRefresh_Tick(object sender, EventArgs e) { }
         private void tmrMosaic_Tick(object sender, EventArgs e) { }
@@ -210,7 +195,6 @@ namespace PEMProV3
         private void bgwFindMinRMS_DoWork(object sender, DoWorkEventArgs e) { }
         private void method_288(object sender, PaintEventArgs e) { }
         private void method_292(object sender, MouseEventArgs e) { }
-        private void method_512(string message) { }
         private void method_586(object sender, FormClosingEventArgs e) { }
         private void method_634(object sender, PaintEventArgs e) { }
         private void method_635(object sender, MouseEventArgs e) { }
@@ -241,8 +225,6 @@ namespace PEMProV3
         private void method_84(string message, int code) { }
 
         private void method_102(object sender, EventArgs e) { }
-        private void method_120() { }
-        private void method_138() { }
         private void method_314(string message) { }
         private void method_442() { }
         private void method_47(object sender, KeyPressEventArgs e) { }
