@@ -20,23 +20,11 @@ namespace AppState
         {
         }
 
-        internal static void smethod_33(bool value, frmMain form)
-        {
-        }
-
         internal static void smethod_50(frmMain form, bool value)
         {
         }
 
         internal static void smethod_59(bool value, frmMain form)
-        {
-        }
-
-        internal static void smethod_69(frmMain.PawPageNumbers page, frmMain form, frmMain.PawPageNumbers nextPage)
-        {
-        }
-
-        internal static void smethod_93()
         {
         }
 
@@ -73,10 +61,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_242(string name, string text)
-        {
-        }
-
         internal static bool smethod_246(frmMain form)
         {
             return false;
@@ -94,21 +78,12 @@ namespace AppState
         {
         }
 
-        internal static void smethod_275(int value, object control, int count)
-        {
-        }
-
         internal static void smethod_330(frmMain form)
         {
         }
 
         internal static void smethod_353(frmMain form)
         {
-        }
-
-        internal static string smethod_368()
-        {
-            return "";
         }
 
         internal static void smethod_375(frmMain form)
@@ -143,10 +118,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_570(Form form)
-        {
-        }
-
         internal static void smethod_585(string text)
         {
         }
@@ -171,10 +142,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_724()
-        {
-        }
-
         internal static void smethod_735(frmMain form)
         {
         }
@@ -184,10 +151,6 @@ namespace AppState
         }
 
         internal static void smethod_738(frmMain form)
-        {
-        }
-
-        internal static void smethod_760(string folder)
         {
         }
 
@@ -260,10 +223,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_1041(frmMain form, bool value)
-        {
-        }
-
         internal static string smethod_1044(string fileName, frmMain form)
         {
             return "";
@@ -271,11 +230,6 @@ namespace AppState
 
         internal static void smethod_1089(frmGeminPecStatus form)
         {
-        }
-
-        internal static int smethod_1135()
-        {
-            return 0;
         }
 
         internal static void smethod_1139(frmMain form)
@@ -287,10 +241,6 @@ namespace AppState
         }
 
         internal static void smethod_1285(frmMain form)
-        {
-        }
-
-        internal static void smethod_1303(Form form)
         {
         }
 
@@ -315,14 +265,6 @@ namespace AppState
         }
 
         internal static void smethod_1436(frmMain form, MountType mountType)
-        {
-        }
-
-        internal static void ApplyFormStyle(frmShowUpdates form)
-        {
-        }
-
-        internal static void OpenLink(string url)
         {
         }
 

@@ -761,8 +761,8 @@ namespace PEMProV3
 
 		private void method_214(object sender, EventArgs e)
 		{
-			this.mnuSeparateGraph.Checked = !this.showToolTips;
 			this.showToolTips = !this.showToolTips;
+			this.mnuSeparateGraph.Checked = !this.showToolTips;
 			AppHelpers.smethod_1041(this, this.mnuSeparateGraph.Checked);
 		}
 

@@ -917,6 +917,28 @@ namespace PEMProV3
         {
         }
 
+        // Timer1, Timer2, Timer4 and BackgroundWorker1: nothing in the program starts them or
+        // shows what they are for, so their handlers stay empty like the placeholders above.
+        private void Timer1_Tick(object sender, System.EventArgs e)
+        {
+        }
+
+        private void Timer2_Tick(object sender, System.EventArgs e)
+        {
+        }
+
+        private void OnStopTimerTick(object sender, System.EventArgs e)
+        {
+        }
+
+        private void OnWorkerDoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+        }
+
+        private void OnWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+        }
+
         private void RefreshPaAltDriftPanel(object sender, System.EventArgs e)
         {
             pbPaAltDrift.Refresh();
@@ -992,6 +1014,17 @@ namespace PEMProV3
             // the full path tried.
             string environmentVariable = Environment.GetEnvironmentVariable("ProgramFiles");
             string text = environmentVariable + "\\BelveLix\\PEMPro V3\\PEMProLogZipper.exe";
+            // Without the installed helper, the program's own Log Zipper window opens.
+            if (!System.IO.File.Exists(text))
+            {
+                if (_frmLogZipper == null)
+                {
+                    _frmLogZipper = new frmLogZipper();
+                    _frmLogZipper.Show(this);
+                }
+                _frmLogZipper.Activate();
+                return;
+            }
             try
             {
                 Process.Start(text);

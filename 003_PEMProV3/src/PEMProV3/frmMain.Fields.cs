@@ -403,6 +403,11 @@ namespace PEMProV3
         private MenuItem _mnuExit;
         private MenuItem _mnuExportPeData;
         private MenuItem _mnuKeepOnTop;
+        private MenuItem _mnuApGtoSupport;
+        private MenuItem _mnuASCOM;
+        private MenuItem _mnuCheckForUpdates;
+        private MenuItem _mnuSupport;
+        private ButtonX _btnBrowse;
         private MenuItem _mnuLogZipper;
         private MenuItem _mnuMountWizard;
         private MenuItem _mnuMouseOverShowsValues;
@@ -663,7 +668,6 @@ namespace PEMProV3
         internal LabelX lblStep7Directions;
         internal LabelX lbltest4;
         internal LabelX SyncIndexLabel;
-        internal ButtonX btnBrowse;
         internal ButtonX btnCameraConnect;
         internal ButtonX btnConfigScopes;
         internal ButtonX btnConnectScope;
@@ -757,13 +761,9 @@ namespace PEMProV3
         internal MenuItem MenuItem3;
         internal MenuItem MenuItem7;
         internal MenuItem MenuItem10;
-        internal MenuItem mnuApGtoSupport;
-        internal MenuItem mnuASCOM;
         internal MenuItem mnuCalibrationWizard;
-        internal MenuItem mnuCheckForUpdates;
         internal MenuItem mnuNightScreenMode;
         internal MenuItem mnuShowPulseTest;
-        internal MenuItem mnuSupport;
         internal MenuItem mnuTools;
         internal MenuItem mnuWizards;
         internal CheckBoxX CheckBox1;
@@ -860,6 +860,66 @@ namespace PEMProV3
                 if (_mnuRegistration != null) _mnuRegistration.Click -= method_163;
                 _mnuRegistration = value;
                 if (_mnuRegistration != null) _mnuRegistration.Click += method_163;
+            }
+        }
+
+        internal MenuItem mnuCheckForUpdates
+        {
+            get { return _mnuCheckForUpdates; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_mnuCheckForUpdates != null) _mnuCheckForUpdates.Click -= mnuCheckForUpdates_Click;
+                _mnuCheckForUpdates = value;
+                if (_mnuCheckForUpdates != null) _mnuCheckForUpdates.Click += mnuCheckForUpdates_Click;
+            }
+        }
+
+        internal MenuItem mnuApGtoSupport
+        {
+            get { return _mnuApGtoSupport; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_mnuApGtoSupport != null) _mnuApGtoSupport.Click -= mnuApGtoSupport_Click;
+                _mnuApGtoSupport = value;
+                if (_mnuApGtoSupport != null) _mnuApGtoSupport.Click += mnuApGtoSupport_Click;
+            }
+        }
+
+        internal MenuItem mnuSupport
+        {
+            get { return _mnuSupport; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_mnuSupport != null) _mnuSupport.Click -= mnuSupport_Click;
+                _mnuSupport = value;
+                if (_mnuSupport != null) _mnuSupport.Click += mnuSupport_Click;
+            }
+        }
+
+        internal MenuItem mnuASCOM
+        {
+            get { return _mnuASCOM; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_mnuASCOM != null) _mnuASCOM.Click -= mnuASCOM_Click;
+                _mnuASCOM = value;
+                if (_mnuASCOM != null) _mnuASCOM.Click += mnuASCOM_Click;
+            }
+        }
+
+        internal ButtonX btnBrowse
+        {
+            get { return _btnBrowse; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                if (_btnBrowse != null) _btnBrowse.Click -= btnBrowse_Click;
+                _btnBrowse = value;
+                if (_btnBrowse != null) _btnBrowse.Click += btnBrowse_Click;
             }
         }
 

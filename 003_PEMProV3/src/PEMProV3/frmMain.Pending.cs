@@ -99,7 +99,6 @@ namespace PEMProV3
         private void cbxFFTMountType_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxSaveCurve_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxShiftCurve_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void CheckUnlockOnTick(object sender, EventArgs e) { }
         private void chkBacklashSlewAfterwards_CheckedChanged(object sender, EventArgs e) { }
         private void chkCurve1Visible_CheckedChanged(object sender, EventArgs e) { }
         private void chkCurve2Visible_CheckedChanged(object sender, EventArgs e) { }
@@ -143,8 +142,6 @@ namespace PEMProV3
         private void method_647(object sender, EventArgs e) { }
         private void method_648(object sender, EventArgs e) { }
         private void mnuAdjustDataForDeclination_Click(object sender, EventArgs e) { }
-        private void mnuBelveLix_Click(object sender, EventArgs e) { }
-        private void mnuCaptureForm_Click(object sender, EventArgs e) { }
         private void mnuDeRotate_Click(object sender, EventArgs e) { }
         private void mnuEditASCOMSettings_Click(object sender, EventArgs e) { }
         private void mnuExportPeData_Click(object sender, EventArgs e) { }
@@ -181,7 +178,6 @@ namespace PEMProV3
         private void OnPulse1EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnPulse2EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnPulse3EnableCheckedChanged(object sender, EventArgs e) { }
-        private void OnStopTimerTick(object sender, EventArgs e) { }
         private void OnSwapOddEvenRowsChanged(object sender, EventArgs e) { }
         private void OnWormPhaseDoubleClick(object sender, EventArgs e) { }
         private void PecRecordingTimer_Tick(object sender, EventArgs e) { }
@@ -205,8 +201,6 @@ namespace PEMProV3
         private void RefreshMountStatus(object sender, EventArgs e) { }
         private void SaveMosaicBinning(object sender, EventArgs e) { }
         private void SaveMosaicMoveDistance(object sender, EventArgs e) { }
-        private void ShowAboutForm(object sender, EventArgs e) { }
-        private void ShowPrivacyNoticeIfNeeded(object sender, EventArgs e) { }
         private void sldEqmodFilePenWeight_ValueChanged(object sender, EventArgs e) { }
         private void sldEqmodMountPenWeight_ValueChanged(object sender, EventArgs e) { }
         private void sldEqmodNonSelectedFader_ValueChanged(object sender, EventArgs e) { }
@@ -215,11 +209,7 @@ namespace PEMProV3
         private void tbGeminiGuideRate_ValueChanged(object sender, EventArgs e) { }
         private void tbGeminiPhase_ValueChanged(object sender, EventArgs e) { }
         private void tbGeminiSamplingSteps_ValueChanged(object sender, EventArgs e) { }
-        private void Timer1_Tick(object sender, EventArgs e) { }
-        private void Timer2_Tick(object sender, EventArgs e) { }
         private void timerDisconnectMount_Tick(object sender, EventArgs e) { }
-        private void tmrAddSecretRegistry2_Tick(object sender, EventArgs e) { }
-        private void tmrAskToCheckUpdates_Tick(object sender, EventArgs e) { }
         private void tmrAutomaticStop_Tick(object sender, EventArgs e) { }
         private void tmrCheckConnectAPMount_Tick(object sender, EventArgs e) { }
         private void tmrDisconnectCamera_Tick(object sender, EventArgs e) { }
@@ -235,7 +225,6 @@ namespace PEMProV3
         private void tmrStartAcquire_Tick(object sender, EventArgs e) { }
         private void tmrStopAcquire_Tick(object sender, EventArgs e) { }
         private void tmrUpdateBacklashImage_Tick(object sender, EventArgs e) { }
-        private void ToggleSplashScreen(object sender, EventArgs e) { }
         private void UpdateEqmodMotorIndicesTick(object sender, EventArgs e) { }
         private void wizPoleAlign_CancelButtonClick(object sender, EventArgs e) { }
         private void wizPoleAlign_FinishButtonClick(object sender, EventArgs e) { }
@@ -252,8 +241,6 @@ namespace PEMProV3
         private void method_636(object sender, MouseEventArgs e) { }
         private void OnCalibrationCompleted(object sender, RunWorkerCompletedEventArgs e) { }
         private void OnPaAzDriftPaint(object sender, PaintEventArgs e) { }
-        private void OnWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) { }
-        private void OnWorkerDoWork(object sender, DoWorkEventArgs e) { }
         private void OnXAxisLabelPaint(object sender, PaintEventArgs e) { }
         private void pbPawFindNorth_MouseDown(object sender, MouseEventArgs e) { }
         private void pbPawFindNorth_Paint(object sender, PaintEventArgs e) { }
@@ -280,7 +267,6 @@ namespace PEMProV3
         private void method_120() { }
         private void method_138() { }
         private void method_227(bool flag, bool flag2) { }
-        private void method_314(string message) { }
         private void method_442() { }
         private void method_47(object sender, KeyPressEventArgs e) { }
         private void method_526() { }

@@ -29,6 +29,8 @@ namespace PEMProV3
                 this.mnuSaveCapturedImages.Checked = GetBool("SaveCapturedImages", this.mnuSaveCapturedImages.Checked);
                 this.mnuRestoreLastPosition.Checked = GetBool("RestoreLastPosition", this.mnuRestoreLastPosition.Checked);
                 this.mnuAskFilenameAndComments.Checked = GetBool("AskFileNameAndComments", this.mnuAskFilenameAndComments.Checked);
+                this.mnuDisableStartupSplashScreen.Checked = GetBool("DisableSplashScreen", this.mnuDisableStartupSplashScreen.Checked);
+                this.txtWorkFolder.Text = Interaction.GetSetting("PEMProV3", "Settings", "WorkFolder", Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments));
                 this.chkAlwaysShowLastCentroid.Checked = GetBool("AlwaysShowLastCentroid", this.chkAlwaysShowLastCentroid.Checked);
                 this.chkXYCentroidInArcSecs.Checked = GetBool("XYInArcSecs", this.chkXYCentroidInArcSecs.Checked);
                 this.chkXDrift.Checked = GetBool("AdjustForXDrift", this.chkXDrift.Checked);
@@ -82,6 +84,15 @@ namespace PEMProV3
             this.tmrAskToCheckUpdates.Start();
             this.tmrTestFreeUpdateCheck.Start();
             this.tmrAddSecretRegistry2.Start();
+            if (GetBool("SeparateGraph", false))
+            {
+                this.tmrSplitOffGraph.Start();
+            }
+            if (!this.mnuDisableStartupSplashScreen.Checked)
+            {
+                this._frmSplash = new ns8.frmSiSpashScreen();
+                this._frmSplash.Show(this);
+            }
         }
 
         private static bool GetBool(string key, bool defaultValue)

@@ -885,7 +885,7 @@ namespace PEMProV3
 
 		public string titleText;
 
-		private bool isTrial;
+		internal bool isTrial;
 
 		public CalibrationFrame[] calibrationFrames;
 

@@ -640,7 +640,8 @@ namespace ns7
 
 		private void frmShowUpdates_Load(object sender, EventArgs e)
 		{
-			InstalledBuild = InstalledBuild;
+			lblInstalledVersion.Text = "Build " + InstalledBuild;
+			lblCurrentRelease.Text = "Build " + ReleaseBuild;
 			// A stored interval replaces the designer's "7" here at load time. When no value has
 			// been stored yet, the default shown is "14", not "7", so the two defaults differ.
 			txtUpdateInterval.Text = Interaction.GetSetting("PEMProV3", "Settings", "UpdateCheckInterval", "14");

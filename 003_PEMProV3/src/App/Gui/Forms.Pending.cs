@@ -2,12 +2,8 @@
 // Each is an empty window until the job that opens it is written.
 using System.Windows.Forms;
 
-public class Register : Form { }
-public class frmAboutNew : Form { }
-
 namespace App.Navigation
 {
-    public class frmNewTrial : Form { }
     public class frmPoleAlignSim : Form { }
 }
 
@@ -40,7 +36,6 @@ namespace PecSyncWizards
     public class MountSelect : Form { }
     public class frmCameraView : Form { }
     public class frmMeadeHandBox : Form { }
-    public class frmPrivacyPolicy : Form { }
 }
 
 namespace ResourceAccessors
@@ -53,13 +48,10 @@ namespace ResourceAccessors
 namespace ns0
 {
     public class frmAskManualFindStar : Form { }
-    public class frmDummy : Form { }
-    public class frmFreeUpgradeCheck : Form { }
 }
 
 namespace ns1
 {
-    public class SettingsSummary : Form { }
     public class frm3DSpectrum : Form { }
     public class frmAscomDriverIssue : Form { }
     public class frmAskCalibrationValues : Form { }
@@ -78,21 +70,14 @@ namespace ns11
     public class frmBitmapPowerViewer : Form { }
 }
 
-namespace ns12
-{
-    public class frmBetaExpired : Form { }
-}
-
 namespace ns13
 {
-    public class About : Form { }
     public class frmCalibrationResults : Form { }
     public class frmStarTrailViewer : Form { }
 }
 
 namespace ns15
 {
-    public class TimedMsgBox : Form { }
     public class frmSGProOptions : Form { }
 }
 
@@ -110,7 +95,6 @@ namespace ns21
 {
     public class frmBmpView : Form { }
     public class frmGeminiCurveTweaks : Form { }
-    public class frmNewAboutBox : Form { }
     public class frmPawSlewingScope : Form { }
 }
 
@@ -126,22 +110,14 @@ namespace ns25
     public class Graph : Form { }
 }
 
-namespace ns26
-{
-    public class frmYesNoCancel : Form { }
-}
-
 namespace ns8
 {
-    public class TrialRegistration : Form { }
     public class frmFitsReader : Form { }
     public class frmPecReplay : Form { }
-    public class frmSiSpashScreen : Form { }
 }
 
 namespace ns9
 {
     public class frmAskEqmodCurve : Form { }
     public class frmDriftMeasureAndCorrect : Form { }
-    public class frmExpired : Form { }
 }

@@ -24,7 +24,17 @@ namespace App.Interop
         /// </summary>
         internal static object object_0 = new Registration();
 
+        /// <summary>
+        /// The Help menu's web addresses. The program names none of them, so each link opens
+        /// nothing.
+        /// </summary>
         internal static string SupportForumUrl;
+
+        internal static string ApGtoSupportForumUrl;
+
+        internal static string AscomWebSiteUrl;
+
+        internal static string BelveLixWebSiteUrl;
 
         internal static ParamountWizard paramountWizard_0;
 
