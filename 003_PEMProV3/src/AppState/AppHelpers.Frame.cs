@@ -66,8 +66,8 @@ namespace AppState
         }
 
         /// <summary>
-        /// Fits each column of the list to its widest entry plus value pixels, and no narrower
-        /// than count pixels.
+        /// Fits each column of the list to its widest entry or its header plus value pixels, and
+        /// no narrower than count pixels.
         /// </summary>
         internal static void smethod_275(int value, object control, int count)
         {
@@ -75,7 +75,9 @@ namespace AppState
             foreach (ColumnHeader column in list.Columns)
             {
                 column.AutoResize(ColumnHeaderAutoResizeStyle.ColumnContent);
-                column.Width = Math.Max(column.Width + value, count);
+                int width = column.Width;
+                column.AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize);
+                column.Width = Math.Max(Math.Max(width, column.Width) + value, count);
             }
         }
 
@@ -144,11 +146,12 @@ namespace AppState
         }
 
         /// <summary>
-        /// Opens the folder with this machine's file manager (the shell's handler for a folder).
+        /// Opens the folder with this machine's file manager: Explorer on Windows, elsewhere the
+        /// desktop's own (xdg-open). The path goes in one pair of quotes, so spaces stay in it.
         /// </summary>
         internal static void smethod_760(string folder)
         {
-            Process.Start(folder);
+            Process.Start(Environment.OSVersion.Platform == PlatformID.Win32NT ? "Explorer.exe" : "xdg-open", "\"" + folder.Replace("\"", "") + "\"");
         }
 
         /// <summary>

@@ -229,9 +229,7 @@ namespace PEMProV3
         {
             try
             {
-                // Existing quotes are stripped and the whole path is wrapped in one pair. A folder
-                // containing spaces then reaches Explorer as a single argument.
-                Process.Start("Explorer.exe", "\"" + this.txtWorkFolder.Text.Replace("\"", "") + "\"");
+                this.OpenWorkFolderClick(sender, e);
             }
             catch (Exception ex)
             {

@@ -44,14 +44,15 @@ namespace PEMProV3
         }
 
         /// <summary>
-        /// Opens the update window when the saved interval (days) has passed since the last one.
+        /// Opens the update window when the saved interval (days; 0 = never) has passed since the
+        /// last one.
         /// </summary>
         private void tmrAskToCheckUpdates_Tick(object sender, EventArgs e)
         {
             this.tmrAskToCheckUpdates.Stop();
             string last = Interaction.GetSetting("PEMProV3", "Settings", "LastUpdateCheck", "");
             double days = Conversions.ToDouble(Interaction.GetSetting("PEMProV3", "Settings", "UpdateCheckInterval", "14"));
-            if (last.Length == 0 || DateTime.Now >= Conversions.ToDate(last).AddDays(days))
+            if (days > 0 && (last.Length == 0 || DateTime.Now >= Conversions.ToDate(last).AddDays(days)))
             {
                 this.mnuCheckForUpdates.PerformClick();
             }

@@ -4,7 +4,6 @@ namespace ns21
   using Microsoft.VisualBasic;
   using Microsoft.VisualBasic.CompilerServices;
   using System;
-  using System.Diagnostics;
   using System.IO;
   using System.IO.Compression;
   using System.Windows.Forms;
@@ -37,7 +36,7 @@ namespace ns21
     }
 
     /// <summary>
-    /// Opens the double-clicked file with the program this machine uses for it.
+    /// Opens the double-clicked file the way the work folder opens (smethod_760).
     /// </summary>
     private void lvwFileList_MouseDoubleClick(object sender, MouseEventArgs e)
     {
@@ -46,7 +45,7 @@ namespace ns21
         return;
       try
       {
-        Process.Start(Conversions.ToString(item.Tag));
+        AppHelpers.smethod_760(Conversions.ToString(item.Tag));
       }
       catch (Exception ex)
       {

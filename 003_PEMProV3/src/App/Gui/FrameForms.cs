@@ -120,7 +120,7 @@ namespace ns13
             ClientSize = new Size(340, 120);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             Button ok = new Button { Text = "&OK", Location = new Point(253, 88), DialogResult = DialogResult.OK };
-            Controls.Add(new Label { Location = new Point(12, 12), Size = new Size(316, 70), Text = "PEMPro V3\r\nVersion " + BuildInfo.FileVersion + ", build " + BuildInfo.BuildNumber + " (" + BuildInfo.BuildDate + ")\r\n" + (ApplicationState.MainForm.lblTrialMode.Visible ? "Unregistered: trial mode" : "Registered") });
+            Controls.Add(new Label { Location = new Point(12, 12), Size = new Size(316, 70), Text = "PEMPro V3\r\nVersion " + BuildInfo.FileVersion + ", build " + BuildInfo.BuildNumber + " (" + BuildInfo.BuildDate + ")\r\n" + (ApplicationState.MainForm.isTrial ? "Unregistered: trial mode" : "Registered") });
             Controls.Add(ok);
             AcceptButton = ok;
         }
