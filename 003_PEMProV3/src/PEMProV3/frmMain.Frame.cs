@@ -101,9 +101,16 @@ namespace PEMProV3
             dialog.InitialDirectory = this.txtWorkFolder.Text;
             if (dialog.ShowDialog(this) == DialogResult.OK)
             {
+                // The window is repainted where the dialog was, then copied from the screen.
+                dialog.Dispose();
+                Application.DoEvents();
+                this.Refresh();
                 using (Bitmap bitmap = new Bitmap(base.Width, base.Height))
                 {
-                    this.DrawToBitmap(bitmap, new Rectangle(0, 0, base.Width, base.Height));
+                    using (Graphics graphics = Graphics.FromImage(bitmap))
+                    {
+                        graphics.CopyFromScreen(base.Location, Point.Empty, base.Size);
+                    }
                     bitmap.Save(dialog.FileName, ImageFormat.Jpeg);
                 }
             }
