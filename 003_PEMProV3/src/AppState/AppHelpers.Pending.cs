@@ -20,23 +20,11 @@ namespace AppState
         {
         }
 
-        internal static void smethod_33(bool value, frmMain form)
-        {
-        }
-
         internal static void smethod_50(frmMain form, bool value)
         {
         }
 
         internal static void smethod_59(bool value, frmMain form)
-        {
-        }
-
-        internal static void smethod_69(frmMain.PawPageNumbers page, frmMain form, frmMain.PawPageNumbers nextPage)
-        {
-        }
-
-        internal static void smethod_93()
         {
         }
 
@@ -65,10 +53,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_242(string name, string text)
-        {
-        }
-
         internal static bool smethod_246(frmMain form)
         {
             return false;
@@ -86,21 +70,12 @@ namespace AppState
         {
         }
 
-        internal static void smethod_275(int value, object control, int count)
-        {
-        }
-
         internal static void smethod_330(frmMain form)
         {
         }
 
         internal static void smethod_353(frmMain form)
         {
-        }
-
-        internal static string smethod_368()
-        {
-            return "";
         }
 
         internal static void smethod_404(object mount, string command)
@@ -119,23 +94,11 @@ namespace AppState
         {
         }
 
-        internal static void smethod_570(Form form)
-        {
-        }
-
         internal static void smethod_597(frmMain form)
         {
         }
 
-        internal static void smethod_724()
-        {
-        }
-
         internal static void smethod_738(frmMain form)
-        {
-        }
-
-        internal static void smethod_760(string folder)
         {
         }
 
@@ -188,10 +151,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_1041(frmMain form, bool value)
-        {
-        }
-
         internal static string smethod_1044(string fileName, frmMain form)
         {
             return "";
@@ -201,20 +160,11 @@ namespace AppState
         {
         }
 
-        internal static int smethod_1135()
-        {
-            return 0;
-        }
-
         internal static void smethod_1171(frmMain form)
         {
         }
 
         internal static void smethod_1285(frmMain form)
-        {
-        }
-
-        internal static void smethod_1303(Form form)
         {
         }
 
@@ -239,14 +189,6 @@ namespace AppState
         }
 
         internal static void smethod_1436(frmMain form, MountType mountType)
-        {
-        }
-
-        internal static void ApplyFormStyle(frmShowUpdates form)
-        {
-        }
-
-        internal static void OpenLink(string url)
         {
         }
 

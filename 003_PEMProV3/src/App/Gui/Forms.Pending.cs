@@ -2,12 +2,8 @@
 // Each is an empty window until the job that opens it is written.
 using System.Windows.Forms;
 
-public class Register : Form { }
-public class frmAboutNew : Form { }
-
 namespace App.Navigation
 {
-    public class frmNewTrial : Form { }
     public class frmPoleAlignSim : Form { }
 }
 
@@ -32,7 +28,6 @@ namespace PecSyncWizards
 {
     public class MountSelect : Form { }
     public class frmCameraView : Form { }
-    public class frmPrivacyPolicy : Form { }
 }
 
 namespace ResourceAccessors
@@ -43,13 +38,10 @@ namespace ResourceAccessors
 namespace ns0
 {
     public class frmAskManualFindStar : Form { }
-    public class frmDummy : Form { }
-    public class frmFreeUpgradeCheck : Form { }
 }
 
 namespace ns1
 {
-    public class SettingsSummary : Form { }
     public class frm3DSpectrum : Form { }
     public class frmAscomDriverIssue : Form { }
     public class frmAskCalibrationValues : Form { }
@@ -69,19 +61,16 @@ namespace ns11
 
 namespace ns12
 {
-    public class frmBetaExpired : Form { }
 }
 
 namespace ns13
 {
-    public class About : Form { }
     public class frmCalibrationResults : Form { }
     public class frmStarTrailViewer : Form { }
 }
 
 namespace ns15
 {
-    public class TimedMsgBox : Form { }
 }
 
 namespace ns18
@@ -98,7 +87,6 @@ namespace ns21
 {
     public class frmBmpView : Form { }
     public class frmGeminiCurveTweaks : Form { }
-    public class frmNewAboutBox : Form { }
     public class frmPawSlewingScope : Form { }
 }
 
@@ -111,19 +99,15 @@ namespace ns24
 
 namespace ns26
 {
-    public class frmYesNoCancel : Form { }
 }
 
 namespace ns8
 {
-    public class TrialRegistration : Form { }
     public class frmPecReplay : Form { }
-    public class frmSiSpashScreen : Form { }
 }
 
 namespace ns9
 {
     public class frmAskEqmodCurve : Form { }
     public class frmDriftMeasureAndCorrect : Form { }
-    public class frmExpired : Form { }
 }
