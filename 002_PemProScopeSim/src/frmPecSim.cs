@@ -1347,6 +1347,10 @@ namespace PemProScopeSim
 					dX += dSeeingX;
 					dY += dSeeingY + dPePixels;
 				}
+				// Guide pulses move the star: the relay moves summed so far, in pixels, on the axis
+				// each pulse moved.
+				dX += PecSimGlobal.m_dXMovementViaRelay / PecSimGlobal.m_dPixelScale;
+				dY += PecSimGlobal.m_dYMovementViaRelay / PecSimGlobal.m_dPixelScale;
 				// While on or updating, the table value is added to the same axis as the error; in
 				// the off and recording states the raw error is reported unchanged.
 				switch (PecSimGlobal.m_nPecState)

@@ -52,10 +52,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_176(frmMain form)
-        {
-        }
-
         internal static void smethod_178(frmMain form)
         {
         }
@@ -77,16 +73,7 @@ namespace AppState
         {
         }
 
-        internal static bool smethod_246(frmMain form)
-        {
-            return false;
-        }
-
         internal static void smethod_265(CalibrationFrame frame)
-        {
-        }
-
-        internal static void smethod_272(frmMain form)
         {
         }
 
@@ -235,15 +222,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_936(frmMain form)
-        {
-        }
-
-        internal static string smethod_958(frmMain form, string cameraId)
-        {
-            return "";
-        }
-
         internal static void smethod_988(MountInfo mountInfo, int index)
         {
         }
@@ -298,10 +276,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_1328(frmMain form)
-        {
-        }
-
         internal static void smethod_1348(frmMain form, bool value)
         {
         }
@@ -311,10 +285,6 @@ namespace AppState
         }
 
         internal static void smethod_1404(DateTime time, frmMain form, EventMonitoring.GuideStep guideStep, string text)
-        {
-        }
-
-        internal static void smethod_1436(frmMain form, MountType mountType)
         {
         }
 

@@ -691,8 +691,8 @@ namespace PEMProV3
             bool returnValue;
             // Uses the non-short-circuit operator, so all three parts are always evaluated. The
             // action runs only when settings are loaded, the camera button no longer reads
-            // "Connect", and the box is checked.
-            if (returnValue = this.settingsLoaded & Operators.CompareString(this.btnCameraConnect.Text, "Connect", false) != 0 & this.chkUseAutoguiderPort.Checked)
+            // "Connect Camera", and the box is checked.
+            if (returnValue = this.settingsLoaded & Operators.CompareString(this.btnCameraConnect.Text, "Connect Camera", false) != 0 & this.chkUseAutoguiderPort.Checked)
             {
                 AppHelpers.smethod_272(this);
             }

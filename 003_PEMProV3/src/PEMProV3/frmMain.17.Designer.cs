@@ -566,8 +566,13 @@ namespace PEMProV3
 
 		private void method_183(object sender, FormClosingEventArgs e)
 		{
-			// The simulator window is closing: drop it, which also detaches these handlers.
+			// The simulator window is closing: drop it, which also detaches these handlers, and
+			// disconnect from it.
 			this.m_frmPecSim = null;
+			if (this.isSimulating)
+			{
+				this.timerDisconnectMount.Start();
+			}
 		}
 
 		private void method_184(int state)

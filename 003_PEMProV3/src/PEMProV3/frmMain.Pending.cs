@@ -32,7 +32,6 @@ namespace PEMProV3
         private void btnCelestronSmooth_Click(object sender, EventArgs e) { }
         private void btnCelestronToFile_Click(object sender, EventArgs e) { }
         private void btnCelestronToMount_Click(object sender, EventArgs e) { }
-        private void btnConfigMount_Click(object sender, EventArgs e) { }
         private void btnCreatePecCurve_Click(object sender, EventArgs e) { }
         private void btnDisplayMosaic_CheckedChanged(object sender, EventArgs e) { }
         private void btnEqmodCreateRefinementCurve_Click(object sender, EventArgs e) { }
@@ -146,7 +145,6 @@ namespace PEMProV3
         private void mnuBelveLix_Click(object sender, EventArgs e) { }
         private void mnuCaptureForm_Click(object sender, EventArgs e) { }
         private void mnuDeRotate_Click(object sender, EventArgs e) { }
-        private void mnuEditASCOMSettings_Click(object sender, EventArgs e) { }
         private void mnuExportPeData_Click(object sender, EventArgs e) { }
         private void mnuMeadeDsiSettings_Click(object sender, EventArgs e) { }
         private void mnuSavePecAsCSV_Click(object sender, EventArgs e) { }
@@ -182,7 +180,6 @@ namespace PEMProV3
         private void OnPulse2EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnPulse3EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnStopTimerTick(object sender, EventArgs e) { }
-        private void OnSwapOddEvenRowsChanged(object sender, EventArgs e) { }
         private void OnWormPhaseDoubleClick(object sender, EventArgs e) { }
         private void PecRecordingTimer_Tick(object sender, EventArgs e) { }
         private void PlaybackTimer_Tick(object sender, EventArgs e) { }
@@ -217,12 +214,10 @@ namespace PEMProV3
         private void tbGeminiSamplingSteps_ValueChanged(object sender, EventArgs e) { }
         private void Timer1_Tick(object sender, EventArgs e) { }
         private void Timer2_Tick(object sender, EventArgs e) { }
-        private void timerDisconnectMount_Tick(object sender, EventArgs e) { }
         private void tmrAddSecretRegistry2_Tick(object sender, EventArgs e) { }
         private void tmrAskToCheckUpdates_Tick(object sender, EventArgs e) { }
         private void tmrAutomaticStop_Tick(object sender, EventArgs e) { }
         private void tmrCheckConnectAPMount_Tick(object sender, EventArgs e) { }
-        private void tmrDisconnectCamera_Tick(object sender, EventArgs e) { }
         private void tmrHistorySnapshotRefresh_Tick(object sender, EventArgs e) { }
         private void tmrLX200_Tick(object sender, EventArgs e) { }
         private void tmrMosaic_Tick(object sender, EventArgs e) { }
@@ -262,17 +257,13 @@ namespace PEMProV3
 
         private int method_57() { return 0; }
         private int method_61() { return 0; }
-        private int method_65() { return 0; }
         private int method_69() { return 0; }
-        private int method_73() { return 0; }
         private int method_77() { return 0; }
         private int method_81() { return 0; }
 
         private void method_60(string message, int code) { }
         private void method_64(string message, int code) { }
-        private void method_68(string message, int code) { }
         private void method_72(string message, int code) { }
-        private void method_76(string message, int code) { }
         private void method_80(string message, int code) { }
         private void method_84(string message, int code) { }
 

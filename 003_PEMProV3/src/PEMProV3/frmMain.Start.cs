@@ -38,6 +38,10 @@ namespace PEMProV3
                 this.chkSouthernHemisphereFlip.Checked = GetBool("CelestronSouthernHemisphereFlipIndex", this.chkSouthernHemisphereFlip.Checked);
                 SetIndex(this.cbxRaAxis, "Settings", "RaAxis");
                 this.sampleCount = this.cbxRaAxis.SelectedIndex;
+                this.FillCameraOptions();
+                this.FillScopeList();
+                SetIndex(this.cbxCameraControl, "Settings", "CameraControl");
+                this.chkCameraSwapOddEvenRows.Checked = GetBool("CameraSwapOddEvenRows", this.chkCameraSwapOddEvenRows.Checked);
                 SetIndex(this.cbxSubFrame, "Settings", "CCDSubFrameSize");
                 SetIndex(this.cbxBinning, "Settings", "CCDBinning");
                 SetIndex(this.cbxAutoGuiderAxis, "Settings", "AutoGuiderRaAxis");

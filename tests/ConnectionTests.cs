@@ -1,0 +1,76 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Windows.Forms;
+using PemProScopeSim;
+using PEMProV3;
+using Xunit;
+
+namespace Tests
+{
+    // Group B: the mount and camera connection through the simulator and the ASCOM stand-ins.
+    public class ConnectionTests
+    {
+        static void Pump(Func<bool> done, double seconds = 10)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(1); }
+        }
+
+        static string Ask(UdpClient c, string cmd)
+        {
+            byte[] b = Encoding.ASCII.GetBytes(cmd);
+            c.Send(b, b.Length);
+            Pump(() => c.Available > 0, 5);
+            IPEndPoint ep = null;
+            return c.Available > 0 ? Encoding.ASCII.GetString(c.Receive(ref ep)) : null;
+        }
+
+        [Fact]
+        public void GuidePulseMovesTheStarGetpeReports()
+        {
+            var f = new frmPecSim();
+            f.Show();
+            PecSimGlobal.m_bSeeingEnabled = false; PecSimGlobal.m_dPixelScale = 1; PecSimGlobal.m_dGuideRate = 1;
+            PecSimGlobal.m_nRaAxis = 0; PecSimGlobal.m_nXDir = 0; PecSimGlobal.m_nYDir = 0;
+            try
+            {
+                using (var c = new UdpClient())
+                {
+                    c.Connect("127.0.0.1", 9123);
+                    string[] before = Ask(c, "getpe,50").Split(',');
+                    Assert.Equal("OK", Ask(c, "relay,50,x+,1000"));
+                    Assert.Equal("OK", Ask(c, "relay,50,y-,400"));
+                    string[] after = Ask(c, "getpe,50").Split(',');
+                    Assert.Equal(15, double.Parse(after[2]) - double.Parse(before[2]), 6);
+                    Assert.Equal(-6, double.Parse(after[3]) - double.Parse(before[3]), 6);
+                }
+            }
+            finally { f.Close(); }
+        }
+
+        [Fact]
+        public void ConnectScopeReadsSimulatorPecParams()
+        {
+            var f = new frmMain();
+            f.Show();
+            try
+            {
+                f.cbxScope.SelectedIndex = f.cbxScope.FindStringExact(frmMain.SimulatorScopeName);
+                f.btnConnectScope.PerformClick();
+                Assert.NotNull(f.m_frmPecSim);
+                PecSimGlobal.m_dWormPeriod = 300; PecSimGlobal.m_dPixelScale = 2.5;
+                Pump(() => f.btnConnectScope.Text == "Disconnect Scope");
+                Assert.True(f.IsMountConnected);
+                Assert.Equal(300, f.nudWormPeriod.Value);
+                Assert.Equal(2.5, f.nudImageScale.Value);
+            }
+            finally
+            {
+                f.m_frmPecSim?.Close();
+                f.Close();
+            }
+        }
+    }
+}
