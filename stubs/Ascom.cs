@@ -48,10 +48,11 @@ namespace ASCOM.DriverAccess
                     c.Connect(SimulatorHost, SimulatorPort);
                     byte[] b = Encoding.ASCII.GetBytes(command);
                     c.Send(b, b.Length);
-                    // A simulator running in this program answers on the window's thread: keep
+                    // A simulator running in this program answers on the windows' thread: keep
                     // that thread's window messages going while waiting there.
                     DateTime end = DateTime.Now.AddMilliseconds(c.Client.ReceiveTimeout);
-                    while (Application.MessageLoop && c.Available == 0 && DateTime.Now < end)
+                    bool windowThread = Application.OpenForms.Count > 0 && !Application.OpenForms[0].InvokeRequired;
+                    while (windowThread && c.Available == 0 && DateTime.Now < end)
                     {
                         Application.DoEvents();
                         Thread.Sleep(1);
