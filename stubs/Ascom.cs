@@ -212,6 +212,41 @@ namespace ASCOM.DriverAccess
         partial void PulsarCommand(string command, ref string reply);
         partial void CustomCommand(string command, ref string reply);
 
+        // The stand-in mount's own commands (LX200 style): :Mn# :Ms# :Me# :Mw# start a move at the
+        // guide rate, :Qn# :Qs# :Qe# :Qw# (or :Q# for all) stop it and send the move to the
+        // simulator as one relay pulse as long as it lasted; :Te# / :Td# start / stop tracking.
+        private readonly System.Collections.Generic.Dictionary<char, DateTime> moving = new System.Collections.Generic.Dictionary<char, DateTime>();
+
+        partial void CustomCommand(string command, ref string reply)
+        {
+            string c = command.Trim();
+            if (c == ":Te#" || c == ":Td#")
+            {
+                Tracking = c == ":Te#";
+                reply = "1";
+                return;
+            }
+            if (c.Length < 3 || c[0] != ':' || c[c.Length - 1] != '#' || (c[1] != 'M' && c[1] != 'Q')) return;
+            char d = c.Length == 4 ? c[2] : ' ';
+            if (c[1] == 'M' && "nsew".IndexOf(d) >= 0 && d != ' ')
+            {
+                moving[d] = DateTime.Now;
+                reply = "";
+                return;
+            }
+            if (c[1] != 'Q' || (c.Length == 4 && "nsew".IndexOf(d) < 0) || c.Length > 4) return;
+            foreach (char m in new System.Collections.Generic.List<char>(moving.Keys))
+            {
+                if (c.Length == 3 || m == d)
+                {
+                    int ms = (int)DateTime.Now.Subtract(moving[m]).TotalMilliseconds;
+                    moving.Remove(m);
+                    Relay(m == 'n' ? GuideDirections.guideNorth : m == 's' ? GuideDirections.guideSouth : m == 'e' ? GuideDirections.guideEast : GuideDirections.guideWest, ms);
+                }
+            }
+            reply = "";
+        }
+
         public string CommandString(string command, bool raw)
         {
             string reply = null;

@@ -72,5 +72,31 @@ namespace Tests
                 f.Close();
             }
         }
+
+        [Fact]
+        public void CustomMoveCommandReachesSimulatorAsRelay()
+        {
+            var f = new frmMain();
+            f.Show();
+            try
+            {
+                f.cbxScope.SelectedIndex = f.cbxScope.FindStringExact(frmMain.SimulatorScopeName);
+                f.btnConnectScope.PerformClick();
+                PecSimGlobal.m_dGuideRate = 1; PecSimGlobal.m_nRaAxis = 0; PecSimGlobal.m_nXDir = 0;
+                Pump(() => f.btnConnectScope.Text == "Disconnect Scope");
+                var send = typeof(frmMain).GetMethod("SendCustomCommand", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                double before = PecSimGlobal.m_dXMovementViaRelay;
+                send.Invoke(f, new object[] { ":Me#", false });
+                Pump(() => false, 0.4);
+                send.Invoke(f, new object[] { ":Qe#", false });
+                // East on "X+ is East" at 15"/s for about 0.4 s.
+                Assert.InRange(PecSimGlobal.m_dXMovementViaRelay - before, 5.5, 9);
+            }
+            finally
+            {
+                f.m_frmPecSim?.Close();
+                f.Close();
+            }
+        }
     }
 }

@@ -139,5 +139,65 @@ namespace AppState
             string chosen = chooser.Choose(cameraId);
             return string.IsNullOrEmpty(chosen) ? cameraId : chosen;
         }
+
+        /// <summary>
+        /// Sends a custom command to the mount (the connected telescope's CommandBlind).
+        /// </summary>
+        internal static void smethod_404(object mount, string command)
+        {
+            NewLateBinding.LateCall(mount, null, "CommandBlind", new object[] { command, false }, null, null, null, true);
+        }
+
+        /// <summary>
+        /// Reads the custom command text, one "name=value" line per command or use flag, into the
+        /// command set.
+        /// </summary>
+        internal static void smethod_273(App.Navigation.CommandSet commandSet, string commands)
+        {
+            foreach (string line in (commands ?? "").Split('\n'))
+            {
+                int equals = line.IndexOf('=');
+                if (equals <= 0)
+                {
+                    continue;
+                }
+                string value = line.Substring(equals + 1).TrimEnd('\r');
+                bool use = Operators.CompareString(value, "True", false) == 0;
+                switch (line.Substring(0, equals))
+                {
+                    case "UseStartTracking": commandSet.UseStartTracking = use; break;
+                    case "UseStopTracking": commandSet.UseStopTracking = use; break;
+                    case "UseMoveEast": commandSet.UseMoveEast = use; break;
+                    case "UseMoveWest": commandSet.UseMoveWest = use; break;
+                    case "UseMoveNorth": commandSet.UseMoveNorth = use; break;
+                    case "UseMoveSouth": commandSet.UseMoveSouth = use; break;
+                    case "StartTracking": commandSet.StartTrackingCmd = value; break;
+                    case "StopTracking": commandSet.StopTrackingCmd = value; break;
+                    case "MoveEast": commandSet.MoveEastCmd = value; break;
+                    case "MoveWest": commandSet.MoveWestCmd = value; break;
+                    case "MoveNorth": commandSet.MoveNorthCmd = value; break;
+                    case "MoveSouth": commandSet.MoveSouthCmd = value; break;
+                    case "StopEast": commandSet.StopEastCmd = value; break;
+                    case "StopWest": commandSet.StopWestCmd = value; break;
+                    case "StopNorth": commandSet.StopNorthCmd = value; break;
+                    case "StopSouth": commandSet.StopSouthCmd = value; break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Saves the mount profiles: the checked one and each one's custom commands.
+        /// </summary>
+        internal static void smethod_1034(ProductInfo profiles)
+        {
+            Interaction.SaveSetting("PEMProV3", "MountProfiles", "CheckedIndex", Conversions.ToString(profiles.CheckedIndex));
+            for (int i = 0; i < profiles.CustomCommands.Length; i++)
+            {
+                if (profiles.CustomCommands[i] != null)
+                {
+                    Interaction.SaveSetting("PEMProV3", "MountProfiles", "CustomCommands" + Conversions.ToString(i), profiles.CustomCommands[i]);
+                }
+            }
+        }
     }
 }

@@ -77,10 +77,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_273(CommandSet commandSet, string commands)
-        {
-        }
-
         internal static void smethod_275(int value, object control, int count)
         {
         }
@@ -103,10 +99,6 @@ namespace AppState
         }
 
         internal static void smethod_401(int y, frmMain form, MouseButtons button)
-        {
-        }
-
-        internal static void smethod_404(object mount, string command)
         {
         }
 
@@ -231,10 +223,6 @@ namespace AppState
         }
 
         internal static void smethod_1012(frmMain form, int value)
-        {
-        }
-
-        internal static void smethod_1034(ProductInfo profiles)
         {
         }
 

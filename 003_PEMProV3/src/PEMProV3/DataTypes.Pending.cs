@@ -3,13 +3,6 @@ using System.Drawing;
 namespace PEMProV3
 {
     // Members whose jobs are not written yet: empty bodies and default results.
-    public partial class ProductInfo
-    {
-        public void set_CustomCommands(int index, string commands)
-        {
-        }
-    }
-
     public partial class MountInfo
     {
         public int this[PecField field]

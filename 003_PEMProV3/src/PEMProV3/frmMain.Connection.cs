@@ -10,6 +10,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using ns7;
 using frmMainSimulator = PemProScopeSim.frmPecSim;
 
 namespace PEMProV3
@@ -762,6 +763,24 @@ namespace PEMProV3
                 ProjectData.SetProjectError(ex);
                 AppHelpers.smethod_234(this, "Error in setup dialog: " + ex.Message, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 ProjectData.ClearProjectError();
+            }
+        }
+
+        /// <summary>
+        /// Custom Commands: the mount's start/stop tracking and move commands, edited and tried
+        /// in frmCustomCommands and kept for the checked mount profile.
+        /// </summary>
+        private void method_526()
+        {
+            this.m_frmBacklashCustomCommands = new frmCustomCommands();
+            this.m_frmBacklashCustomCommands.MyParent = this;
+            this.m_frmBacklashCustomCommands.CustomCommands = this.logText;
+            this.m_frmBacklashCustomCommands.MountConnected = this.cameraState != null;
+            if (this.m_frmBacklashCustomCommands.ShowDialog() == DialogResult.OK)
+            {
+                this.logText = this.m_frmBacklashCustomCommands.CustomCommands;
+                this.productInfo.set_CustomCommands(this.productInfo.CheckedIndex, this.logText);
+                AppHelpers.smethod_1034(this.productInfo);
             }
         }
     }

@@ -274,7 +274,6 @@ namespace PEMProV3
         private void method_314(string message) { }
         private void method_442() { }
         private void method_47(object sender, KeyPressEventArgs e) { }
-        private void method_526() { }
         private void method_561() { }
         private void method_95(object sender, EventArgs e) { }
         private void method_98(object sender, EventArgs e) { }

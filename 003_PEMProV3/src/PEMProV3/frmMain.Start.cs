@@ -40,6 +40,9 @@ namespace PEMProV3
                 this.sampleCount = this.cbxRaAxis.SelectedIndex;
                 this.FillCameraOptions();
                 this.FillScopeList();
+                this.productInfo.CheckedIndex = Conversions.ToInteger(Interaction.GetSetting("PEMProV3", "MountProfiles", "CheckedIndex", "0"));
+                this.logText = Interaction.GetSetting("PEMProV3", "MountProfiles", "CustomCommands" + Conversions.ToString(this.productInfo.CheckedIndex), "");
+                this.productInfo.set_CustomCommands(this.productInfo.CheckedIndex, this.logText);
                 SetIndex(this.cbxCameraControl, "Settings", "CameraControl");
                 this.chkCameraSwapOddEvenRows.Checked = GetBool("CameraSwapOddEvenRows", this.chkCameraSwapOddEvenRows.Checked);
                 SetIndex(this.cbxSubFrame, "Settings", "CCDSubFrameSize");

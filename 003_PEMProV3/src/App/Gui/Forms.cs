@@ -47,7 +47,7 @@ namespace ns7
         public double TargetFrameRate { get; set; }
     }
 
-    public class frmCustomCommands : Form
+    public partial class frmCustomCommands : Form
     {
         public delegate void SendCommandHandler(string command, bool raw);
 
