@@ -199,5 +199,37 @@ namespace AppState
                 }
             }
         }
+
+        /// <summary>
+        /// Opens the Mount Quick Setup wizard; the mount it picks becomes cbxScope's choice.
+        /// </summary>
+        internal static void smethod_738(frmMain form)
+        {
+            using (ns24.MountWizard wizard = new ns24.MountWizard())
+            {
+                if (wizard.ShowDialog(form) == DialogResult.OK)
+                {
+                    form.FillScopeList();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Shows the Setup page, where the mount is connected.
+        /// </summary>
+        internal static void smethod_178(frmMain form)
+        {
+            form.TabControl.SelectedTabIndex = form.TabControl.Tabs.IndexOf(form.SetupPage_TabItem1);
+        }
+
+        /// <summary>
+        /// A PHD2 guide step: its star offset is the camera's latest star position.
+        /// </summary>
+        internal static void smethod_1404(DateTime time, frmMain form, OblaTra.PHD2.EventMonitoring.GuideStep guideStep, string text)
+        {
+            form.lastGuideStep = guideStep;
+            form.lastGuideStepTime = time;
+            Console.WriteLine(text + ": " + Conversions.ToString(guideStep.dx) + ", " + Conversions.ToString(guideStep.dy));
+        }
     }
 }

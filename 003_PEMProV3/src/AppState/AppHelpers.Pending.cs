@@ -52,10 +52,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_178(frmMain form)
-        {
-        }
-
         internal static void smethod_180(frmMain form)
         {
         }
@@ -162,10 +158,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_738(frmMain form)
-        {
-        }
-
         internal static void smethod_760(string folder)
         {
         }
@@ -269,10 +261,6 @@ namespace AppState
         }
 
         internal static void smethod_1389(frmMain form)
-        {
-        }
-
-        internal static void smethod_1404(DateTime time, frmMain form, EventMonitoring.GuideStep guideStep, string text)
         {
         }
 

@@ -41,6 +41,13 @@ namespace PEMProV3
         /// </summary>
         private bool cameraOnSimulator;
 
+        /// <summary>
+        /// PHD2's latest guide step and when it came (AppHelpers.smethod_1404).
+        /// </summary>
+        internal OblaTra.PHD2.EventMonitoring.GuideStep lastGuideStep;
+
+        internal DateTime lastGuideStepTime;
+
         internal ComboBoxEx cbxScope
         {
             get { return _cbxScope; }
@@ -191,6 +198,8 @@ namespace PEMProV3
 
         private void cbxCameraControl_SelectedIndexChanged(object sender, EventArgs e)
         {
+            this.cbxCameraInstance.Visible = Operators.CompareString(this.cbxCameraControl.Text, "Enhanced PHD2", false) == 0;
+            this.cbxCameraInstance_Click(sender, e);
             if (this.settingsLoaded)
             {
                 Interaction.SaveSetting("PEMProV3", "Settings", "CameraControl", Conversions.ToString(this.cbxCameraControl.SelectedIndex));
@@ -412,6 +421,26 @@ namespace PEMProV3
             if (this.sessionToken != null)
             {
                 return this.GetCameraStar(ref x, ref y);
+            }
+            if (this.Phd2Camera != null)
+            {
+                // The next guide step PHD2 sends.
+                DateTime asked = DateTime.Now;
+                DateTime end = asked.AddSeconds(30.0);
+                while (this.lastGuideStepTime <= asked && DateTime.Now < end)
+                {
+                    if (!this.InvokeRequired)
+                    {
+                        Application.DoEvents();
+                    }
+                    Thread.Sleep(10);
+                }
+                if (this.lastGuideStepTime > asked)
+                {
+                    x = this.lastGuideStep.dx;
+                    y = this.lastGuideStep.dy;
+                    return true;
+                }
             }
             return false;
         }
@@ -783,5 +812,63 @@ namespace PEMProV3
                 AppHelpers.smethod_1034(this.productInfo);
             }
         }
+
+        /// <summary>
+        /// Park Mount: parks the connected telescope (tracking stops); tmrCheckPark shows it.
+        /// </summary>
+        private void ClearCameraAndMountOptions(object sender, EventArgs e)
+        {
+            try
+            {
+                NewLateBinding.LateCall(this.cameraState, null, "Park", new object[0], null, null, null, true);
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                AppHelpers.smethod_234(this, "Error parking the mount: " + ex.Message, MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        /// <summary>
+        /// The camera program's instance (PHD2 runs several, one per instance number).
+        /// </summary>
+        private void cbxCameraInstance_Click(object sender, EventArgs e)
+        {
+            if (this.cbxCameraInstance.Items.Count == 0)
+            {
+                this.cbxCameraInstance.Items.AddRange(new object[] { "1", "2", "3", "4" });
+                SetIndex(this.cbxCameraInstance, "Settings", "CameraInstance");
+            }
+        }
+
+        private void cbxCameraInstance_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Interaction.SaveSetting("PEMProV3", "Settings", "CameraInstance", Conversions.ToString(this.cbxCameraInstance.SelectedIndex));
+        }
+
+        /// <summary>
+        /// The Meade DSI has no adapter here (nothing in the program reaches one), so its settings
+        /// cannot be read or set.
+        /// </summary>
+        private void mnuMeadeDsiSettings_Click(object sender, EventArgs e)
+        {
+            AppHelpers.smethod_234(this, "No Meade DSI camera is available.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+        }
+
+        // The other asynchronous device operations (status, secondary, guide, focus and
+        // calibration: getIntValueE, G, B, F and C): nothing in the program starts them, so their
+        // targets and result handlers stay as the code leaves them.
+        private int method_57() { return 0; }
+        private int method_61() { return 0; }
+        private int method_69() { return 0; }
+        private int method_77() { return 0; }
+        private int method_81() { return 0; }
+
+        private void method_60(string message, int code) { }
+        private void method_64(string message, int code) { }
+        private void method_72(string message, int code) { }
+        private void method_80(string message, int code) { }
+        private void method_84(string message, int code) { }
     }
 }

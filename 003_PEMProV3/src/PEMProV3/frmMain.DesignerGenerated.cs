@@ -888,6 +888,17 @@ namespace PEMProV3
 
         private void PlaceholderHandler10(object sender, System.EventArgs e)
         {
+            // tmrCheckPark: shows whether the mount is parked.
+            try
+            {
+                bool parked = cameraState != null && Conversions.ToBoolean(NewLateBinding.LateGet(cameraState, null, "AtPark", new object[0], null, null, null));
+                btnParkMount.Text = parked ? "Parked" : "Park Mount";
+            }
+            catch (System.Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+            }
         }
 
         private void RunCustomCommandsAlt(object sender, System.EventArgs e)

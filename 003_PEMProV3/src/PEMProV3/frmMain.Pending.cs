@@ -87,8 +87,6 @@ namespace PEMProV3
         private void btnStopMosaic_Click(object sender, EventArgs e) { }
         private void btnTestWaveform_Click(object sender, EventArgs e) { }
         private void cbxBacklashRaGuideChoice_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxCameraInstance_Click(object sender, EventArgs e) { }
-        private void cbxCameraInstance_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxCurveProgramMount_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxEqModActiveCurve_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxEqmodFilePenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
@@ -113,7 +111,6 @@ namespace PEMProV3
         private void chkPawUseCustomCommands_CheckedChanged(object sender, EventArgs e) { }
         private void chkSelectCycles_CheckedChanged(object sender, EventArgs e) { }
         private void chkShowDataPoints_CheckedChanged(object sender, EventArgs e) { }
-        private void ClearCameraAndMountOptions(object sender, EventArgs e) { }
         private void ComputePecTable(object sender, EventArgs e) { }
         private void cpEqmodFile_SelectedColorChanged(object sender, EventArgs e) { }
         private void cpEqmodMount_SelectedColorChanged(object sender, EventArgs e) { }
@@ -146,7 +143,6 @@ namespace PEMProV3
         private void mnuCaptureForm_Click(object sender, EventArgs e) { }
         private void mnuDeRotate_Click(object sender, EventArgs e) { }
         private void mnuExportPeData_Click(object sender, EventArgs e) { }
-        private void mnuMeadeDsiSettings_Click(object sender, EventArgs e) { }
         private void mnuSavePecAsCSV_Click(object sender, EventArgs e) { }
         private void nudCelestronPEScalar_ValueChanged(object sender, EventArgs e) { }
         private void nudCelestronPhaseAdjust_ValueChanged(object sender, EventArgs e) { }
@@ -255,17 +251,7 @@ namespace PEMProV3
         private void wizPoleAlign_BackButtonClick(object sender, WizardPageCancelEventArgs e) { }
         private void wizPoleAlign_NextButtonClick(object sender, WizardPageCancelEventArgs e) { }
 
-        private int method_57() { return 0; }
-        private int method_61() { return 0; }
-        private int method_69() { return 0; }
-        private int method_77() { return 0; }
-        private int method_81() { return 0; }
 
-        private void method_60(string message, int code) { }
-        private void method_64(string message, int code) { }
-        private void method_72(string message, int code) { }
-        private void method_80(string message, int code) { }
-        private void method_84(string message, int code) { }
 
         private void method_102(object sender, EventArgs e) { }
         private void method_120() { }

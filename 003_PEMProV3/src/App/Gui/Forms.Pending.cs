@@ -8,7 +8,6 @@ public class frmAboutNew : Form { }
 namespace App.Navigation
 {
     public class frmNewTrial : Form { }
-    public class frmPoleAlignSim : Form { }
 }
 
 namespace AppState
@@ -17,7 +16,6 @@ namespace AppState
     public class EditFundamentals : Form { }
     public class frmColorPicker : Form { }
     public class frmLeadtoolsDialogSelector : Form { }
-    public class frmWhichTheSky : Form { }
 }
 
 namespace AutoPec
@@ -37,7 +35,6 @@ namespace BuildMetadata
 namespace PecSyncWizards
 {
     public class LX200GpsSyncWizard : Form { }
-    public class MountSelect : Form { }
     public class frmCameraView : Form { }
     public class frmMeadeHandBox : Form { }
     public class frmPrivacyPolicy : Form { }
@@ -61,7 +58,6 @@ namespace ns1
 {
     public class SettingsSummary : Form { }
     public class frm3DSpectrum : Form { }
-    public class frmAscomDriverIssue : Form { }
     public class frmAskCalibrationValues : Form { }
 }
 
@@ -96,11 +92,6 @@ namespace ns15
     public class frmSGProOptions : Form { }
 }
 
-namespace ns18
-{
-    public class frmMeadeDsiSettings : Form { }
-}
-
 namespace ns20
 {
     public class SelectCurve : Form { }
@@ -116,7 +107,6 @@ namespace ns21
 
 namespace ns24
 {
-    public class MountWizard : Form { }
     public class frmCreatePecCurve : Form { }
     public class frmFullScreenBitmap : Form { }
 }
