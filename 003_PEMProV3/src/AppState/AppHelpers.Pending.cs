@@ -52,14 +52,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_176(frmMain form)
-        {
-        }
-
-        internal static void smethod_178(frmMain form)
-        {
-        }
-
         internal static void smethod_180(frmMain form)
         {
         }
@@ -77,20 +69,7 @@ namespace AppState
         {
         }
 
-        internal static bool smethod_246(frmMain form)
-        {
-            return false;
-        }
-
         internal static void smethod_265(CalibrationFrame frame)
-        {
-        }
-
-        internal static void smethod_272(frmMain form)
-        {
-        }
-
-        internal static void smethod_273(CommandSet commandSet, string commands)
         {
         }
 
@@ -116,10 +95,6 @@ namespace AppState
         }
 
         internal static void smethod_401(int y, frmMain form, MouseButtons button)
-        {
-        }
-
-        internal static void smethod_404(object mount, string command)
         {
         }
 
@@ -183,10 +158,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_738(frmMain form)
-        {
-        }
-
         internal static void smethod_760(string folder)
         {
         }
@@ -235,15 +206,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_936(frmMain form)
-        {
-        }
-
-        internal static string smethod_958(frmMain form, string cameraId)
-        {
-            return "";
-        }
-
         internal static void smethod_988(MountInfo mountInfo, int index)
         {
         }
@@ -253,10 +215,6 @@ namespace AppState
         }
 
         internal static void smethod_1012(frmMain form, int value)
-        {
-        }
-
-        internal static void smethod_1034(ProductInfo profiles)
         {
         }
 
@@ -298,23 +256,11 @@ namespace AppState
         {
         }
 
-        internal static void smethod_1328(frmMain form)
-        {
-        }
-
         internal static void smethod_1348(frmMain form, bool value)
         {
         }
 
         internal static void smethod_1389(frmMain form)
-        {
-        }
-
-        internal static void smethod_1404(DateTime time, frmMain form, EventMonitoring.GuideStep guideStep, string text)
-        {
-        }
-
-        internal static void smethod_1436(frmMain form, MountType mountType)
         {
         }
 

@@ -32,7 +32,6 @@ namespace PEMProV3
         private void btnCelestronSmooth_Click(object sender, EventArgs e) { }
         private void btnCelestronToFile_Click(object sender, EventArgs e) { }
         private void btnCelestronToMount_Click(object sender, EventArgs e) { }
-        private void btnConfigMount_Click(object sender, EventArgs e) { }
         private void btnCreatePecCurve_Click(object sender, EventArgs e) { }
         private void btnDisplayMosaic_CheckedChanged(object sender, EventArgs e) { }
         private void btnEqmodCreateRefinementCurve_Click(object sender, EventArgs e) { }
@@ -88,8 +87,6 @@ namespace PEMProV3
         private void btnStopMosaic_Click(object sender, EventArgs e) { }
         private void btnTestWaveform_Click(object sender, EventArgs e) { }
         private void cbxBacklashRaGuideChoice_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxCameraInstance_Click(object sender, EventArgs e) { }
-        private void cbxCameraInstance_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxCurveProgramMount_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxEqModActiveCurve_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxEqmodFilePenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
@@ -114,7 +111,6 @@ namespace PEMProV3
         private void chkPawUseCustomCommands_CheckedChanged(object sender, EventArgs e) { }
         private void chkSelectCycles_CheckedChanged(object sender, EventArgs e) { }
         private void chkShowDataPoints_CheckedChanged(object sender, EventArgs e) { }
-        private void ClearCameraAndMountOptions(object sender, EventArgs e) { }
         private void ComputePecTable(object sender, EventArgs e) { }
         private void cpEqmodFile_SelectedColorChanged(object sender, EventArgs e) { }
         private void cpEqmodMount_SelectedColorChanged(object sender, EventArgs e) { }
@@ -146,9 +142,7 @@ namespace PEMProV3
         private void mnuBelveLix_Click(object sender, EventArgs e) { }
         private void mnuCaptureForm_Click(object sender, EventArgs e) { }
         private void mnuDeRotate_Click(object sender, EventArgs e) { }
-        private void mnuEditASCOMSettings_Click(object sender, EventArgs e) { }
         private void mnuExportPeData_Click(object sender, EventArgs e) { }
-        private void mnuMeadeDsiSettings_Click(object sender, EventArgs e) { }
         private void mnuSavePecAsCSV_Click(object sender, EventArgs e) { }
         private void nudCelestronPEScalar_ValueChanged(object sender, EventArgs e) { }
         private void nudCelestronPhaseAdjust_ValueChanged(object sender, EventArgs e) { }
@@ -182,7 +176,6 @@ namespace PEMProV3
         private void OnPulse2EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnPulse3EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnStopTimerTick(object sender, EventArgs e) { }
-        private void OnSwapOddEvenRowsChanged(object sender, EventArgs e) { }
         private void OnWormPhaseDoubleClick(object sender, EventArgs e) { }
         private void PecRecordingTimer_Tick(object sender, EventArgs e) { }
         private void PlaybackTimer_Tick(object sender, EventArgs e) { }
@@ -217,12 +210,10 @@ namespace PEMProV3
         private void tbGeminiSamplingSteps_ValueChanged(object sender, EventArgs e) { }
         private void Timer1_Tick(object sender, EventArgs e) { }
         private void Timer2_Tick(object sender, EventArgs e) { }
-        private void timerDisconnectMount_Tick(object sender, EventArgs e) { }
         private void tmrAddSecretRegistry2_Tick(object sender, EventArgs e) { }
         private void tmrAskToCheckUpdates_Tick(object sender, EventArgs e) { }
         private void tmrAutomaticStop_Tick(object sender, EventArgs e) { }
         private void tmrCheckConnectAPMount_Tick(object sender, EventArgs e) { }
-        private void tmrDisconnectCamera_Tick(object sender, EventArgs e) { }
         private void tmrHistorySnapshotRefresh_Tick(object sender, EventArgs e) { }
         private void tmrLX200_Tick(object sender, EventArgs e) { }
         private void tmrMosaic_Tick(object sender, EventArgs e) { }
@@ -259,21 +250,7 @@ namespace PEMProV3
         private void wizPoleAlign_BackButtonClick(object sender, WizardPageCancelEventArgs e) { }
         private void wizPoleAlign_NextButtonClick(object sender, WizardPageCancelEventArgs e) { }
 
-        private int method_57() { return 0; }
-        private int method_61() { return 0; }
-        private int method_65() { return 0; }
-        private int method_69() { return 0; }
-        private int method_73() { return 0; }
-        private int method_77() { return 0; }
-        private int method_81() { return 0; }
 
-        private void method_60(string message, int code) { }
-        private void method_64(string message, int code) { }
-        private void method_68(string message, int code) { }
-        private void method_72(string message, int code) { }
-        private void method_76(string message, int code) { }
-        private void method_80(string message, int code) { }
-        private void method_84(string message, int code) { }
 
         private void method_102(object sender, EventArgs e) { }
         private void method_120() { }
@@ -282,7 +259,6 @@ namespace PEMProV3
         private void method_314(string message) { }
         private void method_442() { }
         private void method_47(object sender, KeyPressEventArgs e) { }
-        private void method_526() { }
         private void method_561() { }
         private void method_95(object sender, EventArgs e) { }
         private void method_98(object sender, EventArgs e) { }

@@ -8,14 +8,12 @@ public class frmAboutNew : Form { }
 namespace App.Navigation
 {
     public class frmNewTrial : Form { }
-    public class frmPoleAlignSim : Form { }
 }
 
 namespace AppState
 {
     public class AnalyzePE : Form { }
     public class EditFundamentals : Form { }
-    public class frmWhichTheSky : Form { }
 }
 
 namespace AutoPec
@@ -35,7 +33,6 @@ namespace BuildMetadata
 namespace PecSyncWizards
 {
     public class LX200GpsSyncWizard : Form { }
-    public class MountSelect : Form { }
     public class frmCameraView : Form { }
     public class frmMeadeHandBox : Form { }
     public class frmPrivacyPolicy : Form { }
@@ -59,7 +56,6 @@ namespace ns1
 {
     public class SettingsSummary : Form { }
     public class frm3DSpectrum : Form { }
-    public class frmAscomDriverIssue : Form { }
     public class frmAskCalibrationValues : Form { }
 }
 
@@ -94,11 +90,6 @@ namespace ns15
     public class frmSGProOptions : Form { }
 }
 
-namespace ns18
-{
-    public class frmMeadeDsiSettings : Form { }
-}
-
 namespace ns20
 {
     public class SelectCurve : Form { }
@@ -114,7 +105,6 @@ namespace ns21
 
 namespace ns24
 {
-    public class MountWizard : Form { }
     public class frmCreatePecCurve : Form { }
     public class frmFullScreenBitmap : Form { }
 }
