@@ -94,14 +94,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_401(int y, frmMain form, MouseButtons button)
-        {
-        }
-
-        internal static void smethod_460(frmMain form)
-        {
-        }
-
         internal static void smethod_477(frmMain form)
         {
         }
@@ -126,19 +118,7 @@ namespace AppState
         {
         }
 
-        internal static void smethod_591(frmMain form)
-        {
-        }
-
         internal static void smethod_597(frmMain form)
-        {
-        }
-
-        internal static void smethod_669(frmMain form)
-        {
-        }
-
-        internal static void smethod_682(frmMain form)
         {
         }
 
@@ -147,14 +127,6 @@ namespace AppState
         }
 
         internal static void smethod_724()
-        {
-        }
-
-        internal static void smethod_735(frmMain form)
-        {
-        }
-
-        internal static void smethod_736(frmMain form)
         {
         }
 
@@ -178,15 +150,7 @@ namespace AppState
         {
         }
 
-        internal static void smethod_803(frmMain form)
-        {
-        }
-
         internal static void smethod_860(frmMain form)
-        {
-        }
-
-        internal static void smethod_861(frmMain form)
         {
         }
 
@@ -234,10 +198,6 @@ namespace AppState
         internal static int smethod_1135()
         {
             return 0;
-        }
-
-        internal static void smethod_1139(frmMain form)
-        {
         }
 
         internal static void smethod_1171(frmMain form)

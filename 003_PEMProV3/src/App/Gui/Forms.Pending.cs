@@ -12,13 +12,11 @@ namespace App.Navigation
 
 namespace AppState
 {
-    public class AnalyzePE : Form { }
     public class EditFundamentals : Form { }
 }
 
 namespace AutoPec
 {
-    public class AnalyzeWait : Form { }
     public class LX200PECEdit : Form { }
     public class frmAutoPecControl : Form { }
     public class frmFullScreenNSEW : Form { }
@@ -40,9 +38,7 @@ namespace PecSyncWizards
 
 namespace ResourceAccessors
 {
-    public class frmAnalyzePE2 : Form { }
     public class frmCcdImageView : Form { }
-    public class frmZoomToolBox : Form { }
 }
 
 namespace ns0
@@ -67,7 +63,6 @@ namespace ns10
 
 namespace ns11
 {
-    public class frmAnalyzePE : Form { }
     public class frmAskFilenameAndComments : Form { }
     public class frmBitmapPowerViewer : Form { }
 }
@@ -107,11 +102,6 @@ namespace ns24
 {
     public class frmCreatePecCurve : Form { }
     public class frmFullScreenBitmap : Form { }
-}
-
-namespace ns25
-{
-    public class Graph : Form { }
 }
 
 namespace ns26
