@@ -16,10 +16,6 @@ namespace AppState
     // Routines whose jobs are not written yet: empty bodies and default results.
     internal sealed partial class AppHelpers
     {
-        internal static void smethod_24(int index, frmMain form)
-        {
-        }
-
         internal static void smethod_33(bool value, frmMain form)
         {
         }
@@ -78,10 +74,6 @@ namespace AppState
         }
 
         internal static void smethod_330(frmMain form)
-        {
-        }
-
-        internal static void smethod_353(frmMain form)
         {
         }
 

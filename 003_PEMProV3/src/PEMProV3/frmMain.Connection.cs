@@ -620,6 +620,7 @@ namespace PEMProV3
             {
                 this.btnCameraConnect.Text = "Disconnect Camera";
                 this.cbxCameraControl.Enabled = false;
+                this.btnStart.Enabled = true;
                 this.cbxBinning.Enabled = this.sessionToken != null;
                 AppHelpers.smethod_176(this);
                 AppHelpers.smethod_936(this);
@@ -660,6 +661,7 @@ namespace PEMProV3
             this.btnCameraConnect.Text = "Connect Camera";
             this.btnCameraConnect.Enabled = true;
             this.cbxCameraControl.Enabled = true;
+            this.btnStart.Enabled = false;
         }
 
         /// <summary>
@@ -712,6 +714,7 @@ namespace PEMProV3
                     background = Math.Min(background, image[col, row]);
                 }
             }
+            this.starBrightness = image[peakX, peakY];
             double sum = 0.0, sumX = 0.0, sumY = 0.0;
             for (int col = Math.Max(0, peakX - 5); col <= Math.Min(width - 1, peakX + 5); col++)
             {

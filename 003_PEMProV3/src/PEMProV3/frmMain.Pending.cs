@@ -80,7 +80,6 @@ namespace PEMProV3
         private void btnSaveCurve_Click(object sender, EventArgs e) { }
         private void btnSelCurve1_Click(object sender, EventArgs e) { }
         private void btnSelCurve2_Click(object sender, EventArgs e) { }
-        private void btnStart_Click(object sender, EventArgs e) { }
         private void btnStartPlayback_Click(object sender, EventArgs e) { }
         private void btnStopMosaic_Click(object sender, EventArgs e) { }
         private void btnTestWaveform_Click(object sender, EventArgs e) { }
@@ -139,8 +138,6 @@ namespace PEMProV3
         private void nudCelestronPEScalar_ValueChanged(object sender, EventArgs e) { }
         private void nudCelestronPhaseAdjust_ValueChanged(object sender, EventArgs e) { }
         private void nudCurveScaleFactor_ValueChanged(object sender, EventArgs e) { }
-        private void nudExposureDelay_ValueChanged(object sender, EventArgs e) { }
-        private void nudImageScale_ValueChanged(object sender, EventArgs e) { }
         private void nudPawAltDriftYScale_ValueChanged(object sender, EventArgs e) { }
         private void nudPawAzDriftYScale_ValueChanged(object sender, EventArgs e) { }
         private void nudPawElevation_ValueChanged(object sender, EventArgs e) { }
@@ -168,8 +165,6 @@ namespace PEMProV3
         private void OnPulse2EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnPulse3EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnStopTimerTick(object sender, EventArgs e) { }
-        private void OnWormPhaseDoubleClick(object sender, EventArgs e) { }
-        private void PecRecordingTimer_Tick(object sender, EventArgs e) { }
         private void PlaybackTimer_Tick(object sender, EventArgs e) { }
         private void PulsarClearPecClick(object sender, EventArgs e) { }
         private void PulsarFromCreatedCurveClick(object sender, EventArgs e) { }
@@ -203,7 +198,6 @@ namespace PEMProV3
         private void Timer2_Tick(object sender, EventArgs e) { }
         private void tmrAddSecretRegistry2_Tick(object sender, EventArgs e) { }
         private void tmrAskToCheckUpdates_Tick(object sender, EventArgs e) { }
-        private void tmrAutomaticStop_Tick(object sender, EventArgs e) { }
         private void tmrCheckConnectAPMount_Tick(object sender, EventArgs e) { }
         private void tmrHistorySnapshotRefresh_Tick(object sender, EventArgs e) { }
         private void tmrLX200_Tick(object sender, EventArgs e) { }
@@ -214,8 +208,6 @@ namespace PEMProV3
         private void tmrPoleAlign_Tick(object sender, EventArgs e) { }
         private void tmrQueryGeminiPecIndex_Tick(object sender, EventArgs e) { }
         private void tmrRepeatMove_Tick(object sender, EventArgs e) { }
-        private void tmrStartAcquire_Tick(object sender, EventArgs e) { }
-        private void tmrStopAcquire_Tick(object sender, EventArgs e) { }
         private void tmrUpdateBacklashImage_Tick(object sender, EventArgs e) { }
         private void ToggleSplashScreen(object sender, EventArgs e) { }
         private void UpdateEqmodMotorIndicesTick(object sender, EventArgs e) { }
@@ -247,9 +239,6 @@ namespace PEMProV3
         private void method_138() { }
         private void method_314(string message) { }
         private void method_442() { }
-        private void method_47(object sender, KeyPressEventArgs e) { }
-        private void method_95(object sender, EventArgs e) { }
         private void method_98(object sender, EventArgs e) { }
-        private void method_99(object sender, EventArgs e) { }
     }
 }

@@ -40,6 +40,8 @@ namespace PEMProV3
                 this.chkUseAutoguiderPort.Checked = GetBool("UseAutoguiderPort", this.chkUseAutoguiderPort.Checked);
                 this.chkSouthernHemisphere.Checked = GetBool("SouthernHemisphere", this.chkSouthernHemisphere.Checked);
                 this.chkSouthernHemisphereFlip.Checked = GetBool("CelestronSouthernHemisphereFlipIndex", this.chkSouthernHemisphereFlip.Checked);
+                this.nudExposureDelay.Value = Conversions.ToDouble(Interaction.GetSetting("PEMProV3", "Settings", "ExposureDelay", Conversions.ToString(this.nudExposureDelay.Value)));
+                this.nudImageScale.Value = Conversions.ToDouble(Interaction.GetSetting("PEMProV3", "Settings", "ImageScale", Conversions.ToString(this.nudImageScale.Value)));
                 SetIndex(this.cbxRaAxis, "Settings", "RaAxis");
                 this.sampleCount = this.cbxRaAxis.SelectedIndex;
                 this.FillCameraOptions();

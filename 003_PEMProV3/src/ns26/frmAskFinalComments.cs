@@ -4,7 +4,7 @@ namespace ns26;
 
 /// <summary>
 /// Dialog shown when a data capture ends. It returns the typed comments through Comments and
-/// records a request to delete the log file in a private flag.
+/// the request to delete the log file through Delete.
 /// </summary>
 [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 internal sealed class frmAskFinalComments : global::System.Windows.Forms.Form
@@ -225,10 +225,14 @@ internal sealed class frmAskFinalComments : global::System.Windows.Forms.Form
     }
 
     /// <summary>
-    /// Delete has only a setter, and the flag it writes is never read within this class.
+    /// Delete this Log File was chosen: the caller discards the log.
     /// </summary>
     public bool Delete
     {
+        get
+        {
+            return this._delete;
+        }
         set
         {
             this._delete = value;

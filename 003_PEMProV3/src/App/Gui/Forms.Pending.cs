@@ -25,7 +25,6 @@ namespace AutoPec
 namespace BuildMetadata
 {
     public class frmAskMeadePecTable : Form { }
-    public class frmStartRecordQuery : Form { }
 }
 
 namespace PecSyncWizards
@@ -43,7 +42,6 @@ namespace ResourceAccessors
 
 namespace ns0
 {
-    public class frmAskManualFindStar : Form { }
     public class frmDummy : Form { }
     public class frmFreeUpgradeCheck : Form { }
 }
@@ -63,7 +61,6 @@ namespace ns10
 
 namespace ns11
 {
-    public class frmAskFilenameAndComments : Form { }
     public class frmBitmapPowerViewer : Form { }
 }
 

@@ -1,0 +1,131 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using PemProScopeSim;
+using PEMProV3;
+using Xunit;
+
+namespace Tests
+{
+    // Group D: recording the periodic error on the Acquire Data page.
+    public class RecordingTests
+    {
+        static void Pump(Func<bool> done, double seconds)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(1); }
+        }
+
+        static readonly string[] SimKeys = { "WormPeriod", "PeakToPeak", "PixelScale", "SeeingEnabled", "Seeing", "RaAxis", "CurveDir" };
+
+        static void SaveSimSettings(params string[] values)
+        {
+            for (int i = 0; i < values.Length; i++) Interaction.SaveSetting("PemProScopeSim", "Settings", SimKeys[i], values[i]);
+        }
+
+        static void DeleteSettings()
+        {
+            foreach (string key in SimKeys)
+            {
+                try { Interaction.DeleteSetting("PemProScopeSim", "Settings", key); } catch (ArgumentException) { }
+            }
+            foreach (string key in new[] { "Scope", "CameraControl" })
+            {
+                try { Interaction.DeleteSetting("PEMProV3", "Settings", key); } catch (ArgumentException) { }
+            }
+        }
+
+        [Fact]
+        public void RecordingOnTheSimulatorHasItsPeakToPeakAndTheLogReadsBack()
+        {
+            // A 10 s worm with 5" peak-to-peak, 1.5"/pixel and 0.05 pixel seeing.
+            string curve = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PEMProSimulatorTestCurve.ppc");
+            SaveSimSettings("10", "5", "1.5", "True", "0.05", "0", curve);
+            string folder = Path.Combine(Path.GetTempPath(), "RecordingTests_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var f = new frmMain();
+            f.Show();
+            try
+            {
+                f.txtWorkFolder.Text = folder;
+                f.cbxScope.SelectedIndex = f.cbxScope.FindStringExact(frmMain.SimulatorScopeName);
+                f.btnConnectScope.PerformClick();
+                Pump(() => f.btnConnectScope.Text == "Disconnect Scope", 10);
+                f.btnCameraConnect.PerformClick();
+                Pump(() => f.btnStart.Enabled, 10);
+                Assert.Equal(1.5, f.nudImageScale.Value);
+                f.nudExposureDelay.Value = 0.05;
+                f.TabControl.SelectedTabIndex = 2;
+                f.btnStart.PerformClick();
+                Pump(() => f.isRecording && (DateTime.Now - f.startTime).TotalSeconds > 10.5, 20);
+                f.btnStart.PerformClick();
+                Pump(() => !f.isRecording && f.btnStart.Text == "Start", 10);
+
+                string file = Directory.GetFiles(folder).Single();
+                PeLog log = PeLog.Read(file);
+                Assert.True(log.Count > 50);
+                Assert.Equal(f.peLog.Count, log.Count);
+                Assert.Equal(f.peLog.Ra.Last(), log.Ra.Last(), 4);
+                Assert.Equal(10.0, log.WormPeriod);
+                Assert.Equal(1.5, log.ImageScale);
+                Assert.Equal(log.Count + " / 0", f.txtDataPoints.Text);
+                double pp = (log.Ra.Max() - log.Ra.Min()) * log.ImageScale;
+                Assert.InRange(pp, 5.0 - 0.3, 5.0 + 0.3);
+            }
+            finally
+            {
+                f.m_frmPecSim?.Close();
+                f.Close();
+                Directory.Delete(folder, true);
+                DeleteSettings();
+            }
+        }
+
+        [Fact]
+        public void StarsOutsideTheBrightnessRangeAreCountedBadAndNotLogged()
+        {
+            var sim = new frmPecSim();
+            sim.Show();
+            string folder = Path.Combine(Path.GetTempPath(), "RecordingTests_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var f = new frmMain();
+            f.Show();
+            try
+            {
+                // The stand-in camera's star peaks near 20500 ADU.
+                f.txtWorkFolder.Text = folder;
+                f.cbxCameraControl.SelectedIndex = f.cbxCameraControl.FindStringExact("ASCOM");
+                f.sessionName = "ASCOM.Simulator.Camera";
+                f.btnCameraConnect.PerformClick();
+                Pump(() => f.btnStart.Enabled, 10);
+                f.nudExposureTime.Value = 0.01;
+                f.nudExposureDelay.Value = 0.05;
+                f.TabControl.SelectedTabIndex = 2;
+                f.btnStart.PerformClick();
+                Pump(() => f.isRecording && f.peLog.Count >= 3, 20);
+                f.nudMinStarBrightness.Value = 25000;
+                int good = f.peLog.Count;
+                Pump(() => f.dropCount >= 3, 20);
+                Assert.Equal(good, f.peLog.Count);
+                f.nudMinStarBrightness.Value = 1000;
+                f.nudMaxStarBrightness.Value = 15000;
+                int bad = f.dropCount;
+                Pump(() => f.dropCount >= bad + 3, 20);
+                Assert.Equal(good, f.peLog.Count);
+                Assert.Equal(good + " / " + f.dropCount, f.txtDataPoints.Text);
+                f.btnStart.PerformClick();
+                Pump(() => !f.isRecording && f.btnStart.Text == "Start", 10);
+                Assert.Equal(good, PeLog.Read(Directory.GetFiles(folder).Single()).Count);
+            }
+            finally
+            {
+                f.Close();
+                sim.Close();
+                Directory.Delete(folder, true);
+                DeleteSettings();
+            }
+        }
+    }
+}
