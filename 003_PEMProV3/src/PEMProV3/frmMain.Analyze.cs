@@ -114,7 +114,7 @@ namespace PEMProV3
             lblAnalyzeDate.Text = peLog.Date.ToString("g");
             lblAnalyzeCamera.Text = peLog.Camera;
             lblAnalyzeScope.Text = peLog.Scope;
-            btnViewComments.Enabled = peLog.Comments != "";
+            UserComments = peLog.Comments;
             txtAnaWormPhase.Text = ApplicationState.smethod_4(peLog.Count > 0 ? peLog.WormPhase[0] : 0.0, "0.00");
             nudAnalyzeWormPeriod.Enabled = true;
             nudAnalyzeImageScale.Enabled = true;

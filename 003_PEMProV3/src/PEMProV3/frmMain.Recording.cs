@@ -104,6 +104,7 @@ namespace PEMProV3
             this.btnStart.Enabled = true;
             this.lblAutomaticStopCountdown.Text = "";
             AppHelpers.smethod_353(this);
+            this.nudExposureDelay_ValueChanged(this.nudExposureDelay, EventArgs.Empty);
             this.PecRecordingTimer.Start();
             this.tmrAutomaticStop.Start();
         }
@@ -199,6 +200,7 @@ namespace PEMProV3
                 this.peLog = null;
                 this.peShownTime = null;
                 this.currentFile = "";
+                this.UserComments = "";
                 AppHelpers.smethod_353(this);
                 return;
             }
