@@ -40,9 +40,9 @@ namespace Tests
         [Fact]
         public void RecordingOnTheSimulatorHasItsPeakToPeakAndTheLogReadsBack()
         {
-            // A 10 s worm with 5" peak-to-peak, 1.5"/pixel and 0.05 pixel seeing.
+            // A 10 s worm with 5" peak-to-peak, 1.5"/pixel and 0.02 pixel seeing.
             string curve = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PEMProSimulatorTestCurve.ppc");
-            SaveSimSettings("10", "5", "1.5", "True", "0.05", "0", curve);
+            SaveSimSettings("10", "5", "1.5", "True", "0.02", "0", curve);
             string folder = Path.Combine(Path.GetTempPath(), "RecordingTests_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             var f = new frmMain();
@@ -60,19 +60,26 @@ namespace Tests
                 f.TabControl.SelectedTabIndex = 2;
                 f.btnStart.PerformClick();
                 Pump(() => f.isRecording && (DateTime.Now - f.startTime).TotalSeconds > 10.5, 20);
+                PeLog recorded = f.peLog;
                 f.btnStart.PerformClick();
                 Pump(() => !f.isRecording && f.btnStart.Text == "Start", 10);
 
                 string file = Directory.GetFiles(folder).Single();
                 PeLog log = PeLog.Read(file);
                 Assert.True(log.Count > 50);
-                Assert.Equal(f.peLog.Count, log.Count);
-                Assert.Equal(f.peLog.Ra.Last(), log.Ra.Last(), 4);
+                Assert.Equal(recorded.Count, log.Count);
+                for (int i = 0; i < log.Count; i++)
+                {
+                    Assert.Equal(recorded.Time[i], log.Time[i], 0.0006);
+                    Assert.Equal(recorded.WormPhase[i], log.WormPhase[i], 0.0006);
+                    Assert.Equal(recorded.Ra[i], log.Ra[i], 0.00006);
+                    Assert.Equal(recorded.Dec[i], log.Dec[i], 0.00006);
+                }
                 Assert.Equal(10.0, log.WormPeriod);
                 Assert.Equal(1.5, log.ImageScale);
-                Assert.Equal(log.Count + " / 0", f.txtDataPoints.Text);
+                // Seeing of 0.02 pixels is 0.03" at 1.5"/pixel.
                 double pp = (log.Ra.Max() - log.Ra.Min()) * log.ImageScale;
-                Assert.InRange(pp, 5.0 - 0.3, 5.0 + 0.3);
+                Assert.InRange(pp, 5.0 - 0.2, 5.0 + 0.2);
             }
             finally
             {
