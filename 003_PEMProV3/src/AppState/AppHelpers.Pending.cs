@@ -16,10 +16,6 @@ namespace AppState
     // Routines whose jobs are not written yet: empty bodies and default results.
     internal sealed partial class AppHelpers
     {
-        internal static void smethod_24(int index, frmMain form)
-        {
-        }
-
         internal static void smethod_50(frmMain form, bool value)
         {
         }
@@ -29,14 +25,6 @@ namespace AppState
         }
 
         internal static void smethod_111(frmMain form, bool value)
-        {
-        }
-
-        internal static void smethod_176(frmMain form)
-        {
-        }
-
-        internal static void smethod_178(frmMain form)
         {
         }
 
@@ -53,32 +41,11 @@ namespace AppState
         {
         }
 
-        internal static bool smethod_246(frmMain form)
-        {
-            return false;
-        }
-
         internal static void smethod_265(CalibrationFrame frame)
         {
         }
 
-        internal static void smethod_272(frmMain form)
-        {
-        }
-
-        internal static void smethod_273(CommandSet commandSet, string commands)
-        {
-        }
-
         internal static void smethod_330(frmMain form)
-        {
-        }
-
-        internal static void smethod_353(frmMain form)
-        {
-        }
-
-        internal static void smethod_404(object mount, string command)
         {
         }
 
@@ -95,10 +62,6 @@ namespace AppState
         }
 
         internal static void smethod_597(frmMain form)
-        {
-        }
-
-        internal static void smethod_738(frmMain form)
         {
         }
 
@@ -130,24 +93,11 @@ namespace AppState
         {
         }
 
-        internal static void smethod_936(frmMain form)
-        {
-        }
-
-        internal static string smethod_958(frmMain form, string cameraId)
-        {
-            return "";
-        }
-
         internal static void smethod_988(MountInfo mountInfo, int index)
         {
         }
 
         internal static void smethod_991(frmMain form)
-        {
-        }
-
-        internal static void smethod_1034(ProductInfo profiles)
         {
         }
 
@@ -172,23 +122,11 @@ namespace AppState
         {
         }
 
-        internal static void smethod_1328(frmMain form)
-        {
-        }
-
         internal static void smethod_1348(frmMain form, bool value)
         {
         }
 
         internal static void smethod_1389(frmMain form)
-        {
-        }
-
-        internal static void smethod_1404(DateTime time, frmMain form, EventMonitoring.GuideStep guideStep, string text)
-        {
-        }
-
-        internal static void smethod_1436(frmMain form, MountType mountType)
         {
         }
 

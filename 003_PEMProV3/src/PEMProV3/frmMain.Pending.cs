@@ -16,7 +16,6 @@ namespace PEMProV3
         private void btnAdjustBacklashImage_Click(object sender, EventArgs e) { }
         private void btnApFromCreatedPeCurve_Click(object sender, EventArgs e) { }
         private void btnBacklashStop_Click(object sender, EventArgs e) { }
-        private void btnConfigMount_Click(object sender, EventArgs e) { }
         private void btnCreatePecCurve_Click(object sender, EventArgs e) { }
         private void btnDisplayMosaic_CheckedChanged(object sender, EventArgs e) { }
         private void btnEqmodCreateRefinementCurve_Click(object sender, EventArgs e) { }
@@ -59,13 +58,10 @@ namespace PEMProV3
         private void btnSaveCurve_Click(object sender, EventArgs e) { }
         private void btnSelCurve1_Click(object sender, EventArgs e) { }
         private void btnSelCurve2_Click(object sender, EventArgs e) { }
-        private void btnStart_Click(object sender, EventArgs e) { }
         private void btnStartPlayback_Click(object sender, EventArgs e) { }
         private void btnStopMosaic_Click(object sender, EventArgs e) { }
         private void btnTestWaveform_Click(object sender, EventArgs e) { }
         private void cbxBacklashRaGuideChoice_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxCameraInstance_Click(object sender, EventArgs e) { }
-        private void cbxCameraInstance_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxCurveProgramMount_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxEqModActiveCurve_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxEqmodFilePenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
@@ -86,7 +82,6 @@ namespace PEMProV3
         private void chkPawDeBayer_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawShowAltErrorInArcSecs_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawUseCustomCommands_CheckedChanged(object sender, EventArgs e) { }
-        private void ClearCameraAndMountOptions(object sender, EventArgs e) { }
         private void cpEqmodFile_SelectedColorChanged(object sender, EventArgs e) { }
         private void cpEqmodMount_SelectedColorChanged(object sender, EventArgs e) { }
         private void cpEqmodPEMPro_SelectedColorChanged(object sender, EventArgs e) { }
@@ -111,12 +106,8 @@ namespace PEMProV3
         private void method_646(object sender, EventArgs e) { }
         private void method_647(object sender, EventArgs e) { }
         private void method_648(object sender, EventArgs e) { }
-        private void mnuEditASCOMSettings_Click(object sender, EventArgs e) { }
-        private void mnuMeadeDsiSettings_Click(object sender, EventArgs e) { }
         private void mnuSavePecAsCSV_Click(object sender, EventArgs e) { }
         private void nudCurveScaleFactor_ValueChanged(object sender, EventArgs e) { }
-        private void nudExposureDelay_ValueChanged(object sender, EventArgs e) { }
-        private void nudImageScale_ValueChanged(object sender, EventArgs e) { }
         private void nudPawAltDriftYScale_ValueChanged(object sender, EventArgs e) { }
         private void nudPawAzDriftYScale_ValueChanged(object sender, EventArgs e) { }
         private void nudPawElevation_ValueChanged(object sender, EventArgs e) { }
@@ -143,9 +134,6 @@ namespace PEMProV3
         private void OnPulse1EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnPulse2EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnPulse3EnableCheckedChanged(object sender, EventArgs e) { }
-        private void OnSwapOddEvenRowsChanged(object sender, EventArgs e) { }
-        private void OnWormPhaseDoubleClick(object sender, EventArgs e) { }
-        private void PecRecordingTimer_Tick(object sender, EventArgs e) { }
         private void PlaybackTimer_Tick(object sender, EventArgs e) { }
         private void PulsarFromCreatedCurveClick(object sender, EventArgs e) { }
         private void radFindNorthImage1_Click(object sender, EventArgs e) { }
@@ -163,9 +151,6 @@ namespace PEMProV3
         private void tbGeminiGuideRate_ValueChanged(object sender, EventArgs e) { }
         private void tbGeminiPhase_ValueChanged(object sender, EventArgs e) { }
         private void tbGeminiSamplingSteps_ValueChanged(object sender, EventArgs e) { }
-        private void timerDisconnectMount_Tick(object sender, EventArgs e) { }
-        private void tmrAutomaticStop_Tick(object sender, EventArgs e) { }
-        private void tmrDisconnectCamera_Tick(object sender, EventArgs e) { }
         private void tmrHistorySnapshotRefresh_Tick(object sender, EventArgs e) { }
         private void tmrMosaic_Tick(object sender, EventArgs e) { }
         private void tmrMosaicSnapshotRefresh_Tick(object sender, EventArgs e) { }
@@ -174,8 +159,6 @@ namespace PEMProV3
         private void tmrPoleAlign_Tick(object sender, EventArgs e) { }
         private void tmrQueryGeminiPecIndex_Tick(object sender, EventArgs e) { }
         private void tmrRepeatMove_Tick(object sender, EventArgs e) { }
-        private void tmrStartAcquire_Tick(object sender, EventArgs e) { }
-        private void tmrStopAcquire_Tick(object sender, EventArgs e) { }
         private void tmrUpdateBacklashImage_Tick(object sender, EventArgs e) { }
         private void UpdateEqmodMotorIndicesTick(object sender, EventArgs e) { }
         private void wizPoleAlign_CancelButtonClick(object sender, EventArgs e) { }
@@ -195,28 +178,8 @@ namespace PEMProV3
         private void wizPoleAlign_BackButtonClick(object sender, WizardPageCancelEventArgs e) { }
         private void wizPoleAlign_NextButtonClick(object sender, WizardPageCancelEventArgs e) { }
 
-        private int method_57() { return 0; }
-        private int method_61() { return 0; }
-        private int method_65() { return 0; }
-        private int method_69() { return 0; }
-        private int method_73() { return 0; }
-        private int method_77() { return 0; }
-        private int method_81() { return 0; }
-
-        private void method_60(string message, int code) { }
-        private void method_64(string message, int code) { }
-        private void method_68(string message, int code) { }
-        private void method_72(string message, int code) { }
-        private void method_76(string message, int code) { }
-        private void method_80(string message, int code) { }
-        private void method_84(string message, int code) { }
-
         private void method_102(object sender, EventArgs e) { }
         private void method_442() { }
-        private void method_47(object sender, KeyPressEventArgs e) { }
-        private void method_526() { }
-        private void method_95(object sender, EventArgs e) { }
         private void method_98(object sender, EventArgs e) { }
-        private void method_99(object sender, EventArgs e) { }
     }
 }

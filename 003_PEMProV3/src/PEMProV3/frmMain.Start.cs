@@ -42,8 +42,17 @@ namespace PEMProV3
                 this.chkUseAutoguiderPort.Checked = GetBool("UseAutoguiderPort", this.chkUseAutoguiderPort.Checked);
                 this.chkSouthernHemisphere.Checked = GetBool("SouthernHemisphere", this.chkSouthernHemisphere.Checked);
                 this.chkSouthernHemisphereFlip.Checked = GetBool("CelestronSouthernHemisphereFlipIndex", this.chkSouthernHemisphereFlip.Checked);
+                this.nudExposureDelay.Value = Conversions.ToDouble(Interaction.GetSetting("PEMProV3", "Settings", "ExposureDelay", Conversions.ToString(this.nudExposureDelay.Value)));
+                this.nudImageScale.Value = Conversions.ToDouble(Interaction.GetSetting("PEMProV3", "Settings", "ImageScale", Conversions.ToString(this.nudImageScale.Value)));
                 SetIndex(this.cbxRaAxis, "Settings", "RaAxis");
                 this.sampleCount = this.cbxRaAxis.SelectedIndex;
+                this.FillCameraOptions();
+                this.FillScopeList();
+                this.productInfo.CheckedIndex = Conversions.ToInteger(Interaction.GetSetting("PEMProV3", "MountProfiles", "CheckedIndex", "0"));
+                this.logText = Interaction.GetSetting("PEMProV3", "MountProfiles", "CustomCommands" + Conversions.ToString(this.productInfo.CheckedIndex), "");
+                this.productInfo.set_CustomCommands(this.productInfo.CheckedIndex, this.logText);
+                SetIndex(this.cbxCameraControl, "Settings", "CameraControl");
+                this.chkCameraSwapOddEvenRows.Checked = GetBool("CameraSwapOddEvenRows", this.chkCameraSwapOddEvenRows.Checked);
                 SetIndex(this.cbxSubFrame, "Settings", "CCDSubFrameSize");
                 SetIndex(this.cbxBinning, "Settings", "CCDBinning");
                 SetIndex(this.cbxAutoGuiderAxis, "Settings", "AutoGuiderRaAxis");

@@ -4,13 +4,11 @@ using System.Windows.Forms;
 
 namespace App.Navigation
 {
-    public class frmPoleAlignSim : Form { }
 }
 
 namespace AppState
 {
     public class EditFundamentals : Form { }
-    public class frmWhichTheSky : Form { }
 }
 
 namespace AutoPec
@@ -21,12 +19,10 @@ namespace AutoPec
 
 namespace BuildMetadata
 {
-    public class frmStartRecordQuery : Form { }
 }
 
 namespace PecSyncWizards
 {
-    public class MountSelect : Form { }
     public class frmCameraView : Form { }
 }
 
@@ -37,13 +33,11 @@ namespace ResourceAccessors
 
 namespace ns0
 {
-    public class frmAskManualFindStar : Form { }
 }
 
 namespace ns1
 {
     public class frm3DSpectrum : Form { }
-    public class frmAscomDriverIssue : Form { }
     public class frmAskCalibrationValues : Form { }
 }
 
@@ -55,7 +49,6 @@ namespace ns10
 
 namespace ns11
 {
-    public class frmAskFilenameAndComments : Form { }
     public class frmBitmapPowerViewer : Form { }
 }
 
@@ -75,7 +68,6 @@ namespace ns15
 
 namespace ns18
 {
-    public class frmMeadeDsiSettings : Form { }
 }
 
 namespace ns20
@@ -92,7 +84,6 @@ namespace ns21
 
 namespace ns24
 {
-    public class MountWizard : Form { }
     public class frmCreatePecCurve : Form { }
     public class frmFullScreenBitmap : Form { }
 }
