@@ -198,7 +198,13 @@ namespace PEMProV3
 
         private void cbxCameraControl_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.cbxCameraInstance.Visible = Operators.CompareString(this.cbxCameraControl.Text, "Enhanced PHD2", false) == 0;
+            // Each camera program's own controls show while it is chosen.
+            string control = this.cbxCameraControl.Text;
+            this.lblASCOMCamera.Visible = Operators.CompareString(control, "ASCOM", false) == 0;
+            this.btnSelectCamera.Visible = this.lblASCOMCamera.Visible;
+            this.btnConfigCameraSettings.Visible = Operators.CompareString(control, "SGPro", false) == 0;
+            this.cbxCameraInstance.Visible = Operators.CompareString(control, "Enhanced PHD2", false) == 0;
+            this.chkShowPHD2HelperWindow.Visible = this.cbxCameraInstance.Visible;
             this.cbxCameraInstance_Click(sender, e);
             if (this.settingsLoaded)
             {
@@ -516,6 +522,7 @@ namespace PEMProV3
                 {
                     this.ApplySimulatorParameters(this.udpMessage);
                 }
+                this.btnParkMount.Visible = true;
                 this.btnPemOn.Visible = this.isSimulating;
                 this.btnPemOff.Visible = this.isSimulating;
                 this.lblPecState.Visible = this.isSimulating;
@@ -562,6 +569,7 @@ namespace PEMProV3
             this.btnConnectScope.Text = "Connect Scope";
             this.btnConnectScope.Enabled = true;
             this.cbxScope.Enabled = true;
+            this.btnParkMount.Visible = false;
             this.btnPemOn.Visible = false;
             this.btnPemOff.Visible = false;
             this.lblPecState.Visible = false;
@@ -711,6 +719,11 @@ namespace PEMProV3
                     }
                     background = Math.Min(background, image[col, row]);
                 }
+            }
+            if (image[peakX, peakY] - background < this.nudMinStarBrightness.Value)
+            {
+                // No star on this frame.
+                return false;
             }
             double sum = 0.0, sumX = 0.0, sumY = 0.0;
             for (int col = Math.Max(0, peakX - 5); col <= Math.Min(width - 1, peakX + 5); col++)
