@@ -224,11 +224,21 @@ namespace PEMProV3
                 this.timerDisconnectMount.Start();
                 return;
             }
-            if (Operators.CompareString(this.cbxScope.Text, SimulatorScopeName, false) == 0 && this.m_frmPecSim == null && !this.OpenSimulatorLink())
+            try
             {
-                // No simulator answers: open it in this program.
-                this.m_frmPecSim = new frmMainSimulator();
-                this.m_frmPecSim.Show();
+                if (Operators.CompareString(this.cbxScope.Text, SimulatorScopeName, false) == 0 && this.m_frmPecSim == null && !this.OpenSimulatorLink())
+                {
+                    // No simulator answers: open it in this program.
+                    this.m_frmPecSim = new frmMainSimulator();
+                    this.m_frmPecSim.Show();
+                }
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                this.method_68(ex.Message, -2);
+                ProjectData.ClearProjectError();
+                return;
             }
             this.btnConnectScope.Enabled = false;
             this.btnConnectScope.Text = "Connecting...";

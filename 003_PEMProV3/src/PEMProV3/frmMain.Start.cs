@@ -108,6 +108,7 @@ namespace PEMProV3
         private void frmMain_Closing(object sender, CancelEventArgs e)
         {
             this.SavePulseTestSettings();
+            this.CloseSimulatorLink();
             if (this.mnuRestoreLastPosition.Checked && base.WindowState == FormWindowState.Normal)
             {
                 Interaction.SaveSetting("PEMProV3", "Settings", "MainLeft", Conversions.ToString(base.Left));

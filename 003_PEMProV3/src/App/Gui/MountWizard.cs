@@ -30,6 +30,7 @@ namespace ns24
             Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(290, 130), Width = 80 };
             choose.Click += this.OnChooseClick;
             ok.Click += this.OnFinishClick;
+            this.radAscom.Checked = this.lblDriver.Text.Length > 0 && Interaction.GetSetting("PEMProV3", "Settings", "Scope", "") == this.lblDriver.Text;
             this.Controls.AddRange(new Control[] { this.radSimulator, this.radAscom, choose, this.lblDriver, ok, cancel });
             this.AcceptButton = ok;
             this.CancelButton = cancel;
