@@ -64,15 +64,6 @@ namespace AppState
         {
         }
 
-        internal static double smethod_200(CalibrationFrame frame)
-        {
-            return 0.0;
-        }
-
-        internal static void smethod_209(bool value, frmMain form)
-        {
-        }
-
         internal static void smethod_242(string name, string text)
         {
         }
@@ -80,10 +71,6 @@ namespace AppState
         internal static bool smethod_246(frmMain form)
         {
             return false;
-        }
-
-        internal static void smethod_265(CalibrationFrame frame)
-        {
         }
 
         internal static void smethod_272(frmMain form)
@@ -95,10 +82,6 @@ namespace AppState
         }
 
         internal static void smethod_275(int value, object control, int count)
-        {
-        }
-
-        internal static void smethod_330(frmMain form)
         {
         }
 
@@ -119,19 +102,7 @@ namespace AppState
         {
         }
 
-        internal static void smethod_477(frmMain form)
-        {
-        }
-
         internal static void smethod_479(CalibrationData data)
-        {
-        }
-
-        internal static void smethod_502(frmMain form)
-        {
-        }
-
-        internal static void smethod_531(CurveInfo info, CalibrationFrame frame)
         {
         }
 
@@ -175,27 +146,11 @@ namespace AppState
         {
         }
 
-        internal static void smethod_802(CalibrationFrame frame)
-        {
-        }
-
         internal static void smethod_860(frmMain form)
         {
         }
 
         internal static void smethod_874(bool value, frmMain form)
-        {
-        }
-
-        internal static void smethod_917(CalibrationFrame frame)
-        {
-        }
-
-        internal static void smethod_918(CalibrationFrame frame, int cells)
-        {
-        }
-
-        internal static void smethod_921(frmMain form)
         {
         }
 
@@ -228,11 +183,6 @@ namespace AppState
         {
         }
 
-        internal static string smethod_1044(string fileName, frmMain form)
-        {
-            return "";
-        }
-
         internal static void smethod_1089(frmGeminPecStatus form)
         {
         }
@@ -259,10 +209,6 @@ namespace AppState
         }
 
         internal static void smethod_1328(frmMain form)
-        {
-        }
-
-        internal static void smethod_1348(frmMain form, bool value)
         {
         }
 

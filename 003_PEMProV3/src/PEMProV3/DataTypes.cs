@@ -92,10 +92,6 @@ namespace PEMProV3
         public int Height;
     }
 
-    public class CalibrationFrame
-    {
-    }
-
     public class AxisReading
     {
     }

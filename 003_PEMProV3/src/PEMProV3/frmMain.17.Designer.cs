@@ -327,22 +327,22 @@ namespace PEMProV3
 			AppHelpers.smethod_209(false, this);
 		}
 
-		private void method_151(object sender, EventArgs e)
+		private void chkCurve1Visible_CheckedChanged(object sender, EventArgs e)
 		{
 			AppHelpers.smethod_209(false, this);
 		}
 
-		private void method_152(object sender, EventArgs e)
+		private void chkCurve2Visible_CheckedChanged(object sender, EventArgs e)
 		{
 			AppHelpers.smethod_209(false, this);
 		}
 
-		private void method_153(object sender, EventArgs e)
+		private void cbxShiftCurve_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			AppHelpers.smethod_477(this);
 		}
 
-		private void method_154(object sender, EventArgs e)
+		private void cbxSaveCurve_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			AppHelpers.smethod_477(this);
 		}
@@ -352,12 +352,12 @@ namespace PEMProV3
 			AppHelpers.smethod_477(this);
 		}
 
-		private void method_156(object sender, EventArgs e)
+		private void btnSaveCurve_Click(object sender, EventArgs e)
 		{
 			AppHelpers.smethod_1348(this, false);
 		}
 
-		private void method_157(object sender, EventArgs e)
+		private void nudCurveScaleFactor_ValueChanged(object sender, EventArgs e)
 		{
 			AppHelpers.smethod_209(false, this);
 		}
@@ -411,7 +411,7 @@ namespace PEMProV3
 			this.m_Graph.Refresh();
 		}
 
-		private void method_167(object sender, EventArgs e)
+		private void btnCreatePecCurve_Click(object sender, EventArgs e)
 		{
 			AppHelpers.smethod_502(this);
 		}

@@ -383,6 +383,7 @@ namespace PEMProV3
                 DrawTrace(g, peShownDec, Color.Red, px, py);
                 DrawTrace(g, peShownRa, Color.Blue, px, py);
             }
+            DrawCurves(g, w, py);
             if (isTrialExpired && point_1.Y >= 0)
             {
                 g.DrawLine(Pens.Green, 0, licenseLevel, w, licenseLevel);

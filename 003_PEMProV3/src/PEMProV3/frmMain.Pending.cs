@@ -33,7 +33,6 @@ namespace PEMProV3
         private void btnCelestronToFile_Click(object sender, EventArgs e) { }
         private void btnCelestronToMount_Click(object sender, EventArgs e) { }
         private void btnConfigMount_Click(object sender, EventArgs e) { }
-        private void btnCreatePecCurve_Click(object sender, EventArgs e) { }
         private void btnDisplayMosaic_CheckedChanged(object sender, EventArgs e) { }
         private void btnEqmodCreateRefinementCurve_Click(object sender, EventArgs e) { }
         private void btnEqmodDriverLoad_Click(object sender, EventArgs e) { }
@@ -78,9 +77,6 @@ namespace PEMProV3
         private void btnPawStartAzimuthAdjustment_Click(object sender, EventArgs e) { }
         private void btnPawStopMeasuringAlt_Click(object sender, EventArgs e) { }
         private void btnPawStopMeasuringAz_Click(object sender, EventArgs e) { }
-        private void btnSaveCurve_Click(object sender, EventArgs e) { }
-        private void btnSelCurve1_Click(object sender, EventArgs e) { }
-        private void btnSelCurve2_Click(object sender, EventArgs e) { }
         private void btnStart_Click(object sender, EventArgs e) { }
         private void btnStartPlayback_Click(object sender, EventArgs e) { }
         private void btnStopMosaic_Click(object sender, EventArgs e) { }
@@ -95,12 +91,8 @@ namespace PEMProV3
         private void cbxEqmodPEMProPenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxEqmodRefinementPenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxFFTMountType_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxSaveCurve_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxShiftCurve_SelectedIndexChanged(object sender, EventArgs e) { }
         private void CheckUnlockOnTick(object sender, EventArgs e) { }
         private void chkBacklashSlewAfterwards_CheckedChanged(object sender, EventArgs e) { }
-        private void chkCurve1Visible_CheckedChanged(object sender, EventArgs e) { }
-        private void chkCurve2Visible_CheckedChanged(object sender, EventArgs e) { }
         private void chkGeminiInvertCurve_CheckedChanged(object sender, EventArgs e) { }
         private void chkGeminiStoredPEC_CheckedChanged(object sender, EventArgs e) { }
         private void chkInternallyCalculateAltAz_CheckedChanged(object sender, EventArgs e) { }
@@ -119,7 +111,6 @@ namespace PEMProV3
         private void EqmodRefinementPenWeightValueChanged(object sender, EventArgs e) { }
         private void EqmodStripPecFilenameCheckedChanged(object sender, EventArgs e) { }
         private void lvwLX200_DoubleClick(object sender, EventArgs e) { }
-        private void method_27(object sender, EventArgs e) { }
         private void method_284(object sender, EventArgs e) { }
         private void method_287(object sender, EventArgs e) { }
         private void method_289(object sender, EventArgs e) { }
@@ -141,10 +132,8 @@ namespace PEMProV3
         private void mnuCaptureForm_Click(object sender, EventArgs e) { }
         private void mnuEditASCOMSettings_Click(object sender, EventArgs e) { }
         private void mnuMeadeDsiSettings_Click(object sender, EventArgs e) { }
-        private void mnuSavePecAsCSV_Click(object sender, EventArgs e) { }
         private void nudCelestronPEScalar_ValueChanged(object sender, EventArgs e) { }
         private void nudCelestronPhaseAdjust_ValueChanged(object sender, EventArgs e) { }
-        private void nudCurveScaleFactor_ValueChanged(object sender, EventArgs e) { }
         private void nudExposureDelay_ValueChanged(object sender, EventArgs e) { }
         private void nudImageScale_ValueChanged(object sender, EventArgs e) { }
         private void nudPawAltDriftYScale_ValueChanged(object sender, EventArgs e) { }
@@ -231,7 +220,6 @@ namespace PEMProV3
         private void wizPoleAlign_CancelButtonClick(object sender, EventArgs e) { }
         private void wizPoleAlign_FinishButtonClick(object sender, EventArgs e) { }
 
-        private void bgwFindMinRMS_DoWork(object sender, DoWorkEventArgs e) { }
         private void method_288(object sender, PaintEventArgs e) { }
         private void method_292(object sender, MouseEventArgs e) { }
         private void method_512(string message) { }
@@ -240,7 +228,6 @@ namespace PEMProV3
         private void method_634(object sender, PaintEventArgs e) { }
         private void method_635(object sender, MouseEventArgs e) { }
         private void method_636(object sender, MouseEventArgs e) { }
-        private void OnCalibrationCompleted(object sender, RunWorkerCompletedEventArgs e) { }
         private void OnPaAzDriftPaint(object sender, PaintEventArgs e) { }
         private void OnWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) { }
         private void OnWorkerDoWork(object sender, DoWorkEventArgs e) { }
@@ -273,7 +260,6 @@ namespace PEMProV3
         private void method_47(object sender, KeyPressEventArgs e) { }
         private void method_526() { }
         private void method_95(object sender, EventArgs e) { }
-        private void method_98(object sender, EventArgs e) { }
         private void method_99(object sender, EventArgs e) { }
     }
 }

@@ -12,6 +12,7 @@ using ns7;
 using ns8;
 using ns9;
 using PecSyncWizards;
+using CalibrationFrame = PemProScopeSim.PecCurve;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -209,6 +210,7 @@ namespace PEMProV3
 			this.titleText = "PEMPro Trial";
 			this.isTrial = false;
 			this.calibrationFrames = new CalibrationFrame[4];
+			for (int i = 0; i < 4; i++) this.calibrationFrames[i] = new CalibrationFrame();
 			this.isReady = false;
 			this.graphData = null;
 			this.deviceSettings = null;
@@ -695,7 +697,7 @@ namespace PEMProV3
 
 		public int endIndex;
 
-		private string currentFile;
+		internal string currentFile;
 
 		internal double minValue;
 

@@ -62,7 +62,6 @@ namespace ns1
 namespace ns10
 {
     public class WormPeriodCalculator : Form { }
-    public class frmCustomPECCurve : Form { }
 }
 
 namespace ns11
@@ -94,11 +93,6 @@ namespace ns18
     public class frmMeadeDsiSettings : Form { }
 }
 
-namespace ns20
-{
-    public class SelectCurve : Form { }
-}
-
 namespace ns21
 {
     public class frmBmpView : Form { }
@@ -110,7 +104,6 @@ namespace ns21
 namespace ns24
 {
     public class MountWizard : Form { }
-    public class frmCreatePecCurve : Form { }
     public class frmFullScreenBitmap : Form { }
 }
 
@@ -122,13 +115,11 @@ namespace ns26
 namespace ns8
 {
     public class TrialRegistration : Form { }
-    public class frmPecReplay : Form { }
     public class frmSiSpashScreen : Form { }
 }
 
 namespace ns9
 {
     public class frmAskEqmodCurve : Form { }
-    public class frmDriftMeasureAndCorrect : Form { }
     public class frmExpired : Form { }
 }

@@ -122,13 +122,3 @@ namespace ns28
         public event CycleListChangedHandler CycleListChangedEvent;
     }
 }
-
-namespace PEMProV3
-{
-    public class CurveInfo : Form
-    {
-        public CurveInfo(string fileName, bool flag)
-        {
-        }
-    }
-}
