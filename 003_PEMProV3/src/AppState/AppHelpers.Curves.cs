@@ -78,7 +78,8 @@ namespace AppState
         }
 
         /// <summary>
-        /// The green curve made from curves 1 and 2 by the chosen operation ("No Curve" leaves it).
+        /// The green curve made from curves 1 and 2 by the chosen operation ("No Curve" leaves it),
+        /// and shown.
         /// </summary>
         internal static void smethod_502(frmMain form)
         {
@@ -92,6 +93,8 @@ namespace AppState
             green.dImageScale = basis.dImageScale;
             green.sDescription = form.cbxPeCurveOperation.Text;
             for (int i = 0; i < n; i++) green.SetPeCurvePoint(i, values[i]);
+            smethod_477(form);
+            form.m_Graph.Refresh();
         }
 
         /// <summary>
