@@ -21,7 +21,8 @@ namespace Tests
             f.EnableMountPecPages(true);
             var curve = new double[100];
             for (int i = 0; i < curve.Length; i++) curve[i] = 10 * Math.Sin(2 * Math.PI * i / curve.Length);
-            f.calibrationFrames[2] = new CalibrationFrame { PeValues = curve };
+            f.calibrationFrames[2].SetPecContraints(200, 0, curve.Length);
+            for (int i = 0; i < curve.Length; i++) f.calibrationFrames[2].SetPeCurvePoint(i, curve[i]);
             f.btnCelestronFromCreatedCurve.Enabled = true;
             f.btnLX200FromCreatedCurve.Enabled = true;
             Application.DoEvents();

@@ -32,35 +32,6 @@ namespace AppState
         {
         }
 
-        internal static double smethod_200(CalibrationFrame frame)
-        {
-            return 0.0;
-        }
-
-        internal static void smethod_209(bool value, frmMain form)
-        {
-        }
-
-        internal static void smethod_265(CalibrationFrame frame)
-        {
-        }
-
-        internal static void smethod_330(frmMain form)
-        {
-        }
-
-        internal static void smethod_477(frmMain form)
-        {
-        }
-
-        internal static void smethod_502(frmMain form)
-        {
-        }
-
-        internal static void smethod_531(CurveInfo info, CalibrationFrame frame)
-        {
-        }
-
         internal static void smethod_597(frmMain form)
         {
         }
@@ -73,23 +44,7 @@ namespace AppState
         {
         }
 
-        internal static void smethod_802(CalibrationFrame frame)
-        {
-        }
-
         internal static void smethod_860(frmMain form)
-        {
-        }
-
-        internal static void smethod_917(CalibrationFrame frame)
-        {
-        }
-
-        internal static void smethod_918(CalibrationFrame frame, int cells)
-        {
-        }
-
-        internal static void smethod_921(frmMain form)
         {
         }
 
@@ -99,11 +54,6 @@ namespace AppState
 
         internal static void smethod_991(frmMain form)
         {
-        }
-
-        internal static string smethod_1044(string fileName, frmMain form)
-        {
-            return "";
         }
 
         internal static void smethod_1089(frmGeminPecStatus form)
@@ -119,10 +69,6 @@ namespace AppState
         }
 
         internal static void smethod_1322(frmMain form, string text)
-        {
-        }
-
-        internal static void smethod_1348(frmMain form, bool value)
         {
         }
 

@@ -92,10 +92,6 @@ namespace PEMProV3
         public int Height;
     }
 
-    public partial class CalibrationFrame
-    {
-    }
-
     public class AxisReading
     {
     }

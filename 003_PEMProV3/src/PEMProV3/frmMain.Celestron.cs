@@ -151,7 +151,7 @@ namespace PEMProV3
 
         private void btnCelestronFromCreatedCurve_Click(object sender, EventArgs e)
         {
-            double[] created = calibrationFrames[2] == null ? null : calibrationFrames[2].PeValues;
+            double[] created = CreatedCurveValues();
             if (created == null)
             {
                 AppHelpers.smethod_234(this, "Please create a PEC curve first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);

@@ -16,7 +16,6 @@ namespace PEMProV3
         private void btnAdjustBacklashImage_Click(object sender, EventArgs e) { }
         private void btnApFromCreatedPeCurve_Click(object sender, EventArgs e) { }
         private void btnBacklashStop_Click(object sender, EventArgs e) { }
-        private void btnCreatePecCurve_Click(object sender, EventArgs e) { }
         private void btnDisplayMosaic_CheckedChanged(object sender, EventArgs e) { }
         private void btnEqmodCreateRefinementCurve_Click(object sender, EventArgs e) { }
         private void btnEqmodDriverLoad_Click(object sender, EventArgs e) { }
@@ -55,9 +54,6 @@ namespace PEMProV3
         private void btnPawStartAzimuthAdjustment_Click(object sender, EventArgs e) { }
         private void btnPawStopMeasuringAlt_Click(object sender, EventArgs e) { }
         private void btnPawStopMeasuringAz_Click(object sender, EventArgs e) { }
-        private void btnSaveCurve_Click(object sender, EventArgs e) { }
-        private void btnSelCurve1_Click(object sender, EventArgs e) { }
-        private void btnSelCurve2_Click(object sender, EventArgs e) { }
         private void btnStartPlayback_Click(object sender, EventArgs e) { }
         private void btnStopMosaic_Click(object sender, EventArgs e) { }
         private void btnTestWaveform_Click(object sender, EventArgs e) { }
@@ -69,11 +65,7 @@ namespace PEMProV3
         private void cbxEqmodPEMProPenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxEqmodRefinementPenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxFFTMountType_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxSaveCurve_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxShiftCurve_SelectedIndexChanged(object sender, EventArgs e) { }
         private void chkBacklashSlewAfterwards_CheckedChanged(object sender, EventArgs e) { }
-        private void chkCurve1Visible_CheckedChanged(object sender, EventArgs e) { }
-        private void chkCurve2Visible_CheckedChanged(object sender, EventArgs e) { }
         private void chkGeminiInvertCurve_CheckedChanged(object sender, EventArgs e) { }
         private void chkGeminiStoredPEC_CheckedChanged(object sender, EventArgs e) { }
         private void chkInternallyCalculateAltAz_CheckedChanged(object sender, EventArgs e) { }
@@ -88,7 +80,6 @@ namespace PEMProV3
         private void cpEqmodRefinement_SelectedColorChanged(object sender, EventArgs e) { }
         private void EqmodRefinementPenWeightValueChanged(object sender, EventArgs e) { }
         private void EqmodStripPecFilenameCheckedChanged(object sender, EventArgs e) { }
-        private void method_27(object sender, EventArgs e) { }
         private void method_284(object sender, EventArgs e) { }
         private void method_287(object sender, EventArgs e) { }
         private void method_289(object sender, EventArgs e) { }
@@ -106,8 +97,6 @@ namespace PEMProV3
         private void method_646(object sender, EventArgs e) { }
         private void method_647(object sender, EventArgs e) { }
         private void method_648(object sender, EventArgs e) { }
-        private void mnuSavePecAsCSV_Click(object sender, EventArgs e) { }
-        private void nudCurveScaleFactor_ValueChanged(object sender, EventArgs e) { }
         private void nudPawAltDriftYScale_ValueChanged(object sender, EventArgs e) { }
         private void nudPawAzDriftYScale_ValueChanged(object sender, EventArgs e) { }
         private void nudPawElevation_ValueChanged(object sender, EventArgs e) { }
@@ -164,14 +153,12 @@ namespace PEMProV3
         private void wizPoleAlign_CancelButtonClick(object sender, EventArgs e) { }
         private void wizPoleAlign_FinishButtonClick(object sender, EventArgs e) { }
 
-        private void bgwFindMinRMS_DoWork(object sender, DoWorkEventArgs e) { }
         private void method_288(object sender, PaintEventArgs e) { }
         private void method_292(object sender, MouseEventArgs e) { }
         private void method_586(object sender, FormClosingEventArgs e) { }
         private void method_634(object sender, PaintEventArgs e) { }
         private void method_635(object sender, MouseEventArgs e) { }
         private void method_636(object sender, MouseEventArgs e) { }
-        private void OnCalibrationCompleted(object sender, RunWorkerCompletedEventArgs e) { }
         private void OnPaAzDriftPaint(object sender, PaintEventArgs e) { }
         private void pbPawFindNorth_MouseDown(object sender, MouseEventArgs e) { }
         private void pbPawFindNorth_Paint(object sender, PaintEventArgs e) { }
@@ -180,6 +167,5 @@ namespace PEMProV3
 
         private void method_102(object sender, EventArgs e) { }
         private void method_442() { }
-        private void method_98(object sender, EventArgs e) { }
     }
 }

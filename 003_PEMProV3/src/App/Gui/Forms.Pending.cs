@@ -44,7 +44,6 @@ namespace ns1
 namespace ns10
 {
     public class WormPeriodCalculator : Form { }
-    public class frmCustomPECCurve : Form { }
 }
 
 namespace ns11
@@ -72,7 +71,6 @@ namespace ns18
 
 namespace ns20
 {
-    public class SelectCurve : Form { }
 }
 
 namespace ns21
@@ -84,7 +82,6 @@ namespace ns21
 
 namespace ns24
 {
-    public class frmCreatePecCurve : Form { }
     public class frmFullScreenBitmap : Form { }
 }
 
@@ -94,11 +91,9 @@ namespace ns26
 
 namespace ns8
 {
-    public class frmPecReplay : Form { }
 }
 
 namespace ns9
 {
     public class frmAskEqmodCurve : Form { }
-    public class frmDriftMeasureAndCorrect : Form { }
 }
