@@ -41,9 +41,8 @@ namespace ns7
     /// <summary>
     /// The Gemini PEC status register.
     /// </summary>
-    public class PecController
+    public partial class PecController
     {
-        public int PecStatus;
     }
 }
 

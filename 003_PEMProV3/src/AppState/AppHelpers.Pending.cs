@@ -40,10 +40,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_111(frmMain form, bool value)
-        {
-        }
-
         internal static void smethod_168(frmMain form)
         {
         }
@@ -155,10 +151,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_597(frmMain form)
-        {
-        }
-
         internal static void smethod_669(frmMain form)
         {
         }
@@ -244,10 +236,6 @@ namespace AppState
             return "";
         }
 
-        internal static void smethod_988(MountInfo mountInfo, int index)
-        {
-        }
-
         internal static void smethod_991(frmMain form)
         {
         }
@@ -269,20 +257,12 @@ namespace AppState
             return "";
         }
 
-        internal static void smethod_1089(frmGeminPecStatus form)
-        {
-        }
-
         internal static int smethod_1135()
         {
             return 0;
         }
 
         internal static void smethod_1139(frmMain form)
-        {
-        }
-
-        internal static void smethod_1171(frmMain form)
         {
         }
 
@@ -303,10 +283,6 @@ namespace AppState
         }
 
         internal static void smethod_1348(frmMain form, bool value)
-        {
-        }
-
-        internal static void smethod_1389(frmMain form)
         {
         }
 

@@ -10,15 +10,6 @@ namespace PEMProV3
         }
     }
 
-    public partial class MountInfo
-    {
-        public int this[PecField field]
-        {
-            get { return 0; }
-            set { }
-        }
-    }
-
     public partial class GraphData
     {
         public void set_RawCell(int cellIndex, double cellValue)

@@ -92,7 +92,7 @@ namespace PEMProV3
         public int Height;
     }
 
-    public class CalibrationFrame
+    public partial class CalibrationFrame
     {
     }
 

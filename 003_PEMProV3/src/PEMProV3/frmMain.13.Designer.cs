@@ -255,7 +255,12 @@ namespace PEMProV3
         internal ButtonX btnGeminiDetails
         {
             get { return _btnGeminiDetails; }
-            set { _btnGeminiDetails = value; }
+            set
+            {
+                if (_btnGeminiDetails != null) ((Control)_btnGeminiDetails).Click -= btnGeminiDetails_Click;
+                _btnGeminiDetails = value;
+                if (_btnGeminiDetails != null) ((Control)_btnGeminiDetails).Click += btnGeminiDetails_Click;
+            }
         }
 
         private ListView _lvwGemini;

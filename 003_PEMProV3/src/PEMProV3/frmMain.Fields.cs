@@ -1016,10 +1016,12 @@ namespace PEMProV3
                 if (_m_Graph != null) _m_Graph.MouseDown -= MouseDownGraph;
                 if (_m_Graph != null) _m_Graph.MouseUp -= MouseUpGraph;
                 if (_m_Graph != null) _m_Graph.MouseLeave -= method_133;
+                if (_m_Graph != null) _m_Graph.Paint -= PaintEqmodCurves;
                 _m_Graph = value;
                 if (_m_Graph != null) _m_Graph.MouseDown += MouseDownGraph;
                 if (_m_Graph != null) _m_Graph.MouseUp += MouseUpGraph;
                 if (_m_Graph != null) _m_Graph.MouseLeave += method_133;
+                if (_m_Graph != null) _m_Graph.Paint += PaintEqmodCurves;
             }
         }
 

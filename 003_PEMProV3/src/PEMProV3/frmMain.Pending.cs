@@ -35,26 +35,8 @@ namespace PEMProV3
         private void btnConfigMount_Click(object sender, EventArgs e) { }
         private void btnCreatePecCurve_Click(object sender, EventArgs e) { }
         private void btnDisplayMosaic_CheckedChanged(object sender, EventArgs e) { }
-        private void btnEqmodCreateRefinementCurve_Click(object sender, EventArgs e) { }
-        private void btnEqmodDriverLoad_Click(object sender, EventArgs e) { }
-        private void btnEqmodDriverSave_Click(object sender, EventArgs e) { }
-        private void btnEqmodFromFile_Click(object sender, EventArgs e) { }
-        private void btnEqModFromMount_Click(object sender, EventArgs e) { }
-        private void btnEqmodInvert_Click(object sender, EventArgs e) { }
-        private void btnEqModReverse_Click(object sender, EventArgs e) { }
-        private void btnEqmodScale_Click(object sender, EventArgs e) { }
-        private void btnEqmodSmooth_Click(object sender, EventArgs e) { }
-        private void btnEqmodToFile_Click(object sender, EventArgs e) { }
-        private void btnEqmodToMount_Click(object sender, EventArgs e) { }
         private void btnExportAnalyze_Click(object sender, EventArgs e) { }
         private void btnFftShowSelectedFrequency_Click(object sender, EventArgs e) { }
-        private void btnGeminiClearPEC_Click(object sender, EventArgs e) { }
-        private void btnGeminiFromCreatedCurve_Click(object sender, EventArgs e) { }
-        private void btnGeminiFromFile_Click(object sender, EventArgs e) { }
-        private void btnGeminiFromMount_Click(object sender, EventArgs e) { }
-        private void btnGeminiRecenterPhase_Click(object sender, EventArgs e) { }
-        private void btnGeminiToFile_Click(object sender, EventArgs e) { }
-        private void btnGeminiToMount_Click(object sender, EventArgs e) { }
         private void btnLoadFile_Click(object sender, EventArgs e) { }
         private void btnLX200FromCreatedCurve_Click(object sender, EventArgs e) { }
         private void btnLX200FromFile_Click(object sender, EventArgs e) { }
@@ -91,11 +73,6 @@ namespace PEMProV3
         private void cbxCameraInstance_Click(object sender, EventArgs e) { }
         private void cbxCameraInstance_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxCurveProgramMount_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxEqModActiveCurve_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxEqmodFilePenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxEqmodMountPenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxEqmodPEMProPenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxEqmodRefinementPenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxFFTMountType_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxSaveCurve_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxShiftCurve_SelectedIndexChanged(object sender, EventArgs e) { }
@@ -103,8 +80,6 @@ namespace PEMProV3
         private void chkBacklashSlewAfterwards_CheckedChanged(object sender, EventArgs e) { }
         private void chkCurve1Visible_CheckedChanged(object sender, EventArgs e) { }
         private void chkCurve2Visible_CheckedChanged(object sender, EventArgs e) { }
-        private void chkGeminiInvertCurve_CheckedChanged(object sender, EventArgs e) { }
-        private void chkGeminiStoredPEC_CheckedChanged(object sender, EventArgs e) { }
         private void chkInternallyCalculateAltAz_CheckedChanged(object sender, EventArgs e) { }
         private void chkMeadeFactoryPEC_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawAltShowRaGraph_CheckedChanged(object sender, EventArgs e) { }
@@ -116,12 +91,6 @@ namespace PEMProV3
         private void chkShowDataPoints_CheckedChanged(object sender, EventArgs e) { }
         private void ClearCameraAndMountOptions(object sender, EventArgs e) { }
         private void ComputePecTable(object sender, EventArgs e) { }
-        private void cpEqmodFile_SelectedColorChanged(object sender, EventArgs e) { }
-        private void cpEqmodMount_SelectedColorChanged(object sender, EventArgs e) { }
-        private void cpEqmodPEMPro_SelectedColorChanged(object sender, EventArgs e) { }
-        private void cpEqmodRefinement_SelectedColorChanged(object sender, EventArgs e) { }
-        private void EqmodRefinementPenWeightValueChanged(object sender, EventArgs e) { }
-        private void EqmodStripPecFilenameCheckedChanged(object sender, EventArgs e) { }
         private void lvwLX200_DoubleClick(object sender, EventArgs e) { }
         private void method_26(object sender, EventArgs e) { }
         private void method_27(object sender, EventArgs e) { }
@@ -162,8 +131,6 @@ namespace PEMProV3
         private void nudPawLatMin_ValueChanged(object sender, EventArgs e) { }
         private void nudPawLatSec_ValueChanged(object sender, EventArgs e) { }
         private void nudPawTemperature_ValueChanged(object sender, EventArgs e) { }
-        private void ObjSharedSkyTelescope_GeminiDrift(object sender, EventArgs e) { }
-        private void OnGuideRateChanged(object sender, EventArgs e) { }
         private void OnMosaicCalcOrientationClick(object sender, EventArgs e) { }
         private void OnMosaicCalibrateTick(object sender, EventArgs e) { }
         private void OnMosaicDarkSubtractChanged(object sender, EventArgs e) { }
@@ -207,14 +174,6 @@ namespace PEMProV3
         private void SaveMosaicMoveDistance(object sender, EventArgs e) { }
         private void ShowAboutForm(object sender, EventArgs e) { }
         private void ShowPrivacyNoticeIfNeeded(object sender, EventArgs e) { }
-        private void sldEqmodFilePenWeight_ValueChanged(object sender, EventArgs e) { }
-        private void sldEqmodMountPenWeight_ValueChanged(object sender, EventArgs e) { }
-        private void sldEqmodNonSelectedFader_ValueChanged(object sender, EventArgs e) { }
-        private void sldEqmodPEMProPenWeight_ValueChanged(object sender, EventArgs e) { }
-        private void tabEqmod_TabIndexChanged(object sender, EventArgs e) { }
-        private void tbGeminiGuideRate_ValueChanged(object sender, EventArgs e) { }
-        private void tbGeminiPhase_ValueChanged(object sender, EventArgs e) { }
-        private void tbGeminiSamplingSteps_ValueChanged(object sender, EventArgs e) { }
         private void Timer1_Tick(object sender, EventArgs e) { }
         private void Timer2_Tick(object sender, EventArgs e) { }
         private void timerDisconnectMount_Tick(object sender, EventArgs e) { }
@@ -230,13 +189,11 @@ namespace PEMProV3
         private void tmrPawMeasureNowRefresh_Tick(object sender, EventArgs e) { }
         private void tmrPawNsewRefresh_Tick(object sender, EventArgs e) { }
         private void tmrPoleAlign_Tick(object sender, EventArgs e) { }
-        private void tmrQueryGeminiPecIndex_Tick(object sender, EventArgs e) { }
         private void tmrRepeatMove_Tick(object sender, EventArgs e) { }
         private void tmrStartAcquire_Tick(object sender, EventArgs e) { }
         private void tmrStopAcquire_Tick(object sender, EventArgs e) { }
         private void tmrUpdateBacklashImage_Tick(object sender, EventArgs e) { }
         private void ToggleSplashScreen(object sender, EventArgs e) { }
-        private void UpdateEqmodMotorIndicesTick(object sender, EventArgs e) { }
         private void wizPoleAlign_CancelButtonClick(object sender, EventArgs e) { }
         private void wizPoleAlign_FinishButtonClick(object sender, EventArgs e) { }
 
@@ -281,7 +238,6 @@ namespace PEMProV3
         private void method_138() { }
         private void method_227(bool flag, bool flag2) { }
         private void method_314(string message) { }
-        private void method_442() { }
         private void method_47(object sender, KeyPressEventArgs e) { }
         private void method_526() { }
         private void method_561() { }

@@ -109,7 +109,6 @@ namespace ns20
 namespace ns21
 {
     public class frmBmpView : Form { }
-    public class frmGeminiCurveTweaks : Form { }
     public class frmNewAboutBox : Form { }
     public class frmPawSlewingScope : Form { }
 }
@@ -141,7 +140,6 @@ namespace ns8
 
 namespace ns9
 {
-    public class frmAskEqmodCurve : Form { }
     public class frmDriftMeasureAndCorrect : Form { }
     public class frmExpired : Form { }
 }

@@ -334,11 +334,16 @@ internal sealed partial class frmAskGeminiPecTable : global::System.Windows.Form
     private global::System.Windows.Forms.GroupBox _GroupBox1;
 
     /// <summary>
-    /// Setter only, with no getter here. A value set by the caller is overwritten by the spinner
+    /// A value set by the caller is shown in the spinner on Load and overwritten by the spinner
     /// reading when OK is pressed.
     /// </summary>
     public int DelayBetweenWrites
     {
+        get
+        {
+            return this._delayBetweenWrites;
+        }
+
         set
         {
             this._delayBetweenWrites = value;

@@ -1,0 +1,19 @@
+using ns7;
+
+namespace AppState
+{
+    internal sealed partial class AppHelpers
+    {
+        /// <summary>
+        /// Shows the form's pecStatus in its eight bit boxes (box N is 2^N).
+        /// </summary>
+        internal static void smethod_1089(frmGeminPecStatus form)
+        {
+            System.Windows.Forms.CheckBox[] bits = { form.chkBit0, form.chkBit1, form.chkBit2, form.chkBit3, form.chkBit4, form.chkBit5, form.chkBit6, form.chkBit7 };
+            for (int i = 0; i < 8; i++)
+            {
+                bits[i].Checked = (form.pecStatus & (1 << i)) != 0;
+            }
+        }
+    }
+}
