@@ -18,7 +18,12 @@ namespace PEMProV3
         /// </summary>
         private MountInfo EqmodMount()
         {
-            if (mountInfo == null) mountInfo = new MountInfo(cameraState);
+            if (mountInfo == null)
+            {
+                mountInfo = new MountInfo(cameraState);
+                // Pens and colours start from the plot defaults.
+                ResetEqmodDisplayDefaults(this, EventArgs.Empty);
+            }
             else if (cameraState != null && !ReferenceEquals(mountInfo.Telescope, cameraState))
             {
                 mountInfo.Telescope = cameraState;
@@ -82,6 +87,8 @@ namespace PEMProV3
             AppHelpers.smethod_111(this, true);
             AppHelpers.smethod_597(this);
             AppHelpers.smethod_1171(this);
+            btnEqmodDriverLoad.Enabled = true;
+            btnEqmodDriverSave.Enabled = true;
             tmrUpdateEqmodMotorIndices.Interval = 1000;
             tmrUpdateEqmodMotorIndices.Start();
         }

@@ -13,7 +13,8 @@ namespace PEMProV3
     public sealed partial class frmMain : Form
     {
         /// <summary>
-        /// The Gemini PEC table shown on the page: per cell, the correction in percent of the guide rate.
+        /// The Gemini PEC table shown on the page: per cell, the guiding in milliseconds at the guide rate
+        /// (positive east of the worm's motion).
         /// </summary>
         internal int[] geminiPecTable;
 
@@ -31,8 +32,8 @@ namespace PEMProV3
         }
 
         /// <summary>
-        /// Builds the table from the PE curve: over each run of sampling steps the rate that cancels the
-        /// curve's slope, in percent of the guide rate, with the phase shift and inversion asked for.
+        /// Builds the table from the PE curve: over each run of sampling steps the guiding that cancels
+        /// the curve's change, shared out over its cells, with the phase shift and inversion asked for.
         /// </summary>
         private void BuildGeminiTable()
         {
@@ -46,8 +47,8 @@ namespace PEMProV3
             for (int j = 0; j < cells; j += steps)
             {
                 int n = Math.Min(steps, cells - j);
-                double slope = (GeminiCurveAt(j + n - shift, cells) - GeminiCurveAt(j - shift, cells)) / (n * cellSeconds);
-                int value = (int)Math.Round(sign * 100.0 * slope / rate);
+                double change = GeminiCurveAt(j + n - shift, cells) - GeminiCurveAt(j - shift, cells);
+                int value = (int)Math.Round(sign * 1000.0 * change / n / rate);
                 for (int i = j; i < j + n; i++) table[i] = value;
             }
             geminiPecTable = table;
@@ -73,7 +74,7 @@ namespace PEMProV3
                 lvwGemini.View = View.Details;
                 lvwGemini.FullRowSelect = true;
                 lvwGemini.Columns.Add("Cell", 60);
-                lvwGemini.Columns.Add("Rate (% of guide rate)", 140);
+                lvwGemini.Columns.Add("Guiding (ms)", 100);
             }
             int residual = 0;
             for (int i = 0; i < geminiPecTable.Length; i++)
@@ -101,7 +102,6 @@ namespace PEMProV3
             ShowGeminiTable();
             btnGeminiClearPEC.Enabled = true;
             chkGeminiStoredPEC.Enabled = true;
-            btnGeminiDetails.Visible = true;
             tmrQueryGeminiPecIndex.Start();
             tmrGeminiDriftStateMachine.Interval = 1000;
             tmrGeminiDriftStateMachine.Start();
@@ -152,7 +152,7 @@ namespace PEMProV3
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
                 using (StreamWriter w = new StreamWriter(dlg.FileName))
                 {
-                    w.WriteLine("# PEMPro V3 Gemini PEC table: cell, rate in percent of the guide rate");
+                    w.WriteLine("# PEMPro V3 Gemini PEC table: cell, guiding in milliseconds at the guide rate");
                     for (int i = 0; i < geminiPecTable.Length; i++) w.WriteLine(i.ToString() + " " + geminiPecTable[i].ToString());
                 }
             }
@@ -192,7 +192,8 @@ namespace PEMProV3
 
         private void tbGeminiGuideRate_ValueChanged(object sender, EventArgs e)
         {
-            nudGeminiGuideRate.Value = tbGeminiGuideRate.Value / 10.0;
+            // The guide rate in tenths; like the other tweaks it acts once a curve is loaded.
+            if (geminiPeCurve != null) nudGeminiGuideRate.Value = tbGeminiGuideRate.Value / 10.0;
         }
 
         private void OnGuideRateChanged(object sender, EventArgs e)
@@ -244,7 +245,7 @@ namespace PEMProV3
 
         /// <summary>
         /// Follows the mount's PEC status while a table is on the page: the status byte's bit 0 is
-        /// PEC on, shown beside the table with its cell now played.
+        /// PEC on, shown above the table with the cell now played.
         /// </summary>
         private void ObjSharedSkyTelescope_GeminiDrift(object sender, EventArgs e)
         {
@@ -254,7 +255,7 @@ namespace PEMProV3
                 return;
             }
             PecController gemini = new PecController(cameraState);
-            Label35.Text = "PEC Table (PEC " + ((gemini.PecStatus & 1) != 0 ? "on" : "off") + ", cell " + gemini.PecIndex.ToString() + ")";
+            Label35.Text = "PEC " + ((gemini.PecStatus & 1) != 0 ? "on" : "off") + ", cell " + gemini.PecIndex.ToString();
         }
     }
 }
