@@ -10,10 +10,14 @@ namespace AppState
         internal static void smethod_1089(frmGeminPecStatus form)
         {
             System.Windows.Forms.CheckBox[] bits = { form.chkBit0, form.chkBit1, form.chkBit2, form.chkBit3, form.chkBit4, form.chkBit5, form.chkBit6, form.chkBit7 };
+            // Filling the boxes is no user edit: it must neither enable Set nor rebuild pecStatus.
+            bool loaded = form.isLoaded;
+            form.isLoaded = false;
             for (int i = 0; i < 8; i++)
             {
                 bits[i].Checked = (form.pecStatus & (1 << i)) != 0;
             }
+            form.isLoaded = loaded;
         }
     }
 }
