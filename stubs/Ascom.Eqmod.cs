@@ -3,7 +3,7 @@
 // simulator's worm phase. Commands (CommandString, raw):
 //   PECCELLS -> cell count; STEPSPERWORM -> motor steps per worm turn; PECGET,i -> cell i; PECSET,i,v -> OK
 //   PECLOAD,file / PECSAVE,file -> OK or ERROR; PECFILE -> last file; PECGAIN -> gain; PECPHASE -> cell played now
-//   MOTORINDEX,0|1 -> RA / Dec motor position; VERSION,driver|dll|board -> version text
+//   MOTORINDEX,0|1 -> RA / Dec motor position; VERSION,driver|dll|board -> "1.0"
 // A PEC file is "#" comment lines, "!Key=value" lines, then "index value" lines.
 using System;
 using System.Globalization;
@@ -41,7 +41,7 @@ namespace ASCOM.DriverAccess
                 case "MOTORINDEX":
                     reply = arg == "0" ? (WormIndex(EqmodStepsPerWorm) + 8388608).ToString() : "8388608";
                     break;
-                case "VERSION": reply = arg + " stand-in 1.0"; break;
+                case "VERSION": reply = "1.0"; break;
                 case "PECSAVE":
                     try
                     {

@@ -75,6 +75,8 @@ namespace PEMProV3
         private void cbxEqModActiveCurve_SelectedIndexChanged(object sender, EventArgs e)
         {
             frameRetries = Math.Max(0, cbxEqModActiveCurve.SelectedIndex);
+            // The table page shows the active curve.
+            cbxEqmodViewPEData.SelectedIndex = cbxEqModActiveCurve.SelectedIndex;
             EqmodMount();
             AppHelpers.smethod_597(this);
         }
