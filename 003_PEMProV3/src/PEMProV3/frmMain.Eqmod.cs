@@ -67,7 +67,7 @@ namespace PEMProV3
                     lvwEqmod.Items.Add(new ListViewItem(new string[] { i.ToString(), curve[i].ToString("0.000") }));
                 }
                 lblEqModInfo.Text = cbxEqModActiveCurve.Text + ": " + curve.Length.ToString() + " cells";
-                if (chkEqmodUploadChangesImmediately.Checked && cameraState != null) mountInfo.WriteToMount(frameRetries);
+                if (chkEqmodUploadChangesImmediately.Checked && mountInfo.Telescope != null) mountInfo.WriteToMount(frameRetries);
             }
             lvwEqmod.EndUpdate();
         }
