@@ -24,15 +24,7 @@ namespace AppState
         {
         }
 
-        internal static void smethod_111(frmMain form, bool value)
-        {
-        }
-
         internal static void smethod_180(frmMain form)
-        {
-        }
-
-        internal static void smethod_597(frmMain form)
         {
         }
 
@@ -48,19 +40,7 @@ namespace AppState
         {
         }
 
-        internal static void smethod_988(MountInfo mountInfo, int index)
-        {
-        }
-
         internal static void smethod_991(frmMain form)
-        {
-        }
-
-        internal static void smethod_1089(frmGeminPecStatus form)
-        {
-        }
-
-        internal static void smethod_1171(frmMain form)
         {
         }
 
@@ -69,10 +49,6 @@ namespace AppState
         }
 
         internal static void smethod_1322(frmMain form, string text)
-        {
-        }
-
-        internal static void smethod_1389(frmMain form)
         {
         }
 

@@ -1078,6 +1078,7 @@ namespace PEMProV3
                 if (_m_Graph != null) _m_Graph.Layout -= OnGraphLayoutUpdated;
                 if (_m_Graph != null) _m_Graph.Click -= OnGraphRefreshClick;
                 if (_m_Graph != null) _m_Graph.DoubleClick -= ShowDataPopupClick;
+                if (_m_Graph != null) _m_Graph.Paint -= PaintEqmodCurves;
                 _m_Graph = value;
                 if (_m_Graph != null) _m_Graph.MouseDown += MouseDownGraph;
                 if (_m_Graph != null) _m_Graph.MouseUp += MouseUpGraph;
@@ -1087,6 +1088,7 @@ namespace PEMProV3
                 if (_m_Graph != null) _m_Graph.Layout += OnGraphLayoutUpdated;
                 if (_m_Graph != null) _m_Graph.Click += OnGraphRefreshClick;
                 if (_m_Graph != null) _m_Graph.DoubleClick += ShowDataPopupClick;
+                if (_m_Graph != null) _m_Graph.Paint += PaintEqmodCurves;
             }
         }
 

@@ -17,25 +17,7 @@ namespace PEMProV3
         private void btnApFromCreatedPeCurve_Click(object sender, EventArgs e) { }
         private void btnBacklashStop_Click(object sender, EventArgs e) { }
         private void btnDisplayMosaic_CheckedChanged(object sender, EventArgs e) { }
-        private void btnEqmodCreateRefinementCurve_Click(object sender, EventArgs e) { }
-        private void btnEqmodDriverLoad_Click(object sender, EventArgs e) { }
-        private void btnEqmodDriverSave_Click(object sender, EventArgs e) { }
-        private void btnEqmodFromFile_Click(object sender, EventArgs e) { }
-        private void btnEqModFromMount_Click(object sender, EventArgs e) { }
-        private void btnEqmodInvert_Click(object sender, EventArgs e) { }
-        private void btnEqModReverse_Click(object sender, EventArgs e) { }
-        private void btnEqmodScale_Click(object sender, EventArgs e) { }
-        private void btnEqmodSmooth_Click(object sender, EventArgs e) { }
-        private void btnEqmodToFile_Click(object sender, EventArgs e) { }
-        private void btnEqmodToMount_Click(object sender, EventArgs e) { }
         private void btnFftShowSelectedFrequency_Click(object sender, EventArgs e) { }
-        private void btnGeminiClearPEC_Click(object sender, EventArgs e) { }
-        private void btnGeminiFromCreatedCurve_Click(object sender, EventArgs e) { }
-        private void btnGeminiFromFile_Click(object sender, EventArgs e) { }
-        private void btnGeminiFromMount_Click(object sender, EventArgs e) { }
-        private void btnGeminiRecenterPhase_Click(object sender, EventArgs e) { }
-        private void btnGeminiToFile_Click(object sender, EventArgs e) { }
-        private void btnGeminiToMount_Click(object sender, EventArgs e) { }
         private void btnMosaicDisplaySnapShot_CheckedChanged(object sender, EventArgs e) { }
         private void btnMosaicHistogram_Click(object sender, EventArgs e) { }
         private void btnNSEWFullScreen_Click(object sender, EventArgs e) { }
@@ -59,27 +41,14 @@ namespace PEMProV3
         private void btnTestWaveform_Click(object sender, EventArgs e) { }
         private void cbxBacklashRaGuideChoice_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxCurveProgramMount_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxEqModActiveCurve_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxEqmodFilePenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxEqmodMountPenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxEqmodPEMProPenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxEqmodRefinementPenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxFFTMountType_SelectedIndexChanged(object sender, EventArgs e) { }
         private void chkBacklashSlewAfterwards_CheckedChanged(object sender, EventArgs e) { }
-        private void chkGeminiInvertCurve_CheckedChanged(object sender, EventArgs e) { }
-        private void chkGeminiStoredPEC_CheckedChanged(object sender, EventArgs e) { }
         private void chkInternallyCalculateAltAz_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawAltShowRaGraph_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawCustomStartStop_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawDeBayer_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawShowAltErrorInArcSecs_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawUseCustomCommands_CheckedChanged(object sender, EventArgs e) { }
-        private void cpEqmodFile_SelectedColorChanged(object sender, EventArgs e) { }
-        private void cpEqmodMount_SelectedColorChanged(object sender, EventArgs e) { }
-        private void cpEqmodPEMPro_SelectedColorChanged(object sender, EventArgs e) { }
-        private void cpEqmodRefinement_SelectedColorChanged(object sender, EventArgs e) { }
-        private void EqmodRefinementPenWeightValueChanged(object sender, EventArgs e) { }
-        private void EqmodStripPecFilenameCheckedChanged(object sender, EventArgs e) { }
         private void method_284(object sender, EventArgs e) { }
         private void method_287(object sender, EventArgs e) { }
         private void method_289(object sender, EventArgs e) { }
@@ -104,8 +73,6 @@ namespace PEMProV3
         private void nudPawLatMin_ValueChanged(object sender, EventArgs e) { }
         private void nudPawLatSec_ValueChanged(object sender, EventArgs e) { }
         private void nudPawTemperature_ValueChanged(object sender, EventArgs e) { }
-        private void ObjSharedSkyTelescope_GeminiDrift(object sender, EventArgs e) { }
-        private void OnGuideRateChanged(object sender, EventArgs e) { }
         private void OnMosaicCalcOrientationClick(object sender, EventArgs e) { }
         private void OnMosaicCalibrateTick(object sender, EventArgs e) { }
         private void OnMosaicDarkSubtractChanged(object sender, EventArgs e) { }
@@ -132,24 +99,14 @@ namespace PEMProV3
         private void RefreshMountStatus(object sender, EventArgs e) { }
         private void SaveMosaicBinning(object sender, EventArgs e) { }
         private void SaveMosaicMoveDistance(object sender, EventArgs e) { }
-        private void sldEqmodFilePenWeight_ValueChanged(object sender, EventArgs e) { }
-        private void sldEqmodMountPenWeight_ValueChanged(object sender, EventArgs e) { }
-        private void sldEqmodNonSelectedFader_ValueChanged(object sender, EventArgs e) { }
-        private void sldEqmodPEMProPenWeight_ValueChanged(object sender, EventArgs e) { }
-        private void tabEqmod_TabIndexChanged(object sender, EventArgs e) { }
-        private void tbGeminiGuideRate_ValueChanged(object sender, EventArgs e) { }
-        private void tbGeminiPhase_ValueChanged(object sender, EventArgs e) { }
-        private void tbGeminiSamplingSteps_ValueChanged(object sender, EventArgs e) { }
         private void tmrHistorySnapshotRefresh_Tick(object sender, EventArgs e) { }
         private void tmrMosaic_Tick(object sender, EventArgs e) { }
         private void tmrMosaicSnapshotRefresh_Tick(object sender, EventArgs e) { }
         private void tmrPawMeasureNowRefresh_Tick(object sender, EventArgs e) { }
         private void tmrPawNsewRefresh_Tick(object sender, EventArgs e) { }
         private void tmrPoleAlign_Tick(object sender, EventArgs e) { }
-        private void tmrQueryGeminiPecIndex_Tick(object sender, EventArgs e) { }
         private void tmrRepeatMove_Tick(object sender, EventArgs e) { }
         private void tmrUpdateBacklashImage_Tick(object sender, EventArgs e) { }
-        private void UpdateEqmodMotorIndicesTick(object sender, EventArgs e) { }
         private void wizPoleAlign_CancelButtonClick(object sender, EventArgs e) { }
         private void wizPoleAlign_FinishButtonClick(object sender, EventArgs e) { }
 
@@ -166,6 +123,5 @@ namespace PEMProV3
         private void wizPoleAlign_NextButtonClick(object sender, WizardPageCancelEventArgs e) { }
 
         private void method_102(object sender, EventArgs e) { }
-        private void method_442() { }
     }
 }

@@ -76,7 +76,6 @@ namespace ns20
 namespace ns21
 {
     public class frmBmpView : Form { }
-    public class frmGeminiCurveTweaks : Form { }
     public class frmPawSlewingScope : Form { }
 }
 
@@ -95,5 +94,4 @@ namespace ns8
 
 namespace ns9
 {
-    public class frmAskEqmodCurve : Form { }
 }
