@@ -8,13 +8,11 @@ public class frmAboutNew : Form { }
 namespace App.Navigation
 {
     public class frmNewTrial : Form { }
-    public class frmPoleAlignSim : Form { }
 }
 
 namespace AppState
 {
     public class EditFundamentals : Form { }
-    public class frmWhichTheSky : Form { }
 }
 
 namespace AutoPec
@@ -30,7 +28,6 @@ namespace BuildMetadata
 
 namespace PecSyncWizards
 {
-    public class MountSelect : Form { }
     public class frmCameraView : Form { }
     public class frmPrivacyPolicy : Form { }
 }
@@ -51,7 +48,6 @@ namespace ns1
 {
     public class SettingsSummary : Form { }
     public class frm3DSpectrum : Form { }
-    public class frmAscomDriverIssue : Form { }
     public class frmAskCalibrationValues : Form { }
 }
 
@@ -86,7 +82,6 @@ namespace ns15
 
 namespace ns18
 {
-    public class frmMeadeDsiSettings : Form { }
 }
 
 namespace ns20
@@ -104,7 +99,6 @@ namespace ns21
 
 namespace ns24
 {
-    public class MountWizard : Form { }
     public class frmCreatePecCurve : Form { }
     public class frmFullScreenBitmap : Form { }
 }
