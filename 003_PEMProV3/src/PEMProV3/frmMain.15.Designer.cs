@@ -660,7 +660,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                if (this.buttonX_99 != null) this.buttonX_99.Click -= this.btnBacklashMove_Click;
                 this.buttonX_99 = value;
+                if (this.buttonX_99 != null) this.buttonX_99.Click += this.btnBacklashMove_Click;
             }
         }
 
@@ -673,7 +675,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                if (this.buttonX_100 != null) this.buttonX_100.Click -= this.btnBacklashMove_Click;
                 this.buttonX_100 = value;
+                if (this.buttonX_100 != null) this.buttonX_100.Click += this.btnBacklashMove_Click;
             }
         }
 
@@ -686,7 +690,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                if (this.buttonX_101 != null) this.buttonX_101.Click -= this.btnBacklashMove_Click;
                 this.buttonX_101 = value;
+                if (this.buttonX_101 != null) this.buttonX_101.Click += this.btnBacklashMove_Click;
             }
         }
 
@@ -699,7 +705,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                if (this.buttonX_102 != null) this.buttonX_102.Click -= this.btnBacklashMove_Click;
                 this.buttonX_102 = value;
+                if (this.buttonX_102 != null) this.buttonX_102.Click += this.btnBacklashMove_Click;
             }
         }
 

@@ -13,14 +13,11 @@ namespace PEMProV3
         private void AltPrevDriftSetClick(object sender, EventArgs e) { }
         private void AzNextDriftSetClick(object sender, EventArgs e) { }
         private void AzPrevDriftSetClick(object sender, EventArgs e) { }
-        private void btnAdjustBacklashImage_Click(object sender, EventArgs e) { }
         private void btnApFromCreatedPeCurve_Click(object sender, EventArgs e) { }
         private void btnApFromFile_Click(object sender, EventArgs e) { }
         private void btnApToFile1_Click(object sender, EventArgs e) { }
         private void btnApToMount_Click(object sender, EventArgs e) { }
-        private void btnBacklashStop_Click(object sender, EventArgs e) { }
         private void btnCreatePecCurve_Click(object sender, EventArgs e) { }
-        private void btnDisplayMosaic_CheckedChanged(object sender, EventArgs e) { }
         private void btnEqmodCreateRefinementCurve_Click(object sender, EventArgs e) { }
         private void btnEqmodDriverLoad_Click(object sender, EventArgs e) { }
         private void btnEqmodDriverSave_Click(object sender, EventArgs e) { }
@@ -40,8 +37,6 @@ namespace PEMProV3
         private void btnGeminiRecenterPhase_Click(object sender, EventArgs e) { }
         private void btnGeminiToFile_Click(object sender, EventArgs e) { }
         private void btnGeminiToMount_Click(object sender, EventArgs e) { }
-        private void btnMosaicDisplaySnapShot_CheckedChanged(object sender, EventArgs e) { }
-        private void btnMosaicHistogram_Click(object sender, EventArgs e) { }
         private void btnNSEWFullScreen_Click(object sender, EventArgs e) { }
         private void btnPawAdjustAltOverlayTransparency_Click(object sender, EventArgs e) { }
         private void btnPawAdjustAzOverlayTransparency_Click(object sender, EventArgs e) { }
@@ -63,9 +58,7 @@ namespace PEMProV3
         private void btnSelCurve2_Click(object sender, EventArgs e) { }
         private void btnStart_Click(object sender, EventArgs e) { }
         private void btnStartPlayback_Click(object sender, EventArgs e) { }
-        private void btnStopMosaic_Click(object sender, EventArgs e) { }
         private void btnTestWaveform_Click(object sender, EventArgs e) { }
-        private void cbxBacklashRaGuideChoice_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxCurveProgramMount_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxEqModActiveCurve_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxEqmodFilePenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
@@ -76,7 +69,6 @@ namespace PEMProV3
         private void cbxSaveCurve_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxShiftCurve_SelectedIndexChanged(object sender, EventArgs e) { }
         private void CheckUnlockOnTick(object sender, EventArgs e) { }
-        private void chkBacklashSlewAfterwards_CheckedChanged(object sender, EventArgs e) { }
         private void chkCurve1Visible_CheckedChanged(object sender, EventArgs e) { }
         private void chkCurve2Visible_CheckedChanged(object sender, EventArgs e) { }
         private void chkGeminiInvertCurve_CheckedChanged(object sender, EventArgs e) { }
@@ -95,23 +87,6 @@ namespace PEMProV3
         private void EqmodRefinementPenWeightValueChanged(object sender, EventArgs e) { }
         private void EqmodStripPecFilenameCheckedChanged(object sender, EventArgs e) { }
         private void method_27(object sender, EventArgs e) { }
-        private void method_284(object sender, EventArgs e) { }
-        private void method_287(object sender, EventArgs e) { }
-        private void method_289(object sender, EventArgs e) { }
-        private void method_290(object sender, EventArgs e) { }
-        private void method_297(object sender, EventArgs e) { }
-        private void method_298(object sender, EventArgs e) { }
-        private void method_421(object sender, EventArgs e) { }
-        private void method_433(object sender, EventArgs e) { }
-        private void method_531(object sender, EventArgs e) { }
-        private void method_639(object sender, EventArgs e) { }
-        private void method_640(object sender, EventArgs e) { }
-        private void method_641(object sender, EventArgs e) { }
-        private void method_644(object sender, EventArgs e) { }
-        private void method_645(object sender, EventArgs e) { }
-        private void method_646(object sender, EventArgs e) { }
-        private void method_647(object sender, EventArgs e) { }
-        private void method_648(object sender, EventArgs e) { }
         private void mnuBelveLix_Click(object sender, EventArgs e) { }
         private void mnuCaptureForm_Click(object sender, EventArgs e) { }
         private void mnuSavePecAsCSV_Click(object sender, EventArgs e) { }
@@ -127,14 +102,6 @@ namespace PEMProV3
         private void nudPawTemperature_ValueChanged(object sender, EventArgs e) { }
         private void ObjSharedSkyTelescope_GeminiDrift(object sender, EventArgs e) { }
         private void OnGuideRateChanged(object sender, EventArgs e) { }
-        private void OnMosaicCalcOrientationClick(object sender, EventArgs e) { }
-        private void OnMosaicCalibrateTick(object sender, EventArgs e) { }
-        private void OnMosaicDarkSubtractChanged(object sender, EventArgs e) { }
-        private void OnMosaicFlipXChanged(object sender, EventArgs e) { }
-        private void OnMosaicFlipYChanged(object sender, EventArgs e) { }
-        private void OnMosaicImageScaleChanged(object sender, EventArgs e) { }
-        private void OnMosaicRaIsHorizontalChanged(object sender, EventArgs e) { }
-        private void OnMosaicUseScaleFromMainPageClick(object sender, EventArgs e) { }
         private void OnPaAzDriftResize(object sender, EventArgs e) { }
         private void OnPawMoveDistanceChanged(object sender, EventArgs e) { }
         private void OnPawMoveScopeEastClick(object sender, EventArgs e) { }
@@ -162,10 +129,6 @@ namespace PEMProV3
         private void radFindNorthImage1_Click(object sender, EventArgs e) { }
         private void radFindNorthImage2_Click(object sender, EventArgs e) { }
         private void radFindNorthImage3_Click(object sender, EventArgs e) { }
-        private void RefreshMosaicPreview(object sender, EventArgs e) { }
-        private void RefreshMountStatus(object sender, EventArgs e) { }
-        private void SaveMosaicBinning(object sender, EventArgs e) { }
-        private void SaveMosaicMoveDistance(object sender, EventArgs e) { }
         private void ShowAboutForm(object sender, EventArgs e) { }
         private void ShowPrivacyNoticeIfNeeded(object sender, EventArgs e) { }
         private void sldEqmodFilePenWeight_ValueChanged(object sender, EventArgs e) { }
@@ -182,9 +145,6 @@ namespace PEMProV3
         private void tmrAskToCheckUpdates_Tick(object sender, EventArgs e) { }
         private void tmrAutomaticStop_Tick(object sender, EventArgs e) { }
         private void tmrCheckConnectAPMount_Tick(object sender, EventArgs e) { }
-        private void tmrHistorySnapshotRefresh_Tick(object sender, EventArgs e) { }
-        private void tmrMosaic_Tick(object sender, EventArgs e) { }
-        private void tmrMosaicSnapshotRefresh_Tick(object sender, EventArgs e) { }
         private void tmrPawMeasureNowRefresh_Tick(object sender, EventArgs e) { }
         private void tmrPawNsewRefresh_Tick(object sender, EventArgs e) { }
         private void tmrPoleAlign_Tick(object sender, EventArgs e) { }
@@ -192,20 +152,14 @@ namespace PEMProV3
         private void tmrRepeatMove_Tick(object sender, EventArgs e) { }
         private void tmrStartAcquire_Tick(object sender, EventArgs e) { }
         private void tmrStopAcquire_Tick(object sender, EventArgs e) { }
-        private void tmrUpdateBacklashImage_Tick(object sender, EventArgs e) { }
         private void ToggleSplashScreen(object sender, EventArgs e) { }
         private void UpdateEqmodMotorIndicesTick(object sender, EventArgs e) { }
         private void wizPoleAlign_CancelButtonClick(object sender, EventArgs e) { }
         private void wizPoleAlign_FinishButtonClick(object sender, EventArgs e) { }
 
         private void bgwFindMinRMS_DoWork(object sender, DoWorkEventArgs e) { }
-        private void method_288(object sender, PaintEventArgs e) { }
-        private void method_292(object sender, MouseEventArgs e) { }
         private void method_512(string message) { }
         private void method_586(object sender, FormClosingEventArgs e) { }
-        private void method_634(object sender, PaintEventArgs e) { }
-        private void method_635(object sender, MouseEventArgs e) { }
-        private void method_636(object sender, MouseEventArgs e) { }
         private void OnCalibrationCompleted(object sender, RunWorkerCompletedEventArgs e) { }
         private void OnPaAzDriftPaint(object sender, PaintEventArgs e) { }
         private void OnWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) { }
@@ -215,7 +169,6 @@ namespace PEMProV3
         private void wizPoleAlign_BackButtonClick(object sender, WizardPageCancelEventArgs e) { }
         private void wizPoleAlign_NextButtonClick(object sender, WizardPageCancelEventArgs e) { }
 
-        private void method_102(object sender, EventArgs e) { }
         private void method_120() { }
         private void method_138() { }
         private void method_314(string message) { }

@@ -72,6 +72,8 @@ namespace PEMProV3
                 {
                     this.PulseTestMoveComboBox.SelectedIndex = moveType;
                 }
+                this.LoadBacklashSettings();
+                this.LoadStarFinderSettings();
                 if (this.mnuRestoreLastPosition.Checked && Interaction.GetSetting("PEMProV3", "Settings", "MainWidth", "") != "")
                 {
                     base.StartPosition = FormStartPosition.Manual;

@@ -28,13 +28,11 @@ namespace BuildMetadata
 
 namespace PecSyncWizards
 {
-    public class frmCameraView : Form { }
     public class frmPrivacyPolicy : Form { }
 }
 
 namespace ResourceAccessors
 {
-    public class frmCcdImageView : Form { }
 }
 
 namespace ns0
@@ -72,7 +70,6 @@ namespace ns13
 {
     public class About : Form { }
     public class frmCalibrationResults : Form { }
-    public class frmStarTrailViewer : Form { }
 }
 
 namespace ns15
@@ -91,7 +88,6 @@ namespace ns20
 
 namespace ns21
 {
-    public class frmBmpView : Form { }
     public class frmGeminiCurveTweaks : Form { }
     public class frmNewAboutBox : Form { }
     public class frmPawSlewingScope : Form { }
@@ -100,7 +96,6 @@ namespace ns21
 namespace ns24
 {
     public class frmCreatePecCurve : Form { }
-    public class frmFullScreenBitmap : Form { }
 }
 
 namespace ns26

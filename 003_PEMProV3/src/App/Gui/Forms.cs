@@ -91,7 +91,7 @@ namespace ns10
 
 namespace ns18
 {
-    public class frmHistogram : Form
+    public partial class frmHistogram : Form
     {
         public delegate void ClosingHandler();
 
