@@ -259,8 +259,8 @@ namespace PEMProV3
                     }
                 }
                 tile.HasStar = true;
-                tile.StarX = (sumX / sum + 0.5) * tile.Binning;
-                tile.StarY = (sumY / sum + 0.5) * tile.Binning;
+                tile.StarX = sumX / sum * tile.Binning;
+                tile.StarY = sumY / sum * tile.Binning;
             }
             this.mosaicTiles.Add(tile);
             this.mosaicSnapshot = tile;
