@@ -42,6 +42,7 @@ namespace Tests
         {
             f.m_frmPecSim?.Close();
             f.Close();
+            PecSimGlobal.m_dXMovementViaRelay = 0; PecSimGlobal.m_dYMovementViaRelay = 0;
         }
 
         [Fact]

@@ -23,6 +23,7 @@ namespace Tests
             PecSimGlobal.m_dWormPeriod = 200; PecSimGlobal.m_dPeakToPeak = 0; PecSimGlobal.m_dPixelScale = 1;
             PecSimGlobal.m_bSeeingEnabled = false; PecSimGlobal.m_nPecState = PecSimGlobal.PecState.PecOff;
             PecSimGlobal.m_dXDriftStart = x; PecSimGlobal.m_dYDriftStart = y;
+            PecSimGlobal.m_dXMovementViaRelay = 0; PecSimGlobal.m_dYMovementViaRelay = 0;
             return sim;
         }
 

@@ -560,7 +560,7 @@ namespace PEMProV3
         }
 
         /// <summary>
-        /// The magnifier shows the trail image under the mouse four times larger.
+        /// The magnifier shows the trail image under the mouse four times larger than on screen.
         /// </summary>
         private void method_292(object sender, MouseEventArgs e)
         {
@@ -576,7 +576,7 @@ namespace PEMProV3
             {
                 g.Clear(Color.Black);
                 g.InterpolationMode = InterpolationMode.NearestNeighbor;
-                g.DrawImage(this.backlashImage, new RectangleF(0, 0, size.Width, size.Height), new RectangleF(cx - size.Width / 8f, cy - size.Height / 8f, size.Width / 4f, size.Height / 4f), GraphicsUnit.Pixel);
+                g.DrawImage(this.backlashImage, new RectangleF(0, 0, size.Width, size.Height), new RectangleF(cx - (float)(size.Width * scale / 8.0), cy - (float)(size.Height * scale / 8.0), (float)(size.Width * scale / 4.0), (float)(size.Height * scale / 4.0)), GraphicsUnit.Pixel);
             }
             Image old = this.pbBacklashMagnifier.Image;
             this.pbBacklashMagnifier.Image = zoomed;

@@ -546,8 +546,8 @@ namespace PEMProV3
         {
             if (this.cameraState == null)
             {
-                this.lblMosaicRaTelescope.Text = "RA: --";
-                this.lblMosaicDecTelescope.Text = "Dec: --";
+                this.lblMosaicRaTelescope.Text = "--";
+                this.lblMosaicDecTelescope.Text = "--";
                 return;
             }
             try
@@ -555,8 +555,8 @@ namespace PEMProV3
                 TimeSpan ra = TimeSpan.FromHours(Conversions.ToDouble(NewLateBinding.LateGet(this.cameraState, null, "RightAscension", new object[0], null, null, null)));
                 double dec = Conversions.ToDouble(NewLateBinding.LateGet(this.cameraState, null, "Declination", new object[0], null, null, null));
                 TimeSpan decAbs = TimeSpan.FromHours(Math.Abs(dec));
-                this.lblMosaicRaTelescope.Text = string.Format("RA: {0:00}h {1:00}m {2:00}s", ra.Hours, ra.Minutes, ra.Seconds);
-                this.lblMosaicDecTelescope.Text = string.Format("Dec: {0}{1:00}° {2:00}' {3:00}\"", dec < 0 ? "-" : "+", (int)decAbs.TotalHours, decAbs.Minutes, decAbs.Seconds);
+                this.lblMosaicRaTelescope.Text = string.Format("{0:00}h {1:00}m {2:00}s", ra.Hours, ra.Minutes, ra.Seconds);
+                this.lblMosaicDecTelescope.Text = string.Format("{0}{1:00}° {2:00}' {3:00}\"", dec < 0 ? "-" : "+", (int)decAbs.TotalHours, decAbs.Minutes, decAbs.Seconds);
             }
             catch (Exception ex)
             {
