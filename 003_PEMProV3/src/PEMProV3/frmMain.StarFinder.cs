@@ -145,11 +145,17 @@ namespace PEMProV3
         }
 
         /// <summary>
-        /// The pixel scale is saved and the field's width and height shown in arc-minutes.
+        /// The pixel scale is saved and the field's width and height shown in arc-minutes (also
+        /// with each image, once the camera is known).
         /// </summary>
         private void OnMosaicImageScaleChanged(object sender, EventArgs e)
         {
             this.SaveStarFinderSetting("ImageScale", this.nudMosaicImageScale.Value);
+            this.ShowMosaicFieldSize();
+        }
+
+        private void ShowMosaicFieldSize()
+        {
             object camera = this.MosaicCamera();
             if (camera != null)
             {
@@ -262,6 +268,7 @@ namespace PEMProV3
                 tile.StarX = sumX / sum * tile.Binning;
                 tile.StarY = sumY / sum * tile.Binning;
             }
+            this.ShowMosaicFieldSize();
             this.mosaicTiles.Add(tile);
             this.mosaicSnapshot = tile;
             this.pbMosaic.Invalidate();
@@ -415,6 +422,10 @@ namespace PEMProV3
             }
             MosaicTile tile = this.TakeMosaicTile();
             this.mosaicIndex++;
+            if (!this.isMosaicActive)
+            {
+                return;
+            }
             if (tile == null)
             {
                 this.StopMosaic("No image came from the camera.");
@@ -426,7 +437,7 @@ namespace PEMProV3
                 this.StopMosaic(string.Format("Star found in image {0} ({1:0.0}' E, {2:0.0}' N), at {3:0}, {4:0}.", this.mosaicIndex, tile.East / 60.0, tile.North / 60.0, star.X, star.Y));
                 return;
             }
-            if (this.mosaicIndex >= this.mosaicTotal || !this.isMosaicActive)
+            if (this.mosaicIndex >= this.mosaicTotal)
             {
                 this.StopMosaic("No star in " + Conversions.ToString(this.mosaicIndex) + " images.");
                 return;
