@@ -533,7 +533,7 @@ namespace PEMProV3
                 float turn = (float)(8 + 0.5 * (width - 16));
                 g.DrawLine(Pens.Gray, turn, graphTop, turn, height);
             }
-            string text = double.IsNaN(this.backlashLagSeconds) ? (samples.Count > 0 ? "Measuring..." : "Backlash: press Start") : string.Format("Backlash: {0:0.00} secs = {1:0.0} arc-secs", this.backlashLagSeconds, this.backlashArcSecs);
+            string text = double.IsNaN(this.backlashLagSeconds) ? (samples.Count == 0 ? "Backlash: press Start" : this.btnBacklashStart.Enabled ? "Backlash: no figure (the run did not reach the reversed move)" : "Measuring...") : string.Format("Backlash: {0:0.00} secs = {1:0.0} arc-secs", this.backlashLagSeconds, this.backlashArcSecs);
             g.DrawString(text, this.Font, Brushes.Yellow, 6f, graphTop + 4);
         }
 
