@@ -13,13 +13,8 @@ namespace PEMProV3
         private void AltPrevDriftSetClick(object sender, EventArgs e) { }
         private void AzNextDriftSetClick(object sender, EventArgs e) { }
         private void AzPrevDriftSetClick(object sender, EventArgs e) { }
-        private void btnAdjustBacklashImage_Click(object sender, EventArgs e) { }
         private void btnApFromCreatedPeCurve_Click(object sender, EventArgs e) { }
-        private void btnBacklashStop_Click(object sender, EventArgs e) { }
-        private void btnDisplayMosaic_CheckedChanged(object sender, EventArgs e) { }
         private void btnFftShowSelectedFrequency_Click(object sender, EventArgs e) { }
-        private void btnMosaicDisplaySnapShot_CheckedChanged(object sender, EventArgs e) { }
-        private void btnMosaicHistogram_Click(object sender, EventArgs e) { }
         private void btnNSEWFullScreen_Click(object sender, EventArgs e) { }
         private void btnPawAdjustAltOverlayTransparency_Click(object sender, EventArgs e) { }
         private void btnPawAdjustAzOverlayTransparency_Click(object sender, EventArgs e) { }
@@ -37,35 +32,15 @@ namespace PEMProV3
         private void btnPawStopMeasuringAlt_Click(object sender, EventArgs e) { }
         private void btnPawStopMeasuringAz_Click(object sender, EventArgs e) { }
         private void btnStartPlayback_Click(object sender, EventArgs e) { }
-        private void btnStopMosaic_Click(object sender, EventArgs e) { }
         private void btnTestWaveform_Click(object sender, EventArgs e) { }
-        private void cbxBacklashRaGuideChoice_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxCurveProgramMount_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxFFTMountType_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void chkBacklashSlewAfterwards_CheckedChanged(object sender, EventArgs e) { }
         private void chkInternallyCalculateAltAz_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawAltShowRaGraph_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawCustomStartStop_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawDeBayer_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawShowAltErrorInArcSecs_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawUseCustomCommands_CheckedChanged(object sender, EventArgs e) { }
-        private void method_284(object sender, EventArgs e) { }
-        private void method_287(object sender, EventArgs e) { }
-        private void method_289(object sender, EventArgs e) { }
-        private void method_290(object sender, EventArgs e) { }
-        private void method_297(object sender, EventArgs e) { }
-        private void method_298(object sender, EventArgs e) { }
-        private void method_421(object sender, EventArgs e) { }
-        private void method_433(object sender, EventArgs e) { }
-        private void method_531(object sender, EventArgs e) { }
-        private void method_639(object sender, EventArgs e) { }
-        private void method_640(object sender, EventArgs e) { }
-        private void method_641(object sender, EventArgs e) { }
-        private void method_644(object sender, EventArgs e) { }
-        private void method_645(object sender, EventArgs e) { }
-        private void method_646(object sender, EventArgs e) { }
-        private void method_647(object sender, EventArgs e) { }
-        private void method_648(object sender, EventArgs e) { }
         private void nudPawAltDriftYScale_ValueChanged(object sender, EventArgs e) { }
         private void nudPawAzDriftYScale_ValueChanged(object sender, EventArgs e) { }
         private void nudPawElevation_ValueChanged(object sender, EventArgs e) { }
@@ -73,14 +48,6 @@ namespace PEMProV3
         private void nudPawLatMin_ValueChanged(object sender, EventArgs e) { }
         private void nudPawLatSec_ValueChanged(object sender, EventArgs e) { }
         private void nudPawTemperature_ValueChanged(object sender, EventArgs e) { }
-        private void OnMosaicCalcOrientationClick(object sender, EventArgs e) { }
-        private void OnMosaicCalibrateTick(object sender, EventArgs e) { }
-        private void OnMosaicDarkSubtractChanged(object sender, EventArgs e) { }
-        private void OnMosaicFlipXChanged(object sender, EventArgs e) { }
-        private void OnMosaicFlipYChanged(object sender, EventArgs e) { }
-        private void OnMosaicImageScaleChanged(object sender, EventArgs e) { }
-        private void OnMosaicRaIsHorizontalChanged(object sender, EventArgs e) { }
-        private void OnMosaicUseScaleFromMainPageClick(object sender, EventArgs e) { }
         private void OnPaAzDriftResize(object sender, EventArgs e) { }
         private void OnPawMoveDistanceChanged(object sender, EventArgs e) { }
         private void OnPawMoveScopeEastClick(object sender, EventArgs e) { }
@@ -95,33 +62,19 @@ namespace PEMProV3
         private void radFindNorthImage1_Click(object sender, EventArgs e) { }
         private void radFindNorthImage2_Click(object sender, EventArgs e) { }
         private void radFindNorthImage3_Click(object sender, EventArgs e) { }
-        private void RefreshMosaicPreview(object sender, EventArgs e) { }
-        private void RefreshMountStatus(object sender, EventArgs e) { }
-        private void SaveMosaicBinning(object sender, EventArgs e) { }
-        private void SaveMosaicMoveDistance(object sender, EventArgs e) { }
-        private void tmrHistorySnapshotRefresh_Tick(object sender, EventArgs e) { }
-        private void tmrMosaic_Tick(object sender, EventArgs e) { }
-        private void tmrMosaicSnapshotRefresh_Tick(object sender, EventArgs e) { }
         private void tmrPawMeasureNowRefresh_Tick(object sender, EventArgs e) { }
         private void tmrPawNsewRefresh_Tick(object sender, EventArgs e) { }
         private void tmrPoleAlign_Tick(object sender, EventArgs e) { }
         private void tmrRepeatMove_Tick(object sender, EventArgs e) { }
-        private void tmrUpdateBacklashImage_Tick(object sender, EventArgs e) { }
         private void wizPoleAlign_CancelButtonClick(object sender, EventArgs e) { }
         private void wizPoleAlign_FinishButtonClick(object sender, EventArgs e) { }
 
-        private void method_288(object sender, PaintEventArgs e) { }
-        private void method_292(object sender, MouseEventArgs e) { }
         private void method_586(object sender, FormClosingEventArgs e) { }
-        private void method_634(object sender, PaintEventArgs e) { }
-        private void method_635(object sender, MouseEventArgs e) { }
-        private void method_636(object sender, MouseEventArgs e) { }
         private void OnPaAzDriftPaint(object sender, PaintEventArgs e) { }
         private void pbPawFindNorth_MouseDown(object sender, MouseEventArgs e) { }
         private void pbPawFindNorth_Paint(object sender, PaintEventArgs e) { }
         private void wizPoleAlign_BackButtonClick(object sender, WizardPageCancelEventArgs e) { }
         private void wizPoleAlign_NextButtonClick(object sender, WizardPageCancelEventArgs e) { }
 
-        private void method_102(object sender, EventArgs e) { }
     }
 }

@@ -23,12 +23,10 @@ namespace BuildMetadata
 
 namespace PecSyncWizards
 {
-    public class frmCameraView : Form { }
 }
 
 namespace ResourceAccessors
 {
-    public class frmCcdImageView : Form { }
 }
 
 namespace ns0
@@ -58,7 +56,6 @@ namespace ns12
 namespace ns13
 {
     public class frmCalibrationResults : Form { }
-    public class frmStarTrailViewer : Form { }
 }
 
 namespace ns15
@@ -75,13 +72,11 @@ namespace ns20
 
 namespace ns21
 {
-    public class frmBmpView : Form { }
     public class frmPawSlewingScope : Form { }
 }
 
 namespace ns24
 {
-    public class frmFullScreenBitmap : Form { }
 }
 
 namespace ns26
