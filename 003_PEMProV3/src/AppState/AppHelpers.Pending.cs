@@ -24,10 +24,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_50(frmMain form, bool value)
-        {
-        }
-
         internal static void smethod_59(bool value, frmMain form)
         {
         }
@@ -57,10 +53,6 @@ namespace AppState
         }
 
         internal static void smethod_178(frmMain form)
-        {
-        }
-
-        internal static void smethod_180(frmMain form)
         {
         }
 
@@ -167,19 +159,11 @@ namespace AppState
         {
         }
 
-        internal static void smethod_780(frmMain form)
-        {
-        }
-
         internal static void smethod_794(CalibrationData data)
         {
         }
 
         internal static void smethod_802(CalibrationFrame frame)
-        {
-        }
-
-        internal static void smethod_860(frmMain form)
         {
         }
 
@@ -243,10 +227,6 @@ namespace AppState
         }
 
         internal static void smethod_1171(frmMain form)
-        {
-        }
-
-        internal static void smethod_1285(frmMain form)
         {
         }
 

@@ -611,7 +611,9 @@ namespace PEMProV3 {
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
+				if (_CheckBox6 != null) _CheckBox6.CheckedChanged -= RecalculateFftOnChange;
 				_CheckBox6 = value;
+				if (_CheckBox6 != null) _CheckBox6.CheckedChanged += RecalculateFftOnChange;
 			}
 		}
 		internal DevComponents.DotNetBar.Controls.CheckBoxX CheckBox5 {
@@ -620,7 +622,9 @@ namespace PEMProV3 {
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
+				if (_CheckBox5 != null) _CheckBox5.CheckedChanged -= RecalculateFftOnChange;
 				_CheckBox5 = value;
+				if (_CheckBox5 != null) _CheckBox5.CheckedChanged += RecalculateFftOnChange;
 			}
 		}
 		/// <summary>

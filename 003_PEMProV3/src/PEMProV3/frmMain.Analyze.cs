@@ -355,6 +355,7 @@ namespace PEMProV3
         {
             if (peLog != null && shownCycles != endIndex) AppHelpers.smethod_736(this);
             Graphics g = e.Graphics;
+            if (DrawSpectrum(g)) return;
             int w = m_Graph.ClientSize.Width, h = m_Graph.ClientSize.Height;
             double xMin, xMax, yMin, yMax;
             GetGraphXRange(out xMin, out xMax);
@@ -382,6 +383,7 @@ namespace PEMProV3
             {
                 DrawTrace(g, peShownDec, Color.Red, px, py);
                 DrawTrace(g, peShownRa, Color.Blue, px, py);
+                DrawFrequencyOverlay(g, px, py);
             }
             if (isTrialExpired && point_1.Y >= 0)
             {
@@ -415,6 +417,7 @@ namespace PEMProV3
         private void OnXAxisLabelPaint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
+            if (DrawSpectrumXAxisLabel(g)) return;
             double xMin, xMax;
             GetGraphXRange(out xMin, out xMax);
             int w = pbXAxisLabel.ClientSize.Width;
@@ -437,6 +440,7 @@ namespace PEMProV3
         private void OnYAxisLabelPaint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
+            if (DrawSpectrumYAxisLabel(g)) return;
             double yMin, yMax;
             GetGraphYRange(out yMin, out yMax);
             int h = m_Graph.ClientSize.Height;

@@ -46,7 +46,6 @@ namespace PEMProV3
         private void btnEqmodSmooth_Click(object sender, EventArgs e) { }
         private void btnEqmodToFile_Click(object sender, EventArgs e) { }
         private void btnEqmodToMount_Click(object sender, EventArgs e) { }
-        private void btnFftShowSelectedFrequency_Click(object sender, EventArgs e) { }
         private void btnGeminiClearPEC_Click(object sender, EventArgs e) { }
         private void btnGeminiFromCreatedCurve_Click(object sender, EventArgs e) { }
         private void btnGeminiFromFile_Click(object sender, EventArgs e) { }
@@ -94,7 +93,6 @@ namespace PEMProV3
         private void cbxEqmodMountPenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxEqmodPEMProPenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxEqmodRefinementPenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxFFTMountType_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxSaveCurve_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxShiftCurve_SelectedIndexChanged(object sender, EventArgs e) { }
         private void CheckUnlockOnTick(object sender, EventArgs e) { }

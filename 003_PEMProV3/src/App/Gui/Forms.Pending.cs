@@ -13,7 +13,6 @@ namespace App.Navigation
 
 namespace AppState
 {
-    public class EditFundamentals : Form { }
     public class frmWhichTheSky : Form { }
 }
 
@@ -54,21 +53,18 @@ namespace ns0
 namespace ns1
 {
     public class SettingsSummary : Form { }
-    public class frm3DSpectrum : Form { }
     public class frmAscomDriverIssue : Form { }
     public class frmAskCalibrationValues : Form { }
 }
 
 namespace ns10
 {
-    public class WormPeriodCalculator : Form { }
     public class frmCustomPECCurve : Form { }
 }
 
 namespace ns11
 {
     public class frmAskFilenameAndComments : Form { }
-    public class frmBitmapPowerViewer : Form { }
 }
 
 namespace ns12
