@@ -35,7 +35,7 @@ namespace AppState
         /// </summary>
         internal static void smethod_180(frmMain form)
         {
-            double full = form.trackingIndex == 1 ? SpectrumMaxFrequency(form) : form.defaultFocalLength * (double)form.scaleDecimal;
+            double full = form.trackingIndex == 1 ? SpectrumMaxFrequency(form) : SpectrumMaxPeriod(form);
             double width = full / form.trackingRate;
             int room = form.hscrFft.Maximum - form.hscrFft.LargeChange + 1;
             form.fftViewMin = room > 0 ? (full - width) * form.hscrFft.Value / room : 0.0;
@@ -61,7 +61,8 @@ namespace AppState
         }
 
         /// <summary>
-        /// The 3D spectrum window: opened once, and given the shown PE each time.
+        /// The 3D spectrum window: opened once, and given the shown PE and the spectrum graph's
+        /// range each time.
         /// </summary>
         internal static void smethod_780(frmMain form)
         {
@@ -75,7 +76,7 @@ namespace AppState
                 form._frm3DSpectrum = new frm3DSpectrum();
                 form._frm3DSpectrum.Show(form);
             }
-            form._frm3DSpectrum.SetData(form.peShownTime, form.peShownRa, form.defaultFocalLength, form.defaultFocalLength * (double)form.scaleDecimal);
+            form._frm3DSpectrum.SetData(form.peShownTime, form.peShownRa, form.defaultFocalLength, form.fftViewMin, form.fftViewMax, form.trackingIndex == 1);
             form._frm3DSpectrum.BringToFront();
         }
 
@@ -133,6 +134,15 @@ namespace AppState
         }
 
         /// <summary>
+        /// The longest period the spectrum shows: the worm cycles to show, a tenth more so that
+        /// a line at the last one is not on the edge.
+        /// </summary>
+        internal static double SpectrumMaxPeriod(frmMain form)
+        {
+            return form.defaultFocalLength * (double)form.scaleDecimal * 1.1;
+        }
+
+        /// <summary>
         /// The highest frequency of the FFT (half the sample rate), in Hz.
         /// </summary>
         internal static double SpectrumMaxFrequency(frmMain form)
@@ -162,7 +172,7 @@ namespace AppState
         internal static List<string[]> LoadMountFundamentals()
         {
             List<string[]> rows = new List<string[]>();
-            string file = Path.Combine(Path.GetDirectoryName(typeof(frmMain).Assembly.Location), "MountFundamentals.txt");
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MountFundamentals.txt");
             if (!File.Exists(file)) return rows;
             foreach (string line in File.ReadAllLines(file))
             {

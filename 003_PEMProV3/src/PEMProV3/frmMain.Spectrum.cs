@@ -130,6 +130,8 @@ namespace PEMProV3
             fftOverlaySin = det == 0.0 ? 0.0 : (ss * scc - sc * scs) / det;
             TabControl.SelectedTabIndex = TabControl.Tabs.IndexOf(AnalyzePage_TabItem1);
             m_Graph.Refresh();
+            pbXAxisLabel.Refresh();
+            pbYAxisLabel.Refresh();
         }
 
         private void DrawFrequencyOverlay(Graphics g, Func<double, float> px, Func<double, float> py)
@@ -142,6 +144,15 @@ namespace PEMProV3
                 values[i] = fftOverlayCos * Math.Cos(w) + fftOverlaySin * Math.Sin(w);
             }
             DrawTrace(g, values, Color.Green, px, py);
+        }
+
+        /// <summary>
+        /// The Frequency Spectrum page is the chosen one (the tab is chosen before the pages are
+        /// shown and hidden, so each page's layout redraws the graph for its own tab).
+        /// </summary>
+        internal bool SpectrumShown()
+        {
+            return TabControl.SelectedTabIndex == TabControl.Tabs.IndexOf(FftPage_TabItem1);
         }
 
         /// <summary>
@@ -169,15 +180,15 @@ namespace PEMProV3
         /// </summary>
         private bool DrawSpectrum(Graphics g)
         {
-            if (fftControlsShown != FftPage.Visible)
+            if (fftControlsShown != SpectrumShown())
             {
-                fftControlsShown = FftPage.Visible;
+                fftControlsShown = SpectrumShown();
                 BeginInvoke((MethodInvoker)delegate
                 {
                     foreach (Control control in new Control[] { btnFftZoomIn, btnFftZoomOut, hscrFft, nudWormCycleMultiple, lblWormCycleMultiple }) control.Visible = fftControlsShown;
                 });
             }
-            if (!FftPage.Visible) return false;
+            if (!SpectrumShown()) return false;
             if (fftSource != peShownRa && !fftQueued && settingsLoaded)
             {
                 fftQueued = true;
@@ -200,16 +211,22 @@ namespace PEMProV3
                     g.DrawLine(grid, w * i / 10, 0, w * i / 10, h);
                 }
             }
+            // Lines closer than a few pixels to the last one drawn are left out, and labels
+            // closer than a label's width.
+            float lastLine = float.NaN, lastLabel = float.NaN;
             foreach (KeyValuePair<double, Color> line in fftLines)
             {
                 float x = px(SpectrumX(1.0 / line.Key));
-                if (x < 0 || x > w) continue;
+                if (x < 0 || x > w || Math.Abs(x - lastLine) < 4f) continue;
+                lastLine = x;
                 using (Pen pen = new Pen(line.Value))
                 {
                     pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
                     g.DrawLine(pen, x, 0, x, h);
                 }
-                g.DrawString(line.Key.ToString("0.0"), Font, new SolidBrush(line.Value), x + 2, 2);
+                if (Math.Abs(x - lastLabel) < 40f) continue;
+                lastLabel = x;
+                using (Brush brush = new SolidBrush(line.Value)) g.DrawString(line.Key.ToString("0.0"), Font, brush, x + 2, 2);
             }
             if (fftResult == null) return true;
             using (Pen pen = new Pen(Color.Blue, 2f))
@@ -232,7 +249,7 @@ namespace PEMProV3
 
         private bool DrawSpectrumXAxisLabel(Graphics g)
         {
-            if (!FftPage.Visible) return false;
+            if (!SpectrumShown()) return false;
             int w = pbXAxisLabel.ClientSize.Width;
             double step = NiceStep((fftViewMax - fftViewMin) / 8.0);
             for (double t = Math.Ceiling(fftViewMin / step) * step; t <= fftViewMax; t += step)
@@ -250,7 +267,7 @@ namespace PEMProV3
 
         private bool DrawSpectrumYAxisLabel(Graphics g)
         {
-            if (!FftPage.Visible) return false;
+            if (!SpectrumShown()) return false;
             double yMax = SpectrumYMax();
             int h = m_Graph.ClientSize.Height;
             double step = NiceStep(yMax / 8.0);

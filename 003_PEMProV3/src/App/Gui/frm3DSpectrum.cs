@@ -10,7 +10,8 @@ namespace ns1
     /// <summary>
     /// The spectrum of successive segments of the PE, each drawn behind and above the one before,
     /// so a fundamental that keeps its amplitude makes a ridge from front to back. A segment is
-    /// half the PE (at least two worm periods) long, and 12 of them are spread over the PE.
+    /// half the PE (at least two worm periods) long, and 12 of them are spread over the PE. The
+    /// x axis is the main spectrum graph's: its period or frequency range.
     /// </summary>
     public class frm3DSpectrum : Form
     {
@@ -20,7 +21,11 @@ namespace ns1
 
         internal List<double> segmentStarts = new List<double>();
 
-        private double maxPeriod = 1.0;
+        private double xMin;
+
+        private double xMax = 1.0;
+
+        private bool frequencyAxis;
 
         public frm3DSpectrum()
         {
@@ -32,9 +37,11 @@ namespace ns1
             ShowInTaskbar = false;
         }
 
-        public void SetData(double[] time, double[] values, double wormPeriod, double maxPeriod)
+        public void SetData(double[] time, double[] values, double wormPeriod, double xMin, double xMax, bool frequencyAxis)
         {
-            this.maxPeriod = maxPeriod;
+            this.xMin = xMin;
+            this.xMax = xMax;
+            this.frequencyAxis = frequencyAxis;
             segments.Clear();
             segmentStarts.Clear();
             double span = time[time.Length - 1] - time[0];
@@ -54,11 +61,15 @@ namespace ns1
                     n++;
                 }
                 if (n < 4) continue;
-                // Short segments: the Hann window keeps neighbouring fundamentals apart.
-                segments.Add(fft.CalcFFT(WindowType.Hann));
+                segments.Add(fft.CalcFFT(WindowType.Flattop));
                 segmentStarts.Add(start - time[0]);
             }
             Invalidate();
+        }
+
+        private double X(double frequency)
+        {
+            return frequencyAxis ? frequency : 1.0 / frequency;
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -75,7 +86,8 @@ namespace ns1
             {
                 for (int j = 1; j <= r.MaxBin; j++)
                 {
-                    if (1.0 / (r.SampleFrequency * j) <= maxPeriod) yMax = Math.Max(yMax, r.MagnitudeArray[j]);
+                    double x = X(r.SampleFrequency * j);
+                    if (x >= xMin && x <= xMax) yMax = Math.Max(yMax, r.MagnitudeArray[j]);
                 }
             }
             if (yMax <= 0.0) yMax = 1.0;
@@ -87,12 +99,13 @@ namespace ns1
                 float ox = left + (segments.Count > 1 ? depthX * s / (float)(segments.Count - 1) : 0f);
                 float oy = bottom - (segments.Count > 1 ? depthY * s / (float)(segments.Count - 1) : 0f);
                 List<PointF> points = new List<PointF>();
-                for (int j = r.MaxBin; j >= 1; j--)
+                for (int j = 1; j <= r.MaxBin; j++)
                 {
-                    double period = 1.0 / (r.SampleFrequency * j);
-                    if (period > maxPeriod) break;
-                    points.Add(new PointF(ox + (float)(period / maxPeriod * width), oy - (float)(r.MagnitudeArray[j] / yMax * height)));
+                    double x = X(r.SampleFrequency * j);
+                    if (x < xMin || x > xMax) continue;
+                    points.Add(new PointF(ox + (float)((x - xMin) / (xMax - xMin) * width), oy - (float)(r.MagnitudeArray[j] / yMax * height)));
                 }
+                points.Sort((a, b) => a.X.CompareTo(b.X));
                 if (points.Count < 2) continue;
                 List<PointF> outline = new List<PointF>(points);
                 outline.Add(new PointF(points[points.Count - 1].X, oy));
@@ -109,9 +122,9 @@ namespace ns1
             {
                 float x = left + width * k / 4f;
                 g.DrawLine(Pens.Black, x, bottom, x, bottom + 4);
-                g.DrawString((maxPeriod * k / 4.0).ToString("0", c), Font, Brushes.Black, x - 10, bottom + 6);
+                g.DrawString((xMin + (xMax - xMin) * k / 4.0).ToString(frequencyAxis ? "0.0000" : "0", c), Font, Brushes.Black, x - 10, bottom + 6);
             }
-            g.DrawString("Period (seconds)", Font, Brushes.Black, left + width / 2 - 40, bottom + 20);
+            g.DrawString(frequencyAxis ? "Frequency (1/seconds)" : "Period (seconds)", Font, Brushes.Black, left + width / 2 - 40, bottom + 20);
             g.DrawString("Amplitude " + yMax.ToString("0.00", c), Font, Brushes.Black, 4, 4);
             g.DrawString("Segment start", Font, Brushes.Gray, left + depthX + width - 40, bottom - depthY - 20);
         }
