@@ -185,7 +185,11 @@ namespace PEMProV3
                 fftControlsShown = SpectrumShown();
                 BeginInvoke((MethodInvoker)delegate
                 {
-                    foreach (Control control in new Control[] { btnFftZoomIn, btnFftZoomOut, hscrFft, nudWormCycleMultiple, lblWormCycleMultiple }) control.Visible = fftControlsShown;
+                    foreach (Control control in new Control[] { btnFftZoomIn, btnFftZoomOut, hscrFft, nudWormCycleMultiple, lblWormCycleMultiple })
+                    {
+                        control.Visible = fftControlsShown;
+                        control.BringToFront();
+                    }
                 });
             }
             if (!SpectrumShown()) return false;

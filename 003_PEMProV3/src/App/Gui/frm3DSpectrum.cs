@@ -79,7 +79,7 @@ namespace ns1
             CultureInfo c = CultureInfo.CurrentCulture;
             int left = 50, bottom = ClientSize.Height - 40;
             int depthX = ClientSize.Width / 4, depthY = ClientSize.Height / 3;
-            int width = ClientSize.Width - left - depthX - 20, height = bottom - depthY - 20;
+            int width = ClientSize.Width - left - depthX - 70, height = bottom - depthY - 20;
             if (segments.Count == 0 || width <= 0 || height <= 0) return;
             double yMax = 0.0;
             foreach (FFTResult r in segments)
@@ -126,7 +126,7 @@ namespace ns1
             }
             g.DrawString(frequencyAxis ? "Frequency (1/seconds)" : "Period (seconds)", Font, Brushes.Black, left + width / 2 - 40, bottom + 20);
             g.DrawString("Amplitude " + yMax.ToString("0.00", c), Font, Brushes.Black, 4, 4);
-            g.DrawString("Segment start", Font, Brushes.Gray, left + depthX + width - 40, bottom - depthY - 20);
+            g.DrawString("Segment start", Font, Brushes.Gray, left + depthX + width - 20, bottom - depthY - 20);
         }
     }
 }
