@@ -35,6 +35,8 @@ namespace Tests
             typeof(frmMain).GetMethod("method_227", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { true, true });
             f.chkXYCentroidInArcSecs.Checked = false;
             f.TabControl.SelectedTabIndex = f.TabControl.Tabs.IndexOf(f.FftPage_TabItem1);
+            // The page's graph shows the zoom buttons and runs the FFT after its paint.
+            Application.DoEvents();
             return f;
         }
 
@@ -83,6 +85,30 @@ namespace Tests
                 Assert.Equal(0, f.lvwFftMountFundamentals.CheckedItems.Count);
                 f.btnFftCheckAll.PerformClick();
                 Assert.Equal(4, f.lvwFftMountFundamentals.CheckedItems.Count);
+            }
+            finally { Cleanup(f, file); }
+        }
+
+        [Fact]
+        public void ZoomShowsAPartOfTheRangeThatScrolls()
+        {
+            string file = WriteLog();
+            frmMain f = Load(file);
+            try
+            {
+                f.chkFftShowKnown.Checked = true;
+                double full = f.fftViewMax;
+                f.btnFftZoomIn.PerformClick();
+                f.btnFftZoomIn.PerformClick();
+                Assert.Equal(full / 4, f.fftViewMax - f.fftViewMin, 6);
+                f.hscrFft.Value = f.hscrFft.Maximum - f.hscrFft.LargeChange + 1;
+                typeof(frmMain).GetMethod("ScrollFftGraph", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, new ScrollEventArgs(ScrollEventType.EndScroll, f.hscrFft.Value) });
+                Assert.Equal(full, f.fftViewMax, 6);
+                f.btnFftZoomOut.PerformClick();
+                f.btnFftZoomOut.PerformClick();
+                f.btnFftZoomOut.PerformClick();
+                Assert.Equal(0.0, f.fftViewMin);
+                Assert.Equal(full, f.fftViewMax, 6);
             }
             finally { Cleanup(f, file); }
         }

@@ -89,6 +89,8 @@ namespace AppState
         {
             form.fftSource = form.peShownRa;
             form.fftResult = null;
+            // A frequency shown over the PE graph belonged to the FFT before.
+            form.fftOverlayPeriod = 0.0;
             if (form.peShownTime != null && form.peShownTime.Length >= 4)
             {
                 FftInput fft = new FftInput();
@@ -115,11 +117,13 @@ namespace AppState
                 form.FillFundamentals();
             }
             smethod_1285(form);
+            smethod_180(form);
         }
 
         /// <summary>
         /// The zoom: the scroll bar's thumb is the shown part of the spectrum, so it fills the
-        /// bar at zoom 1; the scroll position is kept within the new range.
+        /// bar at zoom 1; the scroll position is kept within the new range. The callers then work
+        /// the view out again (smethod_180).
         /// </summary>
         internal static void smethod_1285(frmMain form)
         {
@@ -130,7 +134,6 @@ namespace AppState
             bar.SmallChange = Math.Max(1, bar.LargeChange / 10);
             bar.Value = Math.Min(bar.Value, bar.Maximum - bar.LargeChange + 1);
             bar.Enabled = form.trackingRate > 1.0;
-            smethod_180(form);
         }
 
         /// <summary>

@@ -45,9 +45,7 @@ namespace PEMProV3
         private bool fftControlsShown;
 
         /// <summary>
-        /// The fundamentals of the chosen mount, each with its 2nd to 4th harmonics, and the FFT
-        /// amplitude at each. Unless auto-find is off, a fundamental is checked when the FFT has a
-        /// peak there of at least a tenth of the largest.
+        /// The chosen mount is saved and its fundamentals listed.
         /// </summary>
         private void cbxFFTMountType_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -56,9 +54,16 @@ namespace PEMProV3
             if (settingsLoaded) AppHelpers.smethod_180(this);
         }
 
+        /// <summary>
+        /// The fundamentals of the chosen mount, each with its 2nd to 4th harmonics, and the FFT
+        /// amplitude at each. Unless auto-find is off, a fundamental is checked when the FFT has a
+        /// peak there of at least a tenth of the largest.
+        /// </summary>
         internal void FillFundamentals()
         {
             CultureInfo c = CultureInfo.CurrentCulture;
+            // isConnecting is FftItemChecked's guard: the check marks set while the list is filled
+            // work nothing out.
             isConnecting = false;
             ListView list = lvwFftMountFundamentals;
             if (list.Columns.Count == 0)
@@ -246,7 +251,7 @@ namespace PEMProV3
             foreach (FftPeak peak in fftResult.FrequencyPeaks)
             {
                 float x = px(SpectrumX(1.0 / peak.Period)), y = py(peak.Magnitude);
-                if (x >= 0 && x <= w && peak.Magnitude >= SpectrumYMax() / 20.0) g.DrawString(peak.Period.ToString("0.0") + " s", Font, Brushes.Black, x + 2, Math.Max(0f, y - 14f));
+                if (x >= 0 && x <= w && peak.Magnitude >= yMax / 20.0) g.DrawString(peak.Period.ToString("0.0") + " s", Font, Brushes.Black, x + 2, Math.Max(0f, y - 14f));
             }
             return true;
         }
