@@ -16,15 +16,7 @@ namespace AppState
     // Routines whose jobs are not written yet: empty bodies and default results.
     internal sealed partial class AppHelpers
     {
-        internal static void smethod_50(frmMain form, bool value)
-        {
-        }
-
         internal static void smethod_59(bool value, frmMain form)
-        {
-        }
-
-        internal static void smethod_180(frmMain form)
         {
         }
 
@@ -32,19 +24,7 @@ namespace AppState
         {
         }
 
-        internal static void smethod_780(frmMain form)
-        {
-        }
-
-        internal static void smethod_860(frmMain form)
-        {
-        }
-
         internal static void smethod_991(frmMain form)
-        {
-        }
-
-        internal static void smethod_1285(frmMain form)
         {
         }
 

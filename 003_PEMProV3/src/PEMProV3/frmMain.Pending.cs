@@ -14,7 +14,6 @@ namespace PEMProV3
         private void AzNextDriftSetClick(object sender, EventArgs e) { }
         private void AzPrevDriftSetClick(object sender, EventArgs e) { }
         private void btnApFromCreatedPeCurve_Click(object sender, EventArgs e) { }
-        private void btnFftShowSelectedFrequency_Click(object sender, EventArgs e) { }
         private void btnNSEWFullScreen_Click(object sender, EventArgs e) { }
         private void btnPawAdjustAltOverlayTransparency_Click(object sender, EventArgs e) { }
         private void btnPawAdjustAzOverlayTransparency_Click(object sender, EventArgs e) { }
@@ -34,7 +33,6 @@ namespace PEMProV3
         private void btnStartPlayback_Click(object sender, EventArgs e) { }
         private void btnTestWaveform_Click(object sender, EventArgs e) { }
         private void cbxCurveProgramMount_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxFFTMountType_SelectedIndexChanged(object sender, EventArgs e) { }
         private void chkInternallyCalculateAltAz_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawAltShowRaGraph_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawCustomStartStop_CheckedChanged(object sender, EventArgs e) { }

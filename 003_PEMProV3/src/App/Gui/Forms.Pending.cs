@@ -8,7 +8,6 @@ namespace App.Navigation
 
 namespace AppState
 {
-    public class EditFundamentals : Form { }
 }
 
 namespace AutoPec
@@ -35,18 +34,15 @@ namespace ns0
 
 namespace ns1
 {
-    public class frm3DSpectrum : Form { }
     public class frmAskCalibrationValues : Form { }
 }
 
 namespace ns10
 {
-    public class WormPeriodCalculator : Form { }
 }
 
 namespace ns11
 {
-    public class frmBitmapPowerViewer : Form { }
 }
 
 namespace ns12
