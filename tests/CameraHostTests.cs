@@ -105,7 +105,6 @@ namespace Tests
             try
             {
                 f.cbxCameraControl.Text = "SGPro";
-                f.ShowCameraHostButtons();
                 f.btnConfigCameraSettings.PerformClick();
                 Assert.Contains("SGPro Config: Error in setup dialog: ", log.ToString());
             }

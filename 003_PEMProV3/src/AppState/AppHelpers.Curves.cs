@@ -75,6 +75,10 @@ namespace AppState
             index = form.cbxSaveCurve.SelectedIndex;
             form.btnSaveCurve.Enabled = index >= 0 && index <= 2 && form.calibrationFrames[index].GetPeCount() > 0;
             form.mnuSavePecAsCSV.Visible = form.calibrationFrames[2].GetPeCount() > 0;
+            foreach (Control button in new Control[] { form.btnGeminiFromCreatedCurve, form.btnEqmodFromCreatedCurve, form.btnCelestronFromCreatedCurve, form.btnLX200FromCreatedCurve, form.btnApFromCreatedPeCurve, form.btnPulsarFromCreatedCurve })
+            {
+                button.Enabled = form.calibrationFrames[2].GetPeCount() > 0;
+            }
         }
 
         /// <summary>

@@ -7,6 +7,7 @@ using AppState;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using ns9;
+using CalibrationFrame = PemProScopeSim.PecCurve;
 
 namespace PEMProV3
 {
@@ -95,6 +96,24 @@ namespace PEMProV3
             this.WritePecTableFile(this.calibrationData.Cells);
         }
 
+        /// <summary>
+        /// The created PEC curve, sampled to the mount's cells over one worm cycle, as the table.
+        /// </summary>
+        private void btnApFromCreatedPeCurve_Click(object sender, EventArgs e)
+        {
+            CalibrationFrame curve = this.calibrationFrames[2];
+            if (curve.GetPeCount() == 0)
+            {
+                return;
+            }
+            double[] cells = new double[this.calibrationData.PEC_CELLS];
+            for (int i = 0; i < cells.Length; i++)
+            {
+                cells[i] = curve.CalcPeCentroid(i * curve.dWormPeriod / cells.Length);
+            }
+            this.LoadApTable(cells);
+        }
+
         private void btnApFromFile_Click(object sender, EventArgs e)
         {
             double[] cells = this.ReadPecTableFile();
@@ -102,6 +121,11 @@ namespace PEMProV3
             {
                 return;
             }
+            this.LoadApTable(cells);
+        }
+
+        private void LoadApTable(double[] cells)
+        {
             this.calibrationData.Cells = cells;
             this.calibrationData.ValidCellCount = cells.Length;
             this.btnApToMount.Enabled = true;

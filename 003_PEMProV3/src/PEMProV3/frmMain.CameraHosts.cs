@@ -17,17 +17,6 @@ namespace PEMProV3
         }
 
         /// <summary>
-        /// The camera item's own buttons: Config for SGPro, the helper window and Get Pixel Scale
-        /// for PHD2.
-        /// </summary>
-        internal void ShowCameraHostButtons()
-        {
-            btnConfigCameraSettings.Visible = cbxCameraControl.Text == "SGPro";
-            chkShowPHD2HelperWindow.Visible = cbxCameraControl.Text == "Enhanced PHD2";
-            ntnGetPixelScale.Visible = cbxCameraControl.Text == "Enhanced PHD2";
-        }
-
-        /// <summary>
         /// Connect Camera with Enhanced PHD2: PHD2's event server on this machine.
         /// </summary>
         internal void ConnectPhd2Camera()

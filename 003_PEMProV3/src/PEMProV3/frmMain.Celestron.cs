@@ -29,7 +29,7 @@ namespace PEMProV3
         /// </summary>
         internal void EnableMountPecPages(bool connected)
         {
-            foreach (Control button in new Control[] { btnCelestronFromMount, btnCelestronSeekIndex, btnCelestronClearPec, btnLX200FromMount })
+            foreach (Control button in new Control[] { btnCelestronFromMount, btnCelestronSeekIndex, btnCelestronClearPec, btnLX200FromMount, btnGeminiFromMount, btnEqModFromMount })
             {
                 button.Enabled = connected;
             }

@@ -205,6 +205,7 @@ namespace PEMProV3
             this.btnConfigCameraSettings.Visible = Operators.CompareString(control, "SGPro", false) == 0;
             this.cbxCameraInstance.Visible = Operators.CompareString(control, "Enhanced PHD2", false) == 0;
             this.chkShowPHD2HelperWindow.Visible = this.cbxCameraInstance.Visible;
+            this.ntnGetPixelScale.Visible = this.cbxCameraInstance.Visible;
             this.cbxCameraInstance_Click(sender, e);
             if (this.settingsLoaded)
             {
@@ -438,6 +439,25 @@ namespace PEMProV3
             {
                 return this.GetCameraStar(ref x, ref y);
             }
+            if (this.mountSettings != null || this.m_VideoCam != null)
+            {
+                // SGPro or the video window: one exposure, then the star's centroid.
+                bool found = false;
+                double maxPix = 0.0;
+                int frames = 0;
+                if (this.mountSettings != null)
+                {
+                    this.mountSettings.TakeExposure(ref found, this.nudExposureTime.Value);
+                    if (found) this.mountSettings.GetCentroidData(ref found, ref x, ref y, ref maxPix, ref frames);
+                }
+                else
+                {
+                    this.m_VideoCam.TakeExposure(ref found, this.nudExposureTime.Value);
+                    if (found) this.m_VideoCam.GetCentroidData(ref found, ref x, ref y, ref maxPix, ref frames);
+                }
+                this.starBrightness = maxPix;
+                return found;
+            }
             if (this.Phd2Camera != null)
             {
                 // The next guide step PHD2 sends.
@@ -533,6 +553,7 @@ namespace PEMProV3
                     this.ApplySimulatorParameters(this.udpMessage);
                 }
                 this.btnParkMount.Visible = true;
+                this.EnableMountPecPages(true);
                 this.btnPemOn.Visible = this.isSimulating;
                 this.btnPemOff.Visible = this.isSimulating;
                 this.lblPecState.Visible = this.isSimulating;
@@ -579,6 +600,7 @@ namespace PEMProV3
             this.btnConnectScope.Text = "Connect Scope";
             this.btnConnectScope.Enabled = true;
             this.cbxScope.Enabled = true;
+            this.EnableMountPecPages(false);
             this.btnParkMount.Visible = false;
             this.btnPemOn.Visible = false;
             this.btnPemOff.Visible = false;
@@ -622,6 +644,20 @@ namespace PEMProV3
                 object camera = new ASCOM.DriverAccess.Camera(this.sessionName);
                 NewLateBinding.LateSet(camera, null, "Connected", new object[] { true }, null, null);
                 this.sessionToken = camera;
+                return 1;
+            }
+            if (Operators.CompareString(control, "Enhanced PHD2", false) == 0)
+            {
+                this.Invoke(new Action(this.ConnectPhd2Camera));
+                return 1;
+            }
+            if (Operators.CompareString(control, "SGPro", false) == 0)
+            {
+                this.Invoke(new Action(this.ConnectSGProCamera));
+                return 1;
+            }
+            if (Operators.CompareString(control, "Video", false) == 0 && Conversions.ToBoolean(this.Invoke(new Func<bool>(this.ConnectVideoCamera))))
+            {
                 return 1;
             }
             throw new Exception("No connection to " + control + " is available.");
@@ -670,6 +706,12 @@ namespace PEMProV3
             {
                 ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
+            }
+            this.DisconnectCameraHosts();
+            if (this.m_VideoCam != null)
+            {
+                this.m_VideoCam.Disconnect();
+                this.m_VideoCam = null;
             }
             this.cameraOnSimulator = false;
             if (!this.IsMountConnected && this.udpClient != null)

@@ -13,7 +13,6 @@ namespace PEMProV3
         private void AltPrevDriftSetClick(object sender, EventArgs e) { }
         private void AzNextDriftSetClick(object sender, EventArgs e) { }
         private void AzPrevDriftSetClick(object sender, EventArgs e) { }
-        private void btnApFromCreatedPeCurve_Click(object sender, EventArgs e) { }
         private void btnNSEWFullScreen_Click(object sender, EventArgs e) { }
         private void btnPawAdjustAltOverlayTransparency_Click(object sender, EventArgs e) { }
         private void btnPawAdjustAzOverlayTransparency_Click(object sender, EventArgs e) { }
@@ -56,7 +55,6 @@ namespace PEMProV3
         private void OnPulse2EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnPulse3EnableCheckedChanged(object sender, EventArgs e) { }
         private void PlaybackTimer_Tick(object sender, EventArgs e) { }
-        private void PulsarFromCreatedCurveClick(object sender, EventArgs e) { }
         private void radFindNorthImage1_Click(object sender, EventArgs e) { }
         private void radFindNorthImage2_Click(object sender, EventArgs e) { }
         private void radFindNorthImage3_Click(object sender, EventArgs e) { }

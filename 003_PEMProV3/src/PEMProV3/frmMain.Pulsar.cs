@@ -6,6 +6,7 @@ using AppState;
 using Microsoft.VisualBasic;
 using ns16;
 using ns9;
+using CalibrationFrame = PemProScopeSim.PecCurve;
 
 namespace PEMProV3
 {
@@ -61,6 +62,25 @@ namespace PEMProV3
             }
         }
 
+        /// <summary>
+        /// The created PEC curve as the table: sampled to the table's cells when one is held, else
+        /// cell for cell.
+        /// </summary>
+        private void PulsarFromCreatedCurveClick(object sender, EventArgs e)
+        {
+            CalibrationFrame curve = this.calibrationFrames[2];
+            if (curve.GetPeCount() == 0)
+            {
+                return;
+            }
+            double[] table = new double[this.m_Pulsar != null && this.m_Pulsar.PecTable.Length > 0 ? this.m_Pulsar.PecTable.Length : curve.GetPeCount()];
+            for (int i = 0; i < table.Length; i++)
+            {
+                table[i] = curve.CalcPeCentroid(i * curve.dWormPeriod / table.Length);
+            }
+            this.LoadPulsarTable(table);
+        }
+
         private void PulsarFromFileClick(object sender, EventArgs e)
         {
             double[] table = this.ReadPecTableFile();
@@ -68,6 +88,11 @@ namespace PEMProV3
             {
                 return;
             }
+            this.LoadPulsarTable(table);
+        }
+
+        private void LoadPulsarTable(double[] table)
+        {
             if (this.m_Pulsar == null)
             {
                 this.m_Pulsar = new PulsarDevice();
