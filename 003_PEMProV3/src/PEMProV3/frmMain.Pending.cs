@@ -19,7 +19,6 @@ namespace PEMProV3
         private void btnApToFile1_Click(object sender, EventArgs e) { }
         private void btnApToMount_Click(object sender, EventArgs e) { }
         private void btnBacklashStop_Click(object sender, EventArgs e) { }
-        private void btnConfigMount_Click(object sender, EventArgs e) { }
         private void btnCreatePecCurve_Click(object sender, EventArgs e) { }
         private void btnDisplayMosaic_CheckedChanged(object sender, EventArgs e) { }
         private void btnEqmodCreateRefinementCurve_Click(object sender, EventArgs e) { }
@@ -67,8 +66,6 @@ namespace PEMProV3
         private void btnStopMosaic_Click(object sender, EventArgs e) { }
         private void btnTestWaveform_Click(object sender, EventArgs e) { }
         private void cbxBacklashRaGuideChoice_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void cbxCameraInstance_Click(object sender, EventArgs e) { }
-        private void cbxCameraInstance_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxCurveProgramMount_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxEqModActiveCurve_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxEqmodFilePenStyle_SelectedIndexChanged(object sender, EventArgs e) { }
@@ -90,7 +87,6 @@ namespace PEMProV3
         private void chkPawDeBayer_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawShowAltErrorInArcSecs_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawUseCustomCommands_CheckedChanged(object sender, EventArgs e) { }
-        private void ClearCameraAndMountOptions(object sender, EventArgs e) { }
         private void ComputePecTable(object sender, EventArgs e) { }
         private void cpEqmodFile_SelectedColorChanged(object sender, EventArgs e) { }
         private void cpEqmodMount_SelectedColorChanged(object sender, EventArgs e) { }
@@ -118,8 +114,6 @@ namespace PEMProV3
         private void method_648(object sender, EventArgs e) { }
         private void mnuBelveLix_Click(object sender, EventArgs e) { }
         private void mnuCaptureForm_Click(object sender, EventArgs e) { }
-        private void mnuEditASCOMSettings_Click(object sender, EventArgs e) { }
-        private void mnuMeadeDsiSettings_Click(object sender, EventArgs e) { }
         private void mnuSavePecAsCSV_Click(object sender, EventArgs e) { }
         private void nudCurveScaleFactor_ValueChanged(object sender, EventArgs e) { }
         private void nudExposureDelay_ValueChanged(object sender, EventArgs e) { }
@@ -151,7 +145,6 @@ namespace PEMProV3
         private void OnPulse2EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnPulse3EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnStopTimerTick(object sender, EventArgs e) { }
-        private void OnSwapOddEvenRowsChanged(object sender, EventArgs e) { }
         private void OnWormPhaseDoubleClick(object sender, EventArgs e) { }
         private void PecRecordingTimer_Tick(object sender, EventArgs e) { }
         private void PlaybackTimer_Tick(object sender, EventArgs e) { }
@@ -185,12 +178,10 @@ namespace PEMProV3
         private void tbGeminiSamplingSteps_ValueChanged(object sender, EventArgs e) { }
         private void Timer1_Tick(object sender, EventArgs e) { }
         private void Timer2_Tick(object sender, EventArgs e) { }
-        private void timerDisconnectMount_Tick(object sender, EventArgs e) { }
         private void tmrAddSecretRegistry2_Tick(object sender, EventArgs e) { }
         private void tmrAskToCheckUpdates_Tick(object sender, EventArgs e) { }
         private void tmrAutomaticStop_Tick(object sender, EventArgs e) { }
         private void tmrCheckConnectAPMount_Tick(object sender, EventArgs e) { }
-        private void tmrDisconnectCamera_Tick(object sender, EventArgs e) { }
         private void tmrHistorySnapshotRefresh_Tick(object sender, EventArgs e) { }
         private void tmrMosaic_Tick(object sender, EventArgs e) { }
         private void tmrMosaicSnapshotRefresh_Tick(object sender, EventArgs e) { }
@@ -224,29 +215,12 @@ namespace PEMProV3
         private void wizPoleAlign_BackButtonClick(object sender, WizardPageCancelEventArgs e) { }
         private void wizPoleAlign_NextButtonClick(object sender, WizardPageCancelEventArgs e) { }
 
-        private int method_57() { return 0; }
-        private int method_61() { return 0; }
-        private int method_65() { return 0; }
-        private int method_69() { return 0; }
-        private int method_73() { return 0; }
-        private int method_77() { return 0; }
-        private int method_81() { return 0; }
-
-        private void method_60(string message, int code) { }
-        private void method_64(string message, int code) { }
-        private void method_68(string message, int code) { }
-        private void method_72(string message, int code) { }
-        private void method_76(string message, int code) { }
-        private void method_80(string message, int code) { }
-        private void method_84(string message, int code) { }
-
         private void method_102(object sender, EventArgs e) { }
         private void method_120() { }
         private void method_138() { }
         private void method_314(string message) { }
         private void method_442() { }
         private void method_47(object sender, KeyPressEventArgs e) { }
-        private void method_526() { }
         private void method_95(object sender, EventArgs e) { }
         private void method_98(object sender, EventArgs e) { }
         private void method_99(object sender, EventArgs e) { }
