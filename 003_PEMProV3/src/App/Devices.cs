@@ -47,7 +47,7 @@ namespace ns7
 
 namespace ns16
 {
-    public class PulsarDevice
+    public partial class PulsarDevice
     {
         public delegate void DownloadProgressChangedHandler(int percent);
 

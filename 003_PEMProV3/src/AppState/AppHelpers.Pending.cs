@@ -20,10 +20,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_33(bool value, frmMain form)
-        {
-        }
-
         internal static void smethod_50(frmMain form, bool value)
         {
         }
@@ -32,23 +28,7 @@ namespace AppState
         {
         }
 
-        internal static void smethod_69(frmMain.PawPageNumbers page, frmMain form, frmMain.PawPageNumbers nextPage)
-        {
-        }
-
-        internal static void smethod_93()
-        {
-        }
-
         internal static void smethod_111(frmMain form, bool value)
-        {
-        }
-
-        internal static void smethod_168(frmMain form)
-        {
-        }
-
-        internal static void smethod_173()
         {
         }
 
@@ -65,15 +45,7 @@ namespace AppState
         {
         }
 
-        internal static void smethod_242(string name, string text)
-        {
-        }
-
         internal static void smethod_265(CalibrationFrame frame)
-        {
-        }
-
-        internal static void smethod_275(int value, object control, int count)
         {
         }
 
@@ -85,16 +57,7 @@ namespace AppState
         {
         }
 
-        internal static string smethod_368()
-        {
-            return "";
-        }
-
         internal static void smethod_477(frmMain form)
-        {
-        }
-
-        internal static void smethod_479(CalibrationData data)
         {
         }
 
@@ -106,23 +69,7 @@ namespace AppState
         {
         }
 
-        internal static void smethod_570(Form form)
-        {
-        }
-
-        internal static void smethod_585(string text)
-        {
-        }
-
         internal static void smethod_597(frmMain form)
-        {
-        }
-
-        internal static void smethod_724()
-        {
-        }
-
-        internal static void smethod_760(string folder)
         {
         }
 
@@ -134,19 +81,11 @@ namespace AppState
         {
         }
 
-        internal static void smethod_794(CalibrationData data)
-        {
-        }
-
         internal static void smethod_802(CalibrationFrame frame)
         {
         }
 
         internal static void smethod_860(frmMain form)
-        {
-        }
-
-        internal static void smethod_874(bool value, frmMain form)
         {
         }
 
@@ -170,10 +109,6 @@ namespace AppState
         {
         }
 
-        internal static void smethod_1041(frmMain form, bool value)
-        {
-        }
-
         internal static string smethod_1044(string fileName, frmMain form)
         {
             return "";
@@ -183,20 +118,11 @@ namespace AppState
         {
         }
 
-        internal static int smethod_1135()
-        {
-            return 0;
-        }
-
         internal static void smethod_1171(frmMain form)
         {
         }
 
         internal static void smethod_1285(frmMain form)
-        {
-        }
-
-        internal static void smethod_1303(Form form)
         {
         }
 
@@ -209,14 +135,6 @@ namespace AppState
         }
 
         internal static void smethod_1389(frmMain form)
-        {
-        }
-
-        internal static void ApplyFormStyle(frmShowUpdates form)
-        {
-        }
-
-        internal static void OpenLink(string url)
         {
         }
 

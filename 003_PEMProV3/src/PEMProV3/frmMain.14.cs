@@ -229,9 +229,7 @@ namespace PEMProV3
         {
             try
             {
-                // Existing quotes are stripped and the whole path is wrapped in one pair. A folder
-                // containing spaces then reaches Explorer as a single argument.
-                Process.Start("Explorer.exe", "\"" + this.txtWorkFolder.Text.Replace("\"", "") + "\"");
+                this.OpenWorkFolderClick(sender, e);
             }
             catch (Exception ex)
             {
@@ -923,6 +921,7 @@ namespace PEMProV3
                 // with new ones.
                 this.lvwApPec.Items.Clear();
                 this.calibrationData.SouthernHemisphere = this.chkSouthernHemisphere.Checked;
+                this.calibrationData.Mount = this.cameraState;
                 // Subscribed on every start and removed on stop. A start without a matching stop
                 // would add a second handler and report progress twice.
                 this.calibrationData.PercentComplete += new ns9.CalibrationData.PercentCompleteHandler(this.ReportMountReadProgress);

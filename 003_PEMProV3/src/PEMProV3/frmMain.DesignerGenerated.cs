@@ -388,6 +388,7 @@ namespace PEMProV3
                 {
                     m_PulsarProgressForm.lblMessage.Text = "Please wait... Downloading from Pulsar: " + Conversions.ToString(percent) + "%";
                     m_PulsarProgressForm.Refresh();
+                    Application.DoEvents();
                 }
                 catch (Exception ex)
                 {
@@ -929,6 +930,28 @@ namespace PEMProV3
         {
         }
 
+        // Timer1, Timer2, Timer4 and BackgroundWorker1: nothing in the program starts them or
+        // shows what they are for, so their handlers stay empty like the placeholders above.
+        private void Timer1_Tick(object sender, System.EventArgs e)
+        {
+        }
+
+        private void Timer2_Tick(object sender, System.EventArgs e)
+        {
+        }
+
+        private void OnStopTimerTick(object sender, System.EventArgs e)
+        {
+        }
+
+        private void OnWorkerDoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+        }
+
+        private void OnWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+        }
+
         private void RefreshPaAltDriftPanel(object sender, System.EventArgs e)
         {
             pbPaAltDrift.Refresh();
@@ -1004,6 +1027,17 @@ namespace PEMProV3
             // the full path tried.
             string environmentVariable = Environment.GetEnvironmentVariable("ProgramFiles");
             string text = environmentVariable + "\\BelveLix\\PEMPro V3\\PEMProLogZipper.exe";
+            // Without the installed helper, the program's own Log Zipper window opens.
+            if (!System.IO.File.Exists(text))
+            {
+                if (_frmLogZipper == null)
+                {
+                    _frmLogZipper = new frmLogZipper();
+                    _frmLogZipper.Show(this);
+                }
+                _frmLogZipper.Activate();
+                return;
+            }
             try
             {
                 Process.Start(text);

@@ -15,9 +15,6 @@ namespace PEMProV3
         private void AzPrevDriftSetClick(object sender, EventArgs e) { }
         private void btnAdjustBacklashImage_Click(object sender, EventArgs e) { }
         private void btnApFromCreatedPeCurve_Click(object sender, EventArgs e) { }
-        private void btnApFromFile_Click(object sender, EventArgs e) { }
-        private void btnApToFile1_Click(object sender, EventArgs e) { }
-        private void btnApToMount_Click(object sender, EventArgs e) { }
         private void btnBacklashStop_Click(object sender, EventArgs e) { }
         private void btnCreatePecCurve_Click(object sender, EventArgs e) { }
         private void btnDisplayMosaic_CheckedChanged(object sender, EventArgs e) { }
@@ -75,7 +72,6 @@ namespace PEMProV3
         private void cbxFFTMountType_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxSaveCurve_SelectedIndexChanged(object sender, EventArgs e) { }
         private void cbxShiftCurve_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void CheckUnlockOnTick(object sender, EventArgs e) { }
         private void chkBacklashSlewAfterwards_CheckedChanged(object sender, EventArgs e) { }
         private void chkCurve1Visible_CheckedChanged(object sender, EventArgs e) { }
         private void chkCurve2Visible_CheckedChanged(object sender, EventArgs e) { }
@@ -87,7 +83,6 @@ namespace PEMProV3
         private void chkPawDeBayer_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawShowAltErrorInArcSecs_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawUseCustomCommands_CheckedChanged(object sender, EventArgs e) { }
-        private void ComputePecTable(object sender, EventArgs e) { }
         private void cpEqmodFile_SelectedColorChanged(object sender, EventArgs e) { }
         private void cpEqmodMount_SelectedColorChanged(object sender, EventArgs e) { }
         private void cpEqmodPEMPro_SelectedColorChanged(object sender, EventArgs e) { }
@@ -112,8 +107,6 @@ namespace PEMProV3
         private void method_646(object sender, EventArgs e) { }
         private void method_647(object sender, EventArgs e) { }
         private void method_648(object sender, EventArgs e) { }
-        private void mnuBelveLix_Click(object sender, EventArgs e) { }
-        private void mnuCaptureForm_Click(object sender, EventArgs e) { }
         private void mnuSavePecAsCSV_Click(object sender, EventArgs e) { }
         private void nudCurveScaleFactor_ValueChanged(object sender, EventArgs e) { }
         private void nudExposureDelay_ValueChanged(object sender, EventArgs e) { }
@@ -144,21 +137,10 @@ namespace PEMProV3
         private void OnPulse1EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnPulse2EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnPulse3EnableCheckedChanged(object sender, EventArgs e) { }
-        private void OnStopTimerTick(object sender, EventArgs e) { }
         private void OnWormPhaseDoubleClick(object sender, EventArgs e) { }
         private void PecRecordingTimer_Tick(object sender, EventArgs e) { }
         private void PlaybackTimer_Tick(object sender, EventArgs e) { }
-        private void PulsarClearPecClick(object sender, EventArgs e) { }
         private void PulsarFromCreatedCurveClick(object sender, EventArgs e) { }
-        private void PulsarFromFileClick(object sender, EventArgs e) { }
-        private void PulsarFromMountClick(object sender, EventArgs e) { }
-        private void PulsarInvertClick(object sender, EventArgs e) { }
-        private void PulsarScaleClick(object sender, EventArgs e) { }
-        private void PulsarShiftLeftClick(object sender, EventArgs e) { }
-        private void PulsarShiftRightClick(object sender, EventArgs e) { }
-        private void PulsarSmoothClick(object sender, EventArgs e) { }
-        private void PulsarToFileClick(object sender, EventArgs e) { }
-        private void PulsarToMountClick(object sender, EventArgs e) { }
         private void radFindNorthImage1_Click(object sender, EventArgs e) { }
         private void radFindNorthImage2_Click(object sender, EventArgs e) { }
         private void radFindNorthImage3_Click(object sender, EventArgs e) { }
@@ -166,8 +148,6 @@ namespace PEMProV3
         private void RefreshMountStatus(object sender, EventArgs e) { }
         private void SaveMosaicBinning(object sender, EventArgs e) { }
         private void SaveMosaicMoveDistance(object sender, EventArgs e) { }
-        private void ShowAboutForm(object sender, EventArgs e) { }
-        private void ShowPrivacyNoticeIfNeeded(object sender, EventArgs e) { }
         private void sldEqmodFilePenWeight_ValueChanged(object sender, EventArgs e) { }
         private void sldEqmodMountPenWeight_ValueChanged(object sender, EventArgs e) { }
         private void sldEqmodNonSelectedFader_ValueChanged(object sender, EventArgs e) { }
@@ -176,12 +156,7 @@ namespace PEMProV3
         private void tbGeminiGuideRate_ValueChanged(object sender, EventArgs e) { }
         private void tbGeminiPhase_ValueChanged(object sender, EventArgs e) { }
         private void tbGeminiSamplingSteps_ValueChanged(object sender, EventArgs e) { }
-        private void Timer1_Tick(object sender, EventArgs e) { }
-        private void Timer2_Tick(object sender, EventArgs e) { }
-        private void tmrAddSecretRegistry2_Tick(object sender, EventArgs e) { }
-        private void tmrAskToCheckUpdates_Tick(object sender, EventArgs e) { }
         private void tmrAutomaticStop_Tick(object sender, EventArgs e) { }
-        private void tmrCheckConnectAPMount_Tick(object sender, EventArgs e) { }
         private void tmrHistorySnapshotRefresh_Tick(object sender, EventArgs e) { }
         private void tmrMosaic_Tick(object sender, EventArgs e) { }
         private void tmrMosaicSnapshotRefresh_Tick(object sender, EventArgs e) { }
@@ -193,7 +168,6 @@ namespace PEMProV3
         private void tmrStartAcquire_Tick(object sender, EventArgs e) { }
         private void tmrStopAcquire_Tick(object sender, EventArgs e) { }
         private void tmrUpdateBacklashImage_Tick(object sender, EventArgs e) { }
-        private void ToggleSplashScreen(object sender, EventArgs e) { }
         private void UpdateEqmodMotorIndicesTick(object sender, EventArgs e) { }
         private void wizPoleAlign_CancelButtonClick(object sender, EventArgs e) { }
         private void wizPoleAlign_FinishButtonClick(object sender, EventArgs e) { }
@@ -201,24 +175,18 @@ namespace PEMProV3
         private void bgwFindMinRMS_DoWork(object sender, DoWorkEventArgs e) { }
         private void method_288(object sender, PaintEventArgs e) { }
         private void method_292(object sender, MouseEventArgs e) { }
-        private void method_512(string message) { }
         private void method_586(object sender, FormClosingEventArgs e) { }
         private void method_634(object sender, PaintEventArgs e) { }
         private void method_635(object sender, MouseEventArgs e) { }
         private void method_636(object sender, MouseEventArgs e) { }
         private void OnCalibrationCompleted(object sender, RunWorkerCompletedEventArgs e) { }
         private void OnPaAzDriftPaint(object sender, PaintEventArgs e) { }
-        private void OnWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) { }
-        private void OnWorkerDoWork(object sender, DoWorkEventArgs e) { }
         private void pbPawFindNorth_MouseDown(object sender, MouseEventArgs e) { }
         private void pbPawFindNorth_Paint(object sender, PaintEventArgs e) { }
         private void wizPoleAlign_BackButtonClick(object sender, WizardPageCancelEventArgs e) { }
         private void wizPoleAlign_NextButtonClick(object sender, WizardPageCancelEventArgs e) { }
 
         private void method_102(object sender, EventArgs e) { }
-        private void method_120() { }
-        private void method_138() { }
-        private void method_314(string message) { }
         private void method_442() { }
         private void method_47(object sender, KeyPressEventArgs e) { }
         private void method_95(object sender, EventArgs e) { }

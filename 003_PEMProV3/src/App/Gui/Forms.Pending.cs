@@ -2,12 +2,8 @@
 // Each is an empty window until the job that opens it is written.
 using System.Windows.Forms;
 
-public class Register : Form { }
-public class frmAboutNew : Form { }
-
 namespace App.Navigation
 {
-    public class frmNewTrial : Form { }
 }
 
 namespace AppState
@@ -29,7 +25,6 @@ namespace BuildMetadata
 namespace PecSyncWizards
 {
     public class frmCameraView : Form { }
-    public class frmPrivacyPolicy : Form { }
 }
 
 namespace ResourceAccessors
@@ -40,13 +35,10 @@ namespace ResourceAccessors
 namespace ns0
 {
     public class frmAskManualFindStar : Form { }
-    public class frmDummy : Form { }
-    public class frmFreeUpgradeCheck : Form { }
 }
 
 namespace ns1
 {
-    public class SettingsSummary : Form { }
     public class frm3DSpectrum : Form { }
     public class frmAskCalibrationValues : Form { }
 }
@@ -65,19 +57,16 @@ namespace ns11
 
 namespace ns12
 {
-    public class frmBetaExpired : Form { }
 }
 
 namespace ns13
 {
-    public class About : Form { }
     public class frmCalibrationResults : Form { }
     public class frmStarTrailViewer : Form { }
 }
 
 namespace ns15
 {
-    public class TimedMsgBox : Form { }
 }
 
 namespace ns18
@@ -93,7 +82,6 @@ namespace ns21
 {
     public class frmBmpView : Form { }
     public class frmGeminiCurveTweaks : Form { }
-    public class frmNewAboutBox : Form { }
     public class frmPawSlewingScope : Form { }
 }
 
@@ -105,19 +93,15 @@ namespace ns24
 
 namespace ns26
 {
-    public class frmYesNoCancel : Form { }
 }
 
 namespace ns8
 {
-    public class TrialRegistration : Form { }
     public class frmPecReplay : Form { }
-    public class frmSiSpashScreen : Form { }
 }
 
 namespace ns9
 {
     public class frmAskEqmodCurve : Form { }
     public class frmDriftMeasureAndCorrect : Form { }
-    public class frmExpired : Form { }
 }
