@@ -143,6 +143,12 @@ namespace ActiproSoftware.Wizard
 
         private WizardPage Current => selectedIndex >= 0 && selectedIndex < Pages.Count ? Pages[selectedIndex] : null;
 
+        public WizardPage SelectedPage
+        {
+            get { return Current; }
+            set { ShowPage(Pages.IndexOf(value)); }
+        }
+
         private void Move(int step, WizardPageCancelEventHandler handler)
         {
             WizardPageCancelEventArgs e = new WizardPageCancelEventArgs();

@@ -137,23 +137,5 @@ namespace AppState
         internal static void smethod_1389(frmMain form)
         {
         }
-
-        internal static bool Cancel_Step(frmWizard form, int step)
-        {
-            return false;
-        }
-
-        internal static bool Finish_Step(int step, frmWizard form)
-        {
-            return false;
-        }
-
-        internal static void Close_Form(frmWizard form)
-        {
-        }
-
-        internal static void SetNavigationButtons(frmWizard form)
-        {
-        }
     }
 }

@@ -18,7 +18,7 @@ namespace PEMProV3
         public enum GuideMode { Kind0, Kind1, Kind2 }
         public enum CalibrationStage { Stage0 }
         public enum MosaicState { MosaicIdle }
-        public enum PawPageNumbers { Welcome, PEMPro }
+        public enum PawPageNumbers { Welcome, CheckList, SiteInfo, CameraInfo, FindNorth, MoveSouth, MeasureAz, AdjustAz, MoveEW, MeasureAlt, AdjustAlt, Finished, PEMPro }
         internal class AxisState { }
         internal delegate int GetIntValueA();
         internal delegate int GetIntValueB();
@@ -678,19 +678,11 @@ namespace PEMProV3
         internal ButtonX btnPawAdjustAltShowReference;
         internal ButtonX btnPawAdjustAzShowCurrent;
         internal ButtonX btnPawAdjustAzShowReference;
-        internal ButtonX btnPawAltAdjustTakeImage;
-        internal ButtonX btnPawAltitudeAdjustmentExposureSettings;
-        internal ButtonX btnPawAzimuthAdjustmentExposureSettings;
         internal ButtonX btnPawCalibrateNow;
         internal ButtonX btnPawColorConvertTestFile;
         internal ButtonX btnPawPolarPlot;
         internal ButtonX btnPawRedoAltitudeMeasurement;
         internal ButtonX btnPawRedoAzimuthMeasurement;
-        internal ButtonX btnPawSlewEW;
-        internal ButtonX btnPawSlewSouth;
-        internal ButtonX btnPawStartAltitudeAdjustment;
-        internal ButtonX btnPawStartMeasuringAlt;
-        internal ButtonX btnPawStartMeasuringAz;
         internal ButtonX btnPawViewLog;
         private ButtonX _btnPemOff;
         private ButtonX _btnPemOn;
@@ -759,7 +751,6 @@ namespace PEMProV3
         internal MenuItem MenuItem3;
         internal MenuItem MenuItem7;
         internal MenuItem MenuItem10;
-        internal MenuItem mnuCalibrationWizard;
         internal MenuItem mnuNightScreenMode;
         internal MenuItem mnuShowPulseTest;
         internal MenuItem mnuTools;
@@ -779,9 +770,7 @@ namespace PEMProV3
         internal PictureBox pbAltAzPosition;
         internal PictureBox pbASCOM;
         internal PictureBox pbBacklashMagnifier;
-        internal PictureBox pbPaAltDrift;
         internal PictureBox pbPawAdjustAlt;
-        internal PictureBox pbPawAdjustAz;
         internal ComboBoxEx cbxBacklashMagnifierPosition;
         private ComboBoxEx _cbxCameraControl;
         internal ComboBoxEx cbxPawLatNS;

@@ -9,10 +9,6 @@ namespace PEMProV3
     // anywhere yet. Each belongs to a later job; until then it does nothing.
     public sealed partial class frmMain
     {
-        private void AltNextDriftSetClick(object sender, EventArgs e) { }
-        private void AltPrevDriftSetClick(object sender, EventArgs e) { }
-        private void AzNextDriftSetClick(object sender, EventArgs e) { }
-        private void AzPrevDriftSetClick(object sender, EventArgs e) { }
         private void btnAdjustBacklashImage_Click(object sender, EventArgs e) { }
         private void btnApFromCreatedPeCurve_Click(object sender, EventArgs e) { }
         private void btnBacklashStop_Click(object sender, EventArgs e) { }
@@ -39,22 +35,6 @@ namespace PEMProV3
         private void btnGeminiToMount_Click(object sender, EventArgs e) { }
         private void btnMosaicDisplaySnapShot_CheckedChanged(object sender, EventArgs e) { }
         private void btnMosaicHistogram_Click(object sender, EventArgs e) { }
-        private void btnNSEWFullScreen_Click(object sender, EventArgs e) { }
-        private void btnPawAdjustAltOverlayTransparency_Click(object sender, EventArgs e) { }
-        private void btnPawAdjustAzOverlayTransparency_Click(object sender, EventArgs e) { }
-        private void btnPawAltAdjustFullScreen_Click(object sender, EventArgs e) { }
-        private void btnPawAzAdjustFullScreen_Click(object sender, EventArgs e) { }
-        private void btnPawAzAdjustTakeImage_Click(object sender, EventArgs e) { }
-        private void btnPawColorConvertTest_Click(object sender, EventArgs e) { }
-        private void btnPawFindNorthCancelImageSet_Click(object sender, EventArgs e) { }
-        private void btnPawFindNorthCreateImageSet_Click(object sender, EventArgs e) { }
-        private void btnPawGetSiteInfoFromMount_Click(object sender, EventArgs e) { }
-        private void btnPawMeasureNowHistogram_Click(object sender, EventArgs e) { }
-        private void btnPawNSEWAdjustImage_Click(object sender, EventArgs e) { }
-        private void btnPawSetupSlew_Click(object sender, EventArgs e) { }
-        private void btnPawStartAzimuthAdjustment_Click(object sender, EventArgs e) { }
-        private void btnPawStopMeasuringAlt_Click(object sender, EventArgs e) { }
-        private void btnPawStopMeasuringAz_Click(object sender, EventArgs e) { }
         private void btnSaveCurve_Click(object sender, EventArgs e) { }
         private void btnSelCurve1_Click(object sender, EventArgs e) { }
         private void btnSelCurve2_Click(object sender, EventArgs e) { }
@@ -77,12 +57,6 @@ namespace PEMProV3
         private void chkCurve2Visible_CheckedChanged(object sender, EventArgs e) { }
         private void chkGeminiInvertCurve_CheckedChanged(object sender, EventArgs e) { }
         private void chkGeminiStoredPEC_CheckedChanged(object sender, EventArgs e) { }
-        private void chkInternallyCalculateAltAz_CheckedChanged(object sender, EventArgs e) { }
-        private void chkPawAltShowRaGraph_CheckedChanged(object sender, EventArgs e) { }
-        private void chkPawCustomStartStop_CheckedChanged(object sender, EventArgs e) { }
-        private void chkPawDeBayer_CheckedChanged(object sender, EventArgs e) { }
-        private void chkPawShowAltErrorInArcSecs_CheckedChanged(object sender, EventArgs e) { }
-        private void chkPawUseCustomCommands_CheckedChanged(object sender, EventArgs e) { }
         private void cpEqmodFile_SelectedColorChanged(object sender, EventArgs e) { }
         private void cpEqmodMount_SelectedColorChanged(object sender, EventArgs e) { }
         private void cpEqmodPEMPro_SelectedColorChanged(object sender, EventArgs e) { }
@@ -111,13 +85,6 @@ namespace PEMProV3
         private void nudCurveScaleFactor_ValueChanged(object sender, EventArgs e) { }
         private void nudExposureDelay_ValueChanged(object sender, EventArgs e) { }
         private void nudImageScale_ValueChanged(object sender, EventArgs e) { }
-        private void nudPawAltDriftYScale_ValueChanged(object sender, EventArgs e) { }
-        private void nudPawAzDriftYScale_ValueChanged(object sender, EventArgs e) { }
-        private void nudPawElevation_ValueChanged(object sender, EventArgs e) { }
-        private void nudPawLatDeg_ValueChanged(object sender, EventArgs e) { }
-        private void nudPawLatMin_ValueChanged(object sender, EventArgs e) { }
-        private void nudPawLatSec_ValueChanged(object sender, EventArgs e) { }
-        private void nudPawTemperature_ValueChanged(object sender, EventArgs e) { }
         private void ObjSharedSkyTelescope_GeminiDrift(object sender, EventArgs e) { }
         private void OnGuideRateChanged(object sender, EventArgs e) { }
         private void OnMosaicCalcOrientationClick(object sender, EventArgs e) { }
@@ -128,12 +95,6 @@ namespace PEMProV3
         private void OnMosaicImageScaleChanged(object sender, EventArgs e) { }
         private void OnMosaicRaIsHorizontalChanged(object sender, EventArgs e) { }
         private void OnMosaicUseScaleFromMainPageClick(object sender, EventArgs e) { }
-        private void OnPaAzDriftResize(object sender, EventArgs e) { }
-        private void OnPawMoveDistanceChanged(object sender, EventArgs e) { }
-        private void OnPawMoveScopeEastClick(object sender, EventArgs e) { }
-        private void OnPawMoveScopeNorthClick(object sender, EventArgs e) { }
-        private void OnPawMoveScopeSouthClick(object sender, EventArgs e) { }
-        private void OnPawMoveScopeWestClick(object sender, EventArgs e) { }
         private void OnPulse1EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnPulse2EnableCheckedChanged(object sender, EventArgs e) { }
         private void OnPulse3EnableCheckedChanged(object sender, EventArgs e) { }
@@ -141,9 +102,6 @@ namespace PEMProV3
         private void PecRecordingTimer_Tick(object sender, EventArgs e) { }
         private void PlaybackTimer_Tick(object sender, EventArgs e) { }
         private void PulsarFromCreatedCurveClick(object sender, EventArgs e) { }
-        private void radFindNorthImage1_Click(object sender, EventArgs e) { }
-        private void radFindNorthImage2_Click(object sender, EventArgs e) { }
-        private void radFindNorthImage3_Click(object sender, EventArgs e) { }
         private void RefreshMosaicPreview(object sender, EventArgs e) { }
         private void RefreshMountStatus(object sender, EventArgs e) { }
         private void SaveMosaicBinning(object sender, EventArgs e) { }
@@ -160,17 +118,11 @@ namespace PEMProV3
         private void tmrHistorySnapshotRefresh_Tick(object sender, EventArgs e) { }
         private void tmrMosaic_Tick(object sender, EventArgs e) { }
         private void tmrMosaicSnapshotRefresh_Tick(object sender, EventArgs e) { }
-        private void tmrPawMeasureNowRefresh_Tick(object sender, EventArgs e) { }
-        private void tmrPawNsewRefresh_Tick(object sender, EventArgs e) { }
-        private void tmrPoleAlign_Tick(object sender, EventArgs e) { }
         private void tmrQueryGeminiPecIndex_Tick(object sender, EventArgs e) { }
-        private void tmrRepeatMove_Tick(object sender, EventArgs e) { }
         private void tmrStartAcquire_Tick(object sender, EventArgs e) { }
         private void tmrStopAcquire_Tick(object sender, EventArgs e) { }
         private void tmrUpdateBacklashImage_Tick(object sender, EventArgs e) { }
         private void UpdateEqmodMotorIndicesTick(object sender, EventArgs e) { }
-        private void wizPoleAlign_CancelButtonClick(object sender, EventArgs e) { }
-        private void wizPoleAlign_FinishButtonClick(object sender, EventArgs e) { }
 
         private void bgwFindMinRMS_DoWork(object sender, DoWorkEventArgs e) { }
         private void method_288(object sender, PaintEventArgs e) { }
@@ -180,11 +132,6 @@ namespace PEMProV3
         private void method_635(object sender, MouseEventArgs e) { }
         private void method_636(object sender, MouseEventArgs e) { }
         private void OnCalibrationCompleted(object sender, RunWorkerCompletedEventArgs e) { }
-        private void OnPaAzDriftPaint(object sender, PaintEventArgs e) { }
-        private void pbPawFindNorth_MouseDown(object sender, MouseEventArgs e) { }
-        private void pbPawFindNorth_Paint(object sender, PaintEventArgs e) { }
-        private void wizPoleAlign_BackButtonClick(object sender, WizardPageCancelEventArgs e) { }
-        private void wizPoleAlign_NextButtonClick(object sender, WizardPageCancelEventArgs e) { }
 
         private void method_102(object sender, EventArgs e) { }
         private void method_442() { }

@@ -149,7 +149,12 @@ internal sealed partial class CalibrateWiz : System.Windows.Forms.Form
     internal DevComponents.DotNetBar.ButtonX btnStartTakeImage
     {
         get { return _btnStartTakeImage; }
-        set { _btnStartTakeImage = value; }
+        set
+        {
+            if (_btnStartTakeImage != null) ((System.Windows.Forms.Control)_btnStartTakeImage).Click -= OnTakeImageClick;
+            _btnStartTakeImage = value;
+            if (_btnStartTakeImage != null) ((System.Windows.Forms.Control)_btnStartTakeImage).Click += OnTakeImageClick;
+        }
     }
 
     internal System.Windows.Forms.GroupBox grpMountTracking
@@ -287,7 +292,12 @@ internal sealed partial class CalibrateWiz : System.Windows.Forms.Form
     internal DevComponents.DotNetBar.ButtonX btnTakeGuideImage
     {
         get { return _btnTakeGuideImage; }
-        set { _btnTakeGuideImage = value; }
+        set
+        {
+            if (_btnTakeGuideImage != null) ((System.Windows.Forms.Control)_btnTakeGuideImage).Click -= OnTakeGuideImageClick;
+            _btnTakeGuideImage = value;
+            if (_btnTakeGuideImage != null) ((System.Windows.Forms.Control)_btnTakeGuideImage).Click += OnTakeGuideImageClick;
+        }
     }
 
     internal DevComponents.DotNetBar.LabelX Label21
@@ -389,7 +399,12 @@ internal sealed partial class CalibrateWiz : System.Windows.Forms.Form
     internal DevComponents.DotNetBar.ButtonX btnStart
     {
         get { return _btnStart; }
-        set { _btnStart = value; }
+        set
+        {
+            if (_btnStart != null) ((System.Windows.Forms.Control)_btnStart).Click -= OnStartTrailsClick;
+            _btnStart = value;
+            if (_btnStart != null) ((System.Windows.Forms.Control)_btnStart).Click += OnStartTrailsClick;
+        }
     }
 
     internal DevComponents.DotNetBar.LabelX Label3
@@ -419,7 +434,12 @@ internal sealed partial class CalibrateWiz : System.Windows.Forms.Form
     internal DevComponents.DotNetBar.ButtonX btnSlew
     {
         get { return _btnSlew; }
-        set { _btnSlew = value; }
+        set
+        {
+            if (_btnSlew != null) ((System.Windows.Forms.Control)_btnSlew).Click -= OnSlewClick;
+            _btnSlew = value;
+            if (_btnSlew != null) ((System.Windows.Forms.Control)_btnSlew).Click += OnSlewClick;
+        }
     }
 
     internal DevComponents.DotNetBar.LabelX Label121

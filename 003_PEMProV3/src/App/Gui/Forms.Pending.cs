@@ -14,7 +14,6 @@ namespace AppState
 namespace AutoPec
 {
     public class frmAutoPecControl : Form { }
-    public class frmFullScreenNSEW : Form { }
 }
 
 namespace BuildMetadata
@@ -40,7 +39,6 @@ namespace ns0
 namespace ns1
 {
     public class frm3DSpectrum : Form { }
-    public class frmAskCalibrationValues : Form { }
 }
 
 namespace ns10
@@ -61,7 +59,6 @@ namespace ns12
 
 namespace ns13
 {
-    public class frmCalibrationResults : Form { }
     public class frmStarTrailViewer : Form { }
 }
 
@@ -82,7 +79,6 @@ namespace ns21
 {
     public class frmBmpView : Form { }
     public class frmGeminiCurveTweaks : Form { }
-    public class frmPawSlewingScope : Form { }
 }
 
 namespace ns24
