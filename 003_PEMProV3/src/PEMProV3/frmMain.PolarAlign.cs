@@ -80,9 +80,12 @@ namespace PEMProV3
 
         private Bitmap pawAltCurrent;
 
-        private PointF pawAzTarget;
+        /// <summary>
+        /// The star in the reference image and where it goes once the error is out.
+        /// </summary>
+        private PointF[] pawAzTarget = new PointF[2];
 
-        private PointF pawAltTarget;
+        private PointF[] pawAltTarget = new PointF[2];
 
         private int pawOverlayAlpha = 128;
 
@@ -608,15 +611,16 @@ namespace PEMProV3
         }
 
         /// <summary>
-        /// Pixels to arc-secs along North and East, from the camera angle (North's direction in
-        /// the image), the image scale and the image's parity.
+        /// The star's move in the sky (arc-secs North and East) from its move in the image, by
+        /// the camera angle (the direction the star takes when the mount moves North), image
+        /// scale and parity: the star moves opposite to the mount.
         /// </summary>
         private void PawPixelsToSky(double dx, double dy, out double north, out double east)
         {
             double angle = this.nudPawCameraAngle.Value * Math.PI / 180.0;
             double scale = this.nudPawHorizImageScale.Value;
-            north = (dx * Math.Cos(angle) + dy * Math.Sin(angle)) * scale;
-            east = this.pawEastSign * (-dx * Math.Sin(angle) + dy * Math.Cos(angle)) * scale;
+            north = -(dx * Math.Cos(angle) + dy * Math.Sin(angle)) * scale;
+            east = -this.pawEastSign * (-dx * Math.Sin(angle) + dy * Math.Cos(angle)) * scale;
         }
 
         // ---- Find North, South, East and West ----
@@ -1191,9 +1195,10 @@ namespace PEMProV3
 
         /// <summary>
         /// The alignment error (arc-mins) the drift set shown gives: a Dec drift d near the
-        /// meridian is an azimuth error d / (w cos latitude); near the east or west horizon an
-        /// altitude error d / (w sin hour angle), w being the sidereal rate. A star drifting
-        /// North in the east means the axis is too low (negative); in the west, too high.
+        /// meridian is an azimuth error -d / (w cos latitude), East positive; at hour angle H
+        /// (east negative) an altitude error -d / (w sin H), too high positive; w is the sidereal
+        /// rate. So a star drifting South on the meridian means the axis is too far East, and a
+        /// star drifting North in the east means it is too high.
         /// </summary>
         internal void PawComputeError(bool altitude)
         {
@@ -1208,7 +1213,7 @@ namespace PEMProV3
             if (altitude)
             {
                 double ha = this.nudPawDegreesSlewEW.Value * Math.PI / 180.0;
-                double error = -radians / Math.Sin(this.radPawAltMeasureEast.Checked ? ha : -ha) * 180.0 / Math.PI * 60.0;
+                double error = -radians / Math.Sin(this.radPawAltMeasureEast.Checked ? -ha : ha) * 180.0 / Math.PI * 60.0;
                 if (this.chkPawAdjustToRefractedPole.Checked)
                 {
                     error -= this.PawRefraction;
@@ -1217,7 +1222,7 @@ namespace PEMProV3
             }
             else
             {
-                this.pawAzError = radians / Math.Cos(this.PawLatitude * Math.PI / 180.0) * 180.0 / Math.PI * 60.0;
+                this.pawAzError = -radians / Math.Cos(this.PawLatitude * Math.PI / 180.0) * 180.0 / Math.PI * 60.0;
             }
         }
 
@@ -1270,6 +1275,10 @@ namespace PEMProV3
                     g.DrawLine(Pens.DeepSkyBlue, px(points[i - 1][0]), py(points[i - 1][1]), px(points[i][0]), py(points[i][1]));
                 }
                 g.DrawLine(Pens.Red, px(points[i - 1][0]), py(points[i - 1][2]), px(points[i][0]), py(points[i][2]));
+            }
+            foreach (double[] point in points)
+            {
+                g.FillRectangle(Brushes.Red, px(point[0]) - 2f, py(point[2]) - 2f, 5f, 5f);
             }
             double rate = PawDriftRate(points, 2);
             if (!double.IsNaN(rate))
@@ -1371,7 +1380,7 @@ namespace PEMProV3
             double error = altitude ? this.pawAltError : this.pawAzError;
             double pixels = double.IsNaN(error) ? 0.0 : error * 60.0 / this.nudPawHorizImageScale.Value;
             double angle = this.nudPawCameraAngle.Value * Math.PI / 180.0;
-            PointF target = new PointF(star.X + (float)(pixels * Math.Cos(angle)), star.Y + (float)(pixels * Math.Sin(angle)));
+            PointF[] target = new PointF[] { star, new PointF(star.X + (float)(pixels * Math.Cos(angle)), star.Y + (float)(pixels * Math.Sin(angle))) };
             if (altitude)
             {
                 this.pawAltReference = image;
@@ -1416,8 +1425,8 @@ namespace PEMProV3
         }
 
         /// <summary>
-        /// The current image drawn over the reference one with the overlay's transparency, and the
-        /// target as a circle.
+        /// The current image drawn over the reference one with the overlay's transparency, and an
+        /// arrow from the reference star to the target.
         /// </summary>
         private Bitmap PawOverlay(bool altitude)
         {
@@ -1440,8 +1449,13 @@ namespace PEMProV3
                         g.DrawImage(current, new Rectangle(0, 0, current.Width, current.Height), 0, 0, current.Width, current.Height, GraphicsUnit.Pixel, attributes);
                     }
                 }
-                PointF target = altitude ? this.pawAltTarget : this.pawAzTarget;
-                g.DrawEllipse(Pens.Lime, target.X - 10f, target.Y - 10f, 20f, 20f);
+                PointF[] target = altitude ? this.pawAltTarget : this.pawAzTarget;
+                using (Pen arrow = new Pen(Color.Lime, 2f))
+                {
+                    arrow.EndCap = LineCap.ArrowAnchor;
+                    g.DrawLine(arrow, target[0], target[1]);
+                }
+                g.DrawEllipse(Pens.Lime, target[1].X - 10f, target[1].Y - 10f, 20f, 20f);
             }
             return overlay;
         }

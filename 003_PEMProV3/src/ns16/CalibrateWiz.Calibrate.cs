@@ -35,6 +35,7 @@ namespace ns16
             this.lblAxis.Text = RaAxisNames[this.RaAxis];
             bool mount = this.GuideState != null;
             this.grpPositionScope.Enabled = mount;
+            this.btnSlew.Enabled = mount;
             this.GroupBox6.Enabled = mount;
             this.GroupBox3.Enabled = mount;
             this.gb4a.Enabled = mount;
