@@ -32,22 +32,5 @@ namespace AppState
         {
         }
 
-        internal static bool Cancel_Step(frmWizard form, int step)
-        {
-            return false;
-        }
-
-        internal static bool Finish_Step(int step, frmWizard form)
-        {
-            return false;
-        }
-
-        internal static void Close_Form(frmWizard form)
-        {
-        }
-
-        internal static void SetNavigationButtons(frmWizard form)
-        {
-        }
     }
 }

@@ -13,7 +13,6 @@ namespace AppState
 namespace AutoPec
 {
     public class frmAutoPecControl : Form { }
-    public class frmFullScreenNSEW : Form { }
 }
 
 namespace BuildMetadata
@@ -34,7 +33,6 @@ namespace ns0
 
 namespace ns1
 {
-    public class frmAskCalibrationValues : Form { }
 }
 
 namespace ns10
@@ -51,7 +49,6 @@ namespace ns12
 
 namespace ns13
 {
-    public class frmCalibrationResults : Form { }
 }
 
 namespace ns15
@@ -68,7 +65,6 @@ namespace ns20
 
 namespace ns21
 {
-    public class frmPawSlewingScope : Form { }
 }
 
 namespace ns24
