@@ -75,6 +75,7 @@ namespace AppState
             index = form.cbxSaveCurve.SelectedIndex;
             form.btnSaveCurve.Enabled = index >= 0 && index <= 2 && form.calibrationFrames[index].GetPeCount() > 0;
             form.mnuSavePecAsCSV.Visible = form.calibrationFrames[2].GetPeCount() > 0;
+            form.cbxCurveProgramMount.Enabled = any;
         }
 
         /// <summary>

@@ -16,22 +16,6 @@ namespace AppState
     // Routines whose jobs are not written yet: empty bodies and default results.
     internal sealed partial class AppHelpers
     {
-        internal static void smethod_59(bool value, frmMain form)
-        {
-        }
-
-        internal static void smethod_762(frmMain form)
-        {
-        }
-
-        internal static void smethod_991(frmMain form)
-        {
-        }
-
-        internal static void smethod_1322(frmMain form, string text)
-        {
-        }
-
         internal static bool Cancel_Step(frmWizard form, int step)
         {
             return false;

@@ -298,6 +298,10 @@ namespace PEMProV3
 			this.PulseTestMoveComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.PulseTestMoveComboBox.FormattingEnabled = true;
 			this.PulseTestMoveComboBox.ItemHeight = this.defaultDayOfMonth;
+			this.PulseTestMoveComboBox.Items.AddRange(new object[] {
+			"RA",
+			"Dec"
+		});
 			this.PulseTestMoveComboBox.Location = new System.Drawing.Point(72, 8);
 			this.PulseTestMoveComboBox.Name = "PulseTestMoveComboBox";
 			this.PulseTestMoveComboBox.Size = new System.Drawing.Size(112, 21);

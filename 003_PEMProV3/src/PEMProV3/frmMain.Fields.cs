@@ -761,7 +761,6 @@ namespace PEMProV3
         internal MenuItem MenuItem10;
         internal MenuItem mnuCalibrationWizard;
         internal MenuItem mnuNightScreenMode;
-        internal MenuItem mnuShowPulseTest;
         internal MenuItem mnuTools;
         internal MenuItem mnuWizards;
         internal CheckBoxX CheckBox1;
@@ -788,7 +787,6 @@ namespace PEMProV3
         internal ComboBoxEx cbxPawLongEW;
         internal ComboBoxEx cbxPawTrackingRectSize;
         private ComboBoxEx _cbxScope;
-        internal Timer PulseTestTimer;
         internal Timer TestButtonTimer;
         internal Timer tmrCheckRegistration;
         internal Timer tmrGeminiTweak;

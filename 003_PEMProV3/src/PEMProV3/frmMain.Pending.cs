@@ -30,9 +30,6 @@ namespace PEMProV3
         private void btnPawStartAzimuthAdjustment_Click(object sender, EventArgs e) { }
         private void btnPawStopMeasuringAlt_Click(object sender, EventArgs e) { }
         private void btnPawStopMeasuringAz_Click(object sender, EventArgs e) { }
-        private void btnStartPlayback_Click(object sender, EventArgs e) { }
-        private void btnTestWaveform_Click(object sender, EventArgs e) { }
-        private void cbxCurveProgramMount_SelectedIndexChanged(object sender, EventArgs e) { }
         private void chkInternallyCalculateAltAz_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawAltShowRaGraph_CheckedChanged(object sender, EventArgs e) { }
         private void chkPawCustomStartStop_CheckedChanged(object sender, EventArgs e) { }
@@ -52,10 +49,6 @@ namespace PEMProV3
         private void OnPawMoveScopeNorthClick(object sender, EventArgs e) { }
         private void OnPawMoveScopeSouthClick(object sender, EventArgs e) { }
         private void OnPawMoveScopeWestClick(object sender, EventArgs e) { }
-        private void OnPulse1EnableCheckedChanged(object sender, EventArgs e) { }
-        private void OnPulse2EnableCheckedChanged(object sender, EventArgs e) { }
-        private void OnPulse3EnableCheckedChanged(object sender, EventArgs e) { }
-        private void PlaybackTimer_Tick(object sender, EventArgs e) { }
         private void PulsarFromCreatedCurveClick(object sender, EventArgs e) { }
         private void radFindNorthImage1_Click(object sender, EventArgs e) { }
         private void radFindNorthImage2_Click(object sender, EventArgs e) { }
@@ -67,7 +60,6 @@ namespace PEMProV3
         private void wizPoleAlign_CancelButtonClick(object sender, EventArgs e) { }
         private void wizPoleAlign_FinishButtonClick(object sender, EventArgs e) { }
 
-        private void method_586(object sender, FormClosingEventArgs e) { }
         private void OnPaAzDriftPaint(object sender, PaintEventArgs e) { }
         private void pbPawFindNorth_MouseDown(object sender, MouseEventArgs e) { }
         private void pbPawFindNorth_Paint(object sender, PaintEventArgs e) { }

@@ -12,7 +12,6 @@ namespace AppState
 
 namespace AutoPec
 {
-    public class frmAutoPecControl : Form { }
     public class frmFullScreenNSEW : Form { }
 }
 
