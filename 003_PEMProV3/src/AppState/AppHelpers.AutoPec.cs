@@ -10,9 +10,9 @@ using PEMProV3;
 namespace AppState
 {
     /// <summary>
-    /// Auto PEC: with PEC off a worm cycle of PE is recorded (Acquire Data), the PEC curve made
-    /// from it (as Create PEC Curve does, in the cells last chosen), played to the mount (Program
-    /// Mount), and a worm cycle recorded again with PEC on; the Auto PEC page shows each stage and
+    /// Auto PEC: with PEC off two worm cycles of PE are recorded (Acquire Data; the drift is
+    /// taken over whole worm cycles), the PEC curve made from them (as Create PEC Curve does, in the cells last chosen), played to the mount (Program
+    /// Mount), and two worm cycles recorded again with PEC on; the Auto PEC page shows each stage and
     /// the starting and ending peak-to-peak PE.
     /// </summary>
     internal sealed partial class AppHelpers
@@ -37,7 +37,7 @@ namespace AppState
             form._frmAutoPecControl = control;
             control.Show(form);
             form.SetMountPec("off");
-            AutoPecRecord(form, control, 1, "Acquiring Data: recording one worm cycle with PEC off.");
+            AutoPecRecord(form, control, 1, "Acquiring Data: recording two worm cycles with PEC off.");
             control.tmrAutoPec.Start();
         }
 
@@ -57,11 +57,11 @@ namespace AppState
             {
                 if (form.isRecording && form.btnStart.Enabled)
                 {
-                    form.btnStart.PerformClick();
+                    AutoPecClick(form, "Acquire Data", form.btnStart);
                 }
                 if (form.isPlayingBack)
                 {
-                    form.btnStartPlayback.PerformClick();
+                    AutoPecClick(form, "Program Mount", form.btnStartPlayback);
                 }
                 AutoPecStatus(form, control, "Auto PEC stopped.");
             }
@@ -78,9 +78,9 @@ namespace AppState
             {
                 case 1:
                 case 4:
-                    if (form.isRecording && form.btnStart.Enabled && DateTime.Now.Subtract(form.startTime).TotalSeconds >= form.nudWormPeriod.Value + form.nudExposureDelay.Value)
+                    if (form.isRecording && form.btnStart.Enabled && DateTime.Now.Subtract(form.startTime).TotalSeconds >= 2.0 * form.nudWormPeriod.Value + form.nudExposureDelay.Value)
                     {
-                        form.btnStart.PerformClick();
+                        AutoPecClick(form, "Acquire Data", form.btnStart);
                         control.Step++;
                     }
                     break;
@@ -96,9 +96,7 @@ namespace AppState
                     AutoPecStage(form, 2);
                     form.playbackCurve = form.calibrationFrames[2];
                     form.PlaybackTimer.Interval = checked((int)Math.Round(form.exposureSeconds * 1000.0));
-                    smethod_1322(form, "Program Mount");
-                    form.btnStartPlayback.PerformClick();
-                    smethod_1322(form, "Auto PEC");
+                    AutoPecClick(form, "Program Mount", form.btnStartPlayback);
                     control.Step = 3;
                     AutoPecStatus(form, control, "Uploading the curve: one worm cycle of guide pulses.");
                     break;
@@ -109,7 +107,7 @@ namespace AppState
                     }
                     AutoPecStage(form, 3);
                     form.SetMountPec("on");
-                    AutoPecRecord(form, control, 4, "Uploaded Curve; verifying: recording one worm cycle with PEC on.");
+                    AutoPecRecord(form, control, 4, "Uploaded Curve; verifying: recording two worm cycles with PEC on.");
                     break;
                 case 5:
                     if (!stopped || form.peLog == null)
@@ -136,7 +134,18 @@ namespace AppState
             control.Step = step;
             AutoPecStage(form, step == 1 ? 0 : 3);
             AutoPecStatus(form, control, status);
-            form.btnStart.PerformClick();
+            AutoPecClick(form, "Acquire Data", form.btnStart);
+        }
+
+        /// <summary>
+        /// Clicks a button of another page as the user would there, then shows the Auto PEC page
+        /// again.
+        /// </summary>
+        private static void AutoPecClick(frmMain form, string page, System.Windows.Forms.Button button)
+        {
+            smethod_1322(form, page);
+            button.PerformClick();
+            smethod_1322(form, "Auto PEC");
         }
 
         /// <summary>

@@ -639,6 +639,7 @@ namespace PEMProV3
                 this.btnCameraConnect.Text = "Disconnect Camera";
                 this.cbxCameraControl.Enabled = false;
                 this.btnStart.Enabled = true;
+                this.btnStartAutoPec.Enabled = true;
                 this.cbxBinning.Enabled = this.sessionToken != null;
                 AppHelpers.smethod_176(this);
                 AppHelpers.smethod_936(this);
@@ -680,6 +681,7 @@ namespace PEMProV3
             this.btnCameraConnect.Enabled = true;
             this.cbxCameraControl.Enabled = true;
             this.btnStart.Enabled = false;
+            this.btnStartAutoPec.Enabled = false;
         }
 
         /// <summary>
