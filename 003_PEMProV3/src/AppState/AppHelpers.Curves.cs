@@ -79,6 +79,7 @@ namespace AppState
             {
                 button.Enabled = form.calibrationFrames[2].GetPeCount() > 0;
             }
+            form.cbxCurveProgramMount.Enabled = any;
         }
 
         /// <summary>

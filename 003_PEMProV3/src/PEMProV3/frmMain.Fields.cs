@@ -752,7 +752,6 @@ namespace PEMProV3
         internal MenuItem MenuItem7;
         internal MenuItem MenuItem10;
         internal MenuItem mnuNightScreenMode;
-        internal MenuItem mnuShowPulseTest;
         internal MenuItem mnuTools;
         internal MenuItem mnuWizards;
         internal CheckBoxX CheckBox1;
@@ -777,7 +776,6 @@ namespace PEMProV3
         internal ComboBoxEx cbxPawLongEW;
         internal ComboBoxEx cbxPawTrackingRectSize;
         private ComboBoxEx _cbxScope;
-        internal Timer PulseTestTimer;
         internal Timer TestButtonTimer;
         internal Timer tmrCheckRegistration;
         internal Timer tmrGeminiTweak;

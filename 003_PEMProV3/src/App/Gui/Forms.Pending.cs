@@ -12,7 +12,6 @@ namespace AppState
 
 namespace AutoPec
 {
-    public class frmAutoPecControl : Form { }
 }
 
 namespace BuildMetadata
