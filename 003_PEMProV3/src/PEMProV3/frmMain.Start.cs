@@ -93,6 +93,11 @@ namespace PEMProV3
             this.settingsLoaded = true;
             // The designer leaves the form disabled and its title blank until Load has run.
             base.Enabled = true;
+            // The cycle controls stand on the X-axis label, which is drawn over them until they are raised.
+            foreach (Control control in new Control[] { this.chkSelectCycles, this.lblMatchCycles, this.btnOffsetPlus, this.btnOffsetMinus, this.lblCursorX })
+            {
+                control.BringToFront();
+            }
             this.timerCheckASCOM.Start();
             this.tmrCheckForRevoke.Start();
             this.tmrPrivacy.Start();
