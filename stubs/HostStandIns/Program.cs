@@ -1,3 +1,4 @@
+// Part of the stand-in program for PHD2 and SGPro (see Phd2.cs and SGPro.cs): starts both servers on the simulator.
 using System;
 using System.Threading;
 

@@ -1,3 +1,4 @@
+// Part of the stand-in program for PHD2 and SGPro: its UDP link to the simulator (002), the sky both stand in on.
 using System.Globalization;
 using System.Net;
 using System.Net.Sockets;
