@@ -91,6 +91,39 @@ namespace Tests
         }
 
         [Fact]
+        public void TheTrialStopsARecordingAfterThirtyMinutesAndWritesItsLog()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "RecordingTests_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var f = new frmMain();
+            f.Show();
+            try
+            {
+                Assert.True(f.isTrial);
+                f.txtWorkFolder.Text = folder;
+                f.cbxScope.SelectedIndex = f.cbxScope.FindStringExact(frmMain.SimulatorScopeName);
+                f.btnConnectScope.PerformClick();
+                Pump(() => f.btnConnectScope.Text == "Disconnect Scope", 10);
+                f.btnCameraConnect.PerformClick();
+                Pump(() => f.btnStart.Enabled, 10);
+                f.TabControl.SelectedTabIndex = 2;
+                f.btnStart.PerformClick();
+                Pump(() => f.isRecording && f.lblAutomaticStopCountdown.Text != "", 10);
+                Assert.InRange(TimeSpan.Parse(f.lblAutomaticStopCountdown.Text).TotalMinutes, 29.9, 30.0);
+                f.startTime = f.startTime.AddMinutes(-30);
+                Pump(() => !f.isRecording && f.btnStart.Text == "Start", 10);
+                Assert.True(PeLog.Read(Directory.GetFiles(folder).Single()).Count > 0);
+            }
+            finally
+            {
+                f.m_frmPecSim?.Close();
+                f.Close();
+                Directory.Delete(folder, true);
+                DeleteSettings();
+            }
+        }
+
+        [Fact]
         public void StarsOutsideTheBrightnessRangeAreCountedBadAndNotLogged()
         {
             var sim = new frmPecSim();

@@ -139,7 +139,7 @@ namespace PEMProV3
 
         /// <summary>
         /// Each second while recording: the time left to the automatic stop (Enable Automatic
-        /// Stop, in hours), and the stop when it is reached.
+        /// Stop, in hours; the trial records at most 30 minutes), and the stop when it is reached.
         /// </summary>
         private void tmrAutomaticStop_Tick(object sender, EventArgs e)
         {
@@ -147,6 +147,10 @@ namespace PEMProV3
             if (this.chkEnableAutomaticStop.Checked)
             {
                 limit = this.nudAutomaticStop.Value * 3600.0;
+            }
+            if (this.isTrial)
+            {
+                limit = Math.Min(limit, 1800.0);
             }
             if (limit == double.MaxValue)
             {
