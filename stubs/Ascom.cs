@@ -98,14 +98,6 @@ namespace ASCOM.DriverAccess
             AskSimulator("relay,0," + axis + (plus ? "+" : "-") + "," + duration);
         }
 
-        public string Name => "PEMPro simulator telescope";
-        public string Description => "Telescope on the PEMPro Scope Simulator (" + DriverId + ")";
-        public bool CanPulseGuide => true;
-        public bool CanPark => true;
-        public bool CanSlew => true;
-        public bool CanSlewAsync => true;
-        public bool CanSetTracking => true;
-
         private bool tracking = true;
         public bool Tracking
         {
@@ -128,8 +120,6 @@ namespace ASCOM.DriverAccess
             get { Sky(out _, out double rate); return rate * 15.0 / 3600.0; }
         }
 
-        public double GuideRateDeclination => GuideRateRightAscension;
-
         public bool AtPark { get; private set; }
 
         public void Park()
@@ -137,11 +127,6 @@ namespace ASCOM.DriverAccess
             AbortSlew();
             tracking = false;
             AtPark = true;
-        }
-
-        public void Unpark()
-        {
-            AtPark = false;
         }
 
         public double SiteLatitude { get; set; } = Settings.Latitude;
@@ -194,9 +179,6 @@ namespace ASCOM.DriverAccess
         {
             slewEnd = DateTime.MinValue;
         }
-
-        // West of the pier when pointing east of the meridian.
-        public int SideOfPier => ((SiderealTime - RightAscension + 36.0) % 24.0) >= 12.0 ? 1 : 0;
 
         public void SetupDialog()
         {
@@ -305,19 +287,11 @@ namespace ASCOM.DriverAccess
     {
         public Camera(string driverId)
         {
-            DriverId = driverId;
         }
 
-        public string DriverId { get; }
         public bool Connected { get; set; }
-        public string Name => "PEMPro simulator camera";
-        public string Description => "Camera on the PEMPro Scope Simulator (" + DriverId + ")";
         public int CameraXSize => 640;
         public int CameraYSize => 480;
-        public double PixelSizeX => 7.4;
-        public double PixelSizeY => 7.4;
-        public short MaxBinX => 4;
-        public short MaxBinY => 4;
 
         private short binX = 1, binY = 1;
         public short BinX { get => binX; set { binX = value; NumX = CameraXSize / value; StartX = 0; } }
@@ -328,7 +302,6 @@ namespace ASCOM.DriverAccess
         public int NumY { get; set; } = 480;
 
         public bool CanPulseGuide => true;
-        public bool CanAbortExposure => true;
 
         // The autoguider port moves the scope the way the telescope's guide pulses do.
         public void PulseGuide(GuideDirections Direction, int Duration)
@@ -370,11 +343,6 @@ namespace ASCOM.DriverAccess
                 }
             readyAt = DateTime.Now.AddSeconds(Duration);
         }
-
-        public void AbortExposure()
-        {
-            readyAt = DateTime.MaxValue;
-        }
     }
 }
 
@@ -394,7 +362,6 @@ namespace ASCOM.Utilities
     // The platform version the stand-ins implement.
     public class Util
     {
-        public string PlatformVersion => "6.5";
         public int MajorVersion => 6;
         public int MinorVersion => 5;
     }

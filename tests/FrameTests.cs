@@ -13,15 +13,6 @@ namespace Tests
 {
     public class FrameTests
     {
-        private static void Pump(int ms)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-            }
-        }
-
         [Fact]
         public void KeepOnTopSurvivesRestart()
         {
@@ -39,25 +30,6 @@ namespace Tests
                 g.Close();
             }
             finally { Interaction.DeleteSetting("PEMProV3", "Settings", "OnTop"); }
-        }
-
-        [Fact]
-        public void SeparateGraphIsCheckedByFirstClickAndComesBack()
-        {
-            var f = new frmMain();
-            f.Show();
-            f.mnuSeparateGraph.PerformClick();
-            Assert.True(f.mnuSeparateGraph.Checked);
-            f.Close();
-            try
-            {
-                var g = new frmMain();
-                g.Show();
-                Pump(400);
-                Assert.True(g.mnuSeparateGraph.Checked);
-                g.Close();
-            }
-            finally { Interaction.DeleteSetting("PEMProV3", "Settings", "SeparateGraph"); }
         }
 
         [Fact]

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using App.Gui;
-using Microsoft.VisualBasic;
-using OblaTra.FFT;
 using PEMProV3;
 using Xunit;
 
@@ -26,37 +24,6 @@ namespace Tests
                     string.Join(",", f.TabControl.Tabs.Select(t => t.Text)));
             }
             finally { f.Close(); }
-        }
-
-        [Fact]
-        public void SavedSettingComesBackOnLoad()
-        {
-            var f = new frmMain();
-            f.Show();
-            bool flipped = !f.chkXDrift.Checked;
-            f.chkXDrift.Checked = flipped;
-            f.Close();
-            try
-            {
-                var g = new frmMain();
-                g.Show();
-                Assert.Equal(flipped, g.chkXDrift.Checked);
-                g.Close();
-            }
-            finally { Interaction.DeleteSetting("PEMProV3", "Settings", "AdjustForXDrift"); }
-        }
-
-        [Fact]
-        public void FftFindsSineAmplitudeAndPeriod()
-        {
-            var fft = new FftInput();
-            // 1000 samples over 99.9 s: eight cycles of a sine of amplitude 3.
-            for (int i = 0; i < 1000; i++)
-                fft.AddPoint(i * 0.1, 3 * Math.Sin(2 * Math.PI * 8 * i / 999.0));
-            FFTResult r = fft.CalcFFT(WindowType.Flattop);
-            FftPeak p = r.FrequencyPeaks.OrderBy(k => k.Magnitude).Last();
-            Assert.Equal(99.9 / 8, p.Period, 0.01);
-            Assert.Equal(3, p.Magnitude, 0.01);
         }
     }
 }

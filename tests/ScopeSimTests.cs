@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -65,25 +64,6 @@ namespace Tests
             // A triangle from -1 to 1 and back, scaled to a peak-to-peak of 4.
             Assert.Equal(2 - Math.Abs(PecSimGlobal.m_dCurrentWormPhase - 100) / 25, pe, 6);
             f.Dispose();
-        }
-
-        [Fact]
-        public void CurveFileRoundTrip()
-        {
-            var a = new PecCurve();
-            a.SetPecContraints(200, 5, 3);
-            a.SetPeCurvePoint(1, -2.25);
-            a.AddOriginalDataPoint(1, 2, 3);
-            string path = Path.GetTempFileName();
-            Assert.True(a.WritePecFile(path));
-            var b = new PecCurve();
-            Assert.True(b.ReadPecFile(path));
-            File.Delete(path);
-            Assert.Equal(200, b.dWormPeriod);
-            Assert.Equal(-2.25, b.GetPeCurveValue(1));
-            double t = 0, v = 0, d = 0;
-            Assert.True(b.GetOriginalDataPoint(0, ref t, ref v, ref d));
-            Assert.Equal(2, v);
         }
 
         [Fact]

@@ -10,8 +10,8 @@ using PEMProV3;
 namespace AppState
 {
     /// <summary>
-    /// The program's shared routines. What the start path needs is here; the rest is in
-    /// AppHelpers.Pending.cs until its job is written.
+    /// The program's shared routines. What the start path needs is here; each job's routines are
+    /// in the partial file named after it (AppHelpers.Recording.cs, AppHelpers.Analyze.cs, ...).
     /// </summary>
     [StandardModule]
     internal sealed partial class AppHelpers
