@@ -14,6 +14,7 @@ namespace Leadtools.Multimedia
 {
     public enum SizeMode { SizeToFit }
     public enum CaptureDlg { VideoCompressors }
+    public enum CaptureObject { SelVideoProcessor }
 
     public class MouseDownEventArgs : MouseEventArgs
     {
@@ -78,6 +79,9 @@ namespace Leadtools.Multimedia
 
         /// <summary>The device's video adjustments; null without a device.</summary>
         public object VideoProcAmp => null;
+
+        /// <summary>An object of the capture graph, such as its frame callback; without a device there is no graph, so none.</summary>
+        public object GetSubObject(CaptureObject objType) { return null; }
 
         public void EnterEdit() { }
 

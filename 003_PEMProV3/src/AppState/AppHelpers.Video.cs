@@ -119,8 +119,8 @@ namespace AppState
         /// </summary>
         internal static void StopDecMove(frmMainVideo form)
         {
-            if (form.calibrateState == frmMainVideo.CalibrateStates.WaitGetStoppedCoords)
-                form.calibrateState = frmMainVideo.CalibrateStates.WaitDecRunout;
+            if (form.calibrateState == frmMainVideo.CalibrateStates.WaitDecRunout)
+                form.calibrateState = frmMainVideo.CalibrateStates.WaitGetDecStoppedCoords;
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace PEMProV3
     /// replaced by their neighbours, the stars are found and the centroid of the chosen one is
     /// measured, the overlays are drawn into the frame, and FrameEvent is raised.
     /// </summary>
-    public partial class VideoCallbackFilter
+    public partial class VideoCallbackFilter : AutoPec.IFrameReceiver
     {
         // Half the side of the box the centroid is measured in.
         internal const int SearchRadius = 16;
@@ -86,6 +86,18 @@ namespace PEMProV3
             Process(lum);
             DrawOverlays(data, stride, bitCount, topDown);
             FrameEvent?.Invoke();
+        }
+
+        /// <summary>
+        /// The toolkit's frame callback: the frame (lSize bytes at pData) is copied, passed through
+        /// ReceiveProc above, and copied back with the overlays drawn into it.
+        /// </summary>
+        public void ReceiveProc(int pData, int lWidth, int lHeight, int lBitCount, int lSize, int bTopDown)
+        {
+            byte[] data = new byte[lSize];
+            Marshal.Copy(new IntPtr(pData), data, 0, lSize);
+            ReceiveProc(data, lWidth, lHeight, lBitCount, bTopDown != 0);
+            Marshal.Copy(data, 0, new IntPtr(pData), lSize);
         }
 
         /// <summary>

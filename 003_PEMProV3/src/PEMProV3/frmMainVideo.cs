@@ -271,6 +271,10 @@ namespace PEMProV3
 
 					AxltmmCaptureCtrl1.LeaveEdit();
 
+					// The built graph's frame callback hands each frame to the filter.
+					frameObjectReceiver = (IFrameObjectReceiver)AxltmmCaptureCtrl1.GetSubObject(Leadtools.Multimedia.CaptureObject.SelVideoProcessor);
+					frameObjectReceiver.ReceiveProcObj = m_lmvMyCallBk;
+
 					compressorNames[0] = "Microsoft H.263 Video Codec";
 					compressorNames[1] = "Microsoft H.261 Video Codec";
 					compressorNames[2] = "WMVideo Encoder DMO";
