@@ -1,6 +1,6 @@
 // Stands in for ASCOM (a platform of COM drivers that Mono cannot host): the GuideDirections enum and the
 // .NET client classes that own code reaches devices through: ASCOM.DriverAccess.Telescope and Camera,
-// ASCOM.Utilities.Chooser (no dialog: it returns the stand-in driver's id) and ASCOM.Utilities.Util (the
+// ASCOM.Utilities.Chooser (a small list of the stand-in's driver ids) and ASCOM.Utilities.Util (the
 // platform version). The telescope and camera work on the simulator's sky (002, UDP 127.0.0.1:9123 by
 // default): PulseGuide goes to it as `relay`, and the camera renders its star where `getpe` puts it. The
 // mount makers' PEC tables are kept per maker in the partial files beside this one, each answering
@@ -380,14 +380,27 @@ namespace ASCOM.DriverAccess
 
 namespace ASCOM.Utilities
 {
-    // No chooser dialog: the stand-in driver of the asked device type is the one there is.
+    // The chooser: a small list of the stand-in's drivers of the asked device type (for the telescope also the
+    // ids its Gemini and EQMOD tables answer to), the id passed in chosen; Cancel gives that id back.
     public class Chooser
     {
         public string DeviceType { get; set; } = "Telescope";
 
         public string Choose(string DriverProgID)
         {
-            return "ASCOM.StandIn." + DeviceType;
+            using (var f = new Form { Text = "ASCOM " + DeviceType + " Chooser", FormBorderStyle = FormBorderStyle.FixedDialog, Width = 320, Height = 170 })
+            {
+                var list = new ListBox { Name = "lstDrivers", Left = 10, Top = 10, Width = 285, Height = 80 };
+                list.Items.Add("ASCOM.StandIn." + DeviceType);
+                if (DeviceType == "Telescope") list.Items.AddRange(new object[] { "ASCOM.StandIn.Gemini.Telescope", "ASCOM.StandIn.EQMOD.Telescope" });
+                list.SelectedIndex = Math.Max(0, list.Items.IndexOf(DriverProgID));
+                var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Left = 135, Top = 100 };
+                var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Left = 220, Top = 100 };
+                f.Controls.AddRange(new Control[] { list, ok, cancel });
+                f.AcceptButton = ok;
+                f.CancelButton = cancel;
+                return f.ShowDialog() == DialogResult.OK ? (string)list.SelectedItem : DriverProgID;
+            }
         }
     }
 

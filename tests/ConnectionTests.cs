@@ -98,5 +98,33 @@ namespace Tests
                 f.Close();
             }
         }
+
+        [Fact]
+        public void PecOnOffWithASeparateSimulatorSetTheShownState()
+        {
+            // The simulator serves UDP by itself, as a 002 program started first does.
+            var sim = new frmPecSim();
+            sim.Show();
+            var f = new frmMain();
+            f.Show();
+            try
+            {
+                f.cbxScope.SelectedIndex = f.cbxScope.FindStringExact(frmMain.SimulatorScopeName);
+                f.btnConnectScope.PerformClick();
+                Pump(() => f.btnConnectScope.Text == "Disconnect Scope");
+                Assert.Null(f.m_frmPecSim);
+                f.btnPemOn.PerformClick();
+                Pump(() => PecSimGlobal.m_nPecState == PecSimGlobal.PecState.PecOn);
+                Assert.Equal("PEC ON", f.lblPecState.Text);
+                f.btnPemOff.PerformClick();
+                Pump(() => PecSimGlobal.m_nPecState == PecSimGlobal.PecState.PecOff);
+                Assert.Equal("PEC OFF", f.lblPecState.Text);
+            }
+            finally
+            {
+                f.Close();
+                sim.Close();
+            }
+        }
     }
 }

@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using App.Gui;
 using Microsoft.VisualBasic;
 using OblaTra.FFT;
@@ -44,6 +46,23 @@ namespace Tests
                 g.Close();
             }
             finally { Interaction.DeleteSetting("PEMProV3", "Settings", "AdjustForXDrift"); }
+        }
+
+        [Fact]
+        public void StartAndCloseLeaveTheProgramLogInTheWorkFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "ProgramLog_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            Interaction.SaveSetting("PEMProV3", "Settings", "WorkFolder", folder);
+            EventHandler close = null;
+            close = (s, e) => { Application.Idle -= close; MyProject.Forms.frmMain.Close(); };
+            Application.Idle += close;
+            try
+            {
+                ns0.MyApplication.Main(new string[0]);
+                Assert.Contains("PEMPro V3 Closing", File.ReadAllText(Directory.GetFiles(folder, "*.log").Single()));
+            }
+            finally { Interaction.DeleteSetting("PEMProV3", "Settings", "WorkFolder"); }
         }
 
         [Fact]

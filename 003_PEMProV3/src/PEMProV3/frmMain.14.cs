@@ -598,7 +598,8 @@ namespace PEMProV3
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                string message = "ERROR:" + ex.Message;
+                // A camera host connected through Invoke throws its cause wrapped.
+                string message = "ERROR:" + (ex.InnerException ?? ex).Message;
                 this.ReportCameraResult(message, -2);
                 ProjectData.ClearProjectError();
             }

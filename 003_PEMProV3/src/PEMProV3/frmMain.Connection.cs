@@ -482,13 +482,15 @@ namespace PEMProV3
         }
 
         /// <summary>
-        /// PEC on the mount: "on", "off", "record" or "update".
+        /// PEC on the mount: "on", "off", "record" or "update"; lblPecState shows the state sent
+        /// (the simulator answers no pec command).
         /// </summary>
         internal void SetMountPec(string mode)
         {
             if (this.isSimulating)
             {
                 this.SendSimulatorCommand("pec," + mode, false);
+                this.method_184(Array.IndexOf(new string[] { "", "on", "off", "record", "", "update" }, mode));
             }
         }
 

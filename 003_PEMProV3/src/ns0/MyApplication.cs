@@ -20,6 +20,8 @@ namespace ns0
 			{
 				return;
 			}
+			// The program log: a plain text log in the work folder, closed when the main form closes.
+			global::App.Interop.ApplicationState.class42_0 = new global::System.IO.StreamWriter(global::System.IO.Path.Combine(Interaction.GetSetting("PEMProV3", "Settings", "WorkFolder", global::System.Environment.GetFolderPath(global::System.Environment.SpecialFolder.MyDocuments)), "PEMProV3_" + DateAndTime.Now.ToString("yyyyMMdd_HHmmss") + ".log"));
 			try
 			{
 				// SetCompatibleTextRenderingDefault must run before any window is created, so it

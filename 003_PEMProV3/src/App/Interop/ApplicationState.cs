@@ -14,7 +14,7 @@ namespace App.Interop
     internal sealed class ApplicationState
     {
         /// <summary>
-        /// The program log; null until a log file is opened.
+        /// The program log, which the start (Main) opens in the work folder; null until then.
         /// </summary>
         internal static TextWriter class42_0;
 
