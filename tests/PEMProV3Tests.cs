@@ -62,7 +62,12 @@ namespace Tests
                 ns0.MyApplication.Main(new string[0]);
                 Assert.Contains("PEMPro V3 Closing", File.ReadAllText(Directory.GetFiles(folder, "*.log").Single()));
             }
-            finally { Interaction.DeleteSetting("PEMProV3", "Settings", "WorkFolder"); }
+            finally
+            {
+                Interaction.DeleteSetting("PEMProV3", "Settings", "WorkFolder");
+                // The closed log is dropped, as the program's exit drops it, for the forms of the tests after this one.
+                typeof(frmMain).Assembly.GetType("App.Interop.ApplicationState").GetField("class42_0", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
+            }
         }
 
         [Fact]
