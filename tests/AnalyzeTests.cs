@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using PEMProV3;
 using Xunit;
@@ -32,6 +33,11 @@ namespace Tests
             typeof(frmMain).GetField("currentFile", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, file);
             typeof(frmMain).GetMethod("method_227", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { true, true });
             return f;
+        }
+
+        private static void Invoke(frmMain f, string name, params object[] args)
+        {
+            typeof(frmMain).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, args);
         }
 
         private static void Cleanup(frmMain f, string file)
@@ -83,6 +89,49 @@ namespace Tests
                 Assert.True(Math.Abs(f.peShownRa[240] - f.peShownRa[0]) < 0.02);
                 Assert.True(Math.Abs(f.peShownRa[0] - f.peShownRa[120] - 6.0) < 0.02);
                 Assert.True(f.peShownDec.All(d => Math.Abs(d) < 1e-3));
+            }
+            finally { Cleanup(f, file); }
+        }
+
+        [Fact]
+        public void DriftRemovalOverOneCycleLeavesItsPe()
+        {
+            var log = new PeLog { ImageScale = 1.0, WormPeriod = 60.0 };
+            for (int t = 0; t < 180; t++) log.Add(t, t % 60 / 0.6, 200.0 + 5.0 * Math.Sin(2 * Math.PI * t / 60.0) + 0.01 * t, 100.0);
+            string file = Path.Combine(Path.GetTempPath(), "AnalyzeTests_" + Guid.NewGuid().ToString("N") + ".txt");
+            log.Write(file);
+            frmMain f = Load(file);
+            try
+            {
+                f.chkXYCentroidInArcSecs.Checked = false;
+                f.chkAnaXDrift.Checked = true;
+                f.btnOffsetPlus.PerformClick();
+                f.btnOffsetPlus.PerformClick();
+                Assert.Equal("Cycle 2 Visible", f.lblMatchCycles.Text);
+                Assert.Equal(10.0, f.peShownRa.Max() - f.peShownRa.Min(), 0.2);
+            }
+            finally { Cleanup(f, file); }
+        }
+
+        [Fact]
+        public void DoubleClickedGraphShowsTheNearestValues()
+        {
+            string file = WriteLog(0.02, 0.0);
+            frmMain f = Load(file);
+            try
+            {
+                f.isStatsShown = false;
+                f.chkXYCentroidInArcSecs.Checked = false;
+                f.chkXDrift.Checked = true;
+                Invoke(f, "ShowDataPopupClick", f.m_Graph, EventArgs.Empty);
+                // At the graph's left edge: the first sample, the cosine's top 3 px over the drift line.
+                Invoke(f, "m_Graph_MouseMove", f.m_Graph, new MouseEventArgs(MouseButtons.None, 0, 0, 10, 0));
+                var popup = f._dataPopup;
+                DateTime end = DateTime.Now.AddSeconds(5);
+                while (!popup.Visible && DateTime.Now < end) Application.DoEvents();
+                Assert.True(popup.Visible);
+                var values = (string[])popup.GetType().GetField("values", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(popup);
+                Assert.Equal(new[] { "0.0 s", "0.00", "3.00 px", "0.00 px" }, values);
             }
             finally { Cleanup(f, file); }
         }

@@ -123,16 +123,18 @@ namespace Tests
                 f.btnSelCurve1.PerformClick();
                 WhenShown<SelectCurve>(d => { d.radCreatedCurve.Checked = true; d.btnOK.PerformClick(); });
                 f.btnSelCurve2.PerformClick();
-                f.cbxShiftCurve.SelectedIndex = 0;
+                f.cbxShiftCurve.SelectedIndex = 1;
                 f.nudCurveShiftIncrement.Value = 13;
                 f.btnShiftCurveRight.PerformClick();
                 Assert.Equal("13", f.tbxCurveOffset.Text);
+                f.cbxShiftCurve.SelectedIndex = -1;
                 f.cbxPeCurveOperation.SelectedIndex = 1;
                 f.btnRefineFindMinGreenRMS.PerformClick();
                 DateTime end = DateTime.Now.AddSeconds(20);
                 while (f.bgwFindMinRMS.IsBusy && DateTime.Now < end) Application.DoEvents();
                 Application.DoEvents();
-                Assert.Equal("0", f.tbxCurveOffset.Text);
+                // Curve 1 was turned 13 cells to meet curve 2, with no curve chosen in the Shift Curve box.
+                Assert.Equal("13", f.tbxCurveOffset.Text);
                 for (int i = 0; i < 100; i++)
                 {
                     Assert.Equal(0.0, f.calibrationFrames[2].GetPeCurveValue(i), 3);

@@ -37,9 +37,10 @@ namespace AppState
 
         /// <summary>
         /// The RA and Dec drift over the samples of the chosen worm cycles, in pixels per second:
-        /// the change of the mean position from the first worm period to the last, over the time
-        /// between them. A whole worm period's PE averages out, so the PE does not tilt the drift;
-        /// under two periods of data, the halves are compared.
+        /// the change of the mean position between two windows one worm period apart (the samples
+        /// up to the last less a period, and those from the first plus a period), over the time
+        /// between them. The PE repeats each period, so it cancels. A single cycle compares its
+        /// first and last samples, the last carried on by its own step to one period after the first.
         /// </summary>
         internal static void smethod_591(frmMain form)
         {
@@ -48,24 +49,34 @@ namespace AppState
             if (form.peLog == null) return;
             PeLog log = form.peLog;
             double tFirst = double.NaN, tLast = double.NaN;
+            int last = -1, before = -1;
             for (int i = 0; i < log.Count; i++)
             {
                 if (!form.IsCycleShown(i)) continue;
                 if (double.IsNaN(tFirst)) tFirst = log.Time[i];
                 tLast = log.Time[i];
+                before = last;
+                last = i;
             }
             if (double.IsNaN(tFirst) || tLast <= tFirst) return;
-            double window = Math.Min(form.defaultFocalLength, (tLast - tFirst) / 2.0);
+            double period = form.defaultFocalLength;
             double n1 = 0, t1 = 0, r1 = 0, d1 = 0, n2 = 0, t2 = 0, r2 = 0, d2 = 0;
             for (int i = 0; i < log.Count; i++)
             {
                 if (!form.IsCycleShown(i)) continue;
                 double t = log.Time[i];
-                if (t < tFirst + window) { n1 += 1; t1 += t; r1 += log.Ra[i]; d1 += log.Dec[i]; }
-                if (t > tLast - window) { n2 += 1; t2 += t; r2 += log.Ra[i]; d2 += log.Dec[i]; }
+                if (t <= Math.Max(tFirst, tLast - period)) { n1 += 1; t1 += t; r1 += log.Ra[i]; d1 += log.Dec[i]; }
+                if (t >= Math.Min(tLast, tFirst + period)) { n2 += 1; t2 += t; r2 += log.Ra[i]; d2 += log.Dec[i]; }
             }
             if (n1 == 0 || n2 == 0 || t2 / n2 <= t1 / n1) return;
             double dt = t2 / n2 - t1 / n1;
+            double step = tLast - log.Time[before];
+            if (dt < period && period - dt <= step)
+            {
+                r2 += (log.Ra[last] - log.Ra[before]) * (period - dt) / step;
+                d2 += (log.Dec[last] - log.Dec[before]) * (period - dt) / step;
+                dt = period;
+            }
             form.raDrift = (r2 / n2 - r1 / n1) / dt;
             form.decDrift = (d2 / n2 - d1 / n1) / dt;
         }

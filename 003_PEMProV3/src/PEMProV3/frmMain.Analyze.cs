@@ -474,7 +474,7 @@ namespace PEMProV3
             lblCursorX.Text = "X: " + ApplicationState.smethod_4(xMin + e.X * (xMax - xMin) / (m_Graph.ClientSize.Width - 1), "0.0") + " s";
             lblCursorY.Text = "Y: " + ApplicationState.smethod_4(yMax - e.Y * (yMax - yMin) / (m_Graph.ClientSize.Height - 1), "0.00") + (chkXYCentroidInArcSecs.Checked ? " arc-sec" : " pixels");
             m_Graph.Refresh();
-            if (isStatsShown)
+            if (isStatsShown || _dataPopup != null)
             {
                 tmrShowData.Stop();
                 tmrShowData.Start();

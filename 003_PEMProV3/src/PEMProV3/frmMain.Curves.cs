@@ -116,7 +116,8 @@ namespace PEMProV3
         }
 
         /// <summary>
-        /// Find Min RMS is done: curve 1 takes the shift found and the green curve is made from it.
+        /// Find Min RMS is done: curve 1 takes the shift found, the green curve is made from it and
+        /// the offset box shows curve 1's shift.
         /// </summary>
         private void OnCalibrationCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -127,8 +128,8 @@ namespace PEMProV3
                 return;
             }
             AppHelpers.smethod_918(calibrationFrames[0], Conversions.ToInteger(e.Result));
-            tbxCurveOffset.Text = ApplicationState.smethod_4(AppHelpers.smethod_200(calibrationFrames[0]), "0");
             AppHelpers.smethod_209(true, this);
+            tbxCurveOffset.Text = ApplicationState.smethod_4(AppHelpers.smethod_200(calibrationFrames[0]), "0");
         }
 
         /// <summary>
