@@ -123,11 +123,15 @@ namespace Tests
                 f.isStatsShown = false;
                 f.chkXYCentroidInArcSecs.Checked = false;
                 f.chkXDrift.Checked = true;
+                // At the graph's left edge, where the real pointer is put first (its own moves are
+                // taken before): the first sample, the cosine's top 3 px over the drift line.
+                Cursor.Position = f.m_Graph.PointToScreen(new System.Drawing.Point(0, 10));
+                DateTime end = DateTime.Now.AddMilliseconds(500);
+                while (DateTime.Now < end) Application.DoEvents();
                 Invoke(f, "ShowDataPopupClick", f.m_Graph, EventArgs.Empty);
-                // At the graph's left edge: the first sample, the cosine's top 3 px over the drift line.
                 Invoke(f, "m_Graph_MouseMove", f.m_Graph, new MouseEventArgs(MouseButtons.None, 0, 0, 10, 0));
                 var popup = f._dataPopup;
-                DateTime end = DateTime.Now.AddSeconds(5);
+                end = DateTime.Now.AddSeconds(5);
                 while (!popup.Visible && DateTime.Now < end) Application.DoEvents();
                 Assert.True(popup.Visible);
                 var values = (string[])popup.GetType().GetField("values", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(popup);
