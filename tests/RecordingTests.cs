@@ -37,6 +37,17 @@ namespace Tests
             }
         }
 
+        // The simulator in the program as mount and camera, recording into the folder.
+        static void ConnectSimulator(frmMain f, string folder)
+        {
+            f.txtWorkFolder.Text = folder;
+            f.cbxScope.SelectedIndex = f.cbxScope.FindStringExact(frmMain.SimulatorScopeName);
+            f.btnConnectScope.PerformClick();
+            Pump(() => f.btnConnectScope.Text == "Disconnect Scope", 10);
+            f.btnCameraConnect.PerformClick();
+            Pump(() => f.btnStart.Enabled, 10);
+        }
+
         [Fact]
         public void RecordingOnTheSimulatorHasItsPeakToPeakAndTheLogReadsBack()
         {
@@ -49,12 +60,7 @@ namespace Tests
             f.Show();
             try
             {
-                f.txtWorkFolder.Text = folder;
-                f.cbxScope.SelectedIndex = f.cbxScope.FindStringExact(frmMain.SimulatorScopeName);
-                f.btnConnectScope.PerformClick();
-                Pump(() => f.btnConnectScope.Text == "Disconnect Scope", 10);
-                f.btnCameraConnect.PerformClick();
-                Pump(() => f.btnStart.Enabled, 10);
+                ConnectSimulator(f, folder);
                 Assert.Equal(1.5, f.nudImageScale.Value);
                 f.nudExposureDelay.Value = 0.05;
                 f.TabControl.SelectedTabIndex = 2;
@@ -100,12 +106,7 @@ namespace Tests
             try
             {
                 Assert.True(f.isTrial);
-                f.txtWorkFolder.Text = folder;
-                f.cbxScope.SelectedIndex = f.cbxScope.FindStringExact(frmMain.SimulatorScopeName);
-                f.btnConnectScope.PerformClick();
-                Pump(() => f.btnConnectScope.Text == "Disconnect Scope", 10);
-                f.btnCameraConnect.PerformClick();
-                Pump(() => f.btnStart.Enabled, 10);
+                ConnectSimulator(f, folder);
                 f.TabControl.SelectedTabIndex = 2;
                 f.btnStart.PerformClick();
                 Pump(() => f.isRecording && f.lblAutomaticStopCountdown.Text != "", 10);
