@@ -96,21 +96,25 @@ namespace Tests
         [Fact]
         public void DriftRemovalOverOneCycleLeavesItsPe()
         {
-            var log = new PeLog { ImageScale = 1.0, WormPeriod = 60.0 };
-            for (int t = 0; t < 180; t++) log.Add(t, t % 60 / 0.6, 200.0 + 5.0 * Math.Sin(2 * Math.PI * t / 60.0) + 0.01 * t, 100.0);
-            string file = Path.Combine(Path.GetTempPath(), "AnalyzeTests_" + Guid.NewGuid().ToString("N") + ".txt");
-            log.Write(file);
-            frmMain f = Load(file);
-            try
+            // A period of whole steps, and one whose single cycle spans under period less a step.
+            foreach (double period in new[] { 60.0, 60.5 })
             {
-                f.chkXYCentroidInArcSecs.Checked = false;
-                f.chkAnaXDrift.Checked = true;
-                f.btnOffsetPlus.PerformClick();
-                f.btnOffsetPlus.PerformClick();
-                Assert.Equal("Cycle 2 Visible", f.lblMatchCycles.Text);
-                Assert.Equal(10.0, f.peShownRa.Max() - f.peShownRa.Min(), 0.2);
+                var log = new PeLog { ImageScale = 1.0, WormPeriod = period };
+                for (int t = 0; t < 200; t++) log.Add(t, t % period * 100.0 / period, 200.0 + 5.0 * Math.Sin(2 * Math.PI * t / period) + 0.01 * t, 100.0);
+                string file = Path.Combine(Path.GetTempPath(), "AnalyzeTests_" + Guid.NewGuid().ToString("N") + ".txt");
+                log.Write(file);
+                frmMain f = Load(file);
+                try
+                {
+                    f.chkXYCentroidInArcSecs.Checked = false;
+                    f.chkAnaXDrift.Checked = true;
+                    f.btnOffsetPlus.PerformClick();
+                    f.btnOffsetPlus.PerformClick();
+                    Assert.Equal("Cycle 2 Visible", f.lblMatchCycles.Text);
+                    Assert.Equal(10.0, f.peShownRa.Max() - f.peShownRa.Min(), 0.2);
+                }
+                finally { Cleanup(f, file); }
             }
-            finally { Cleanup(f, file); }
         }
 
         [Fact]

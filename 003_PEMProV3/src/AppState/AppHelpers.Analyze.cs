@@ -40,7 +40,8 @@ namespace AppState
         /// the change of the mean position between two windows one worm period apart (the samples
         /// up to the last less a period, and those from the first plus a period), over the time
         /// between them. The PE repeats each period, so it cancels. A single cycle compares its
-        /// first and last samples, the last carried on by its own step to one period after the first.
+        /// first and last samples, the last carried on along the slope of its last step to one
+        /// period after the first.
         /// </summary>
         internal static void smethod_591(frmMain form)
         {
@@ -71,7 +72,7 @@ namespace AppState
             if (n1 == 0 || n2 == 0 || t2 / n2 <= t1 / n1) return;
             double dt = t2 / n2 - t1 / n1;
             double step = tLast - log.Time[before];
-            if (dt < period && period - dt <= step)
+            if (dt < period && period - dt < 2.0 * step)
             {
                 r2 += (log.Ra[last] - log.Ra[before]) * (period - dt) / step;
                 d2 += (log.Dec[last] - log.Dec[before]) * (period - dt) / step;

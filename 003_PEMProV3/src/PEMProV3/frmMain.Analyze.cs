@@ -495,7 +495,7 @@ namespace PEMProV3
             {
                 if (Math.Abs(GraphX(peShownTime[i]) - x) < Math.Abs(GraphX(peShownTime[best]) - x)) best = i;
             }
-            if (_dataPopup == null) ShowDataPopupClick(this, EventArgs.Empty);
+            if (_dataPopup == null || isStatsShown) ShowDataPopupClick(this, EventArgs.Empty);
             string units = chkXYCentroidInArcSecs.Checked ? "\"" : " px";
             _dataPopup.SetRows(new string[] { "Time", "Phase", "RA", "Dec" }, new string[]
             {
