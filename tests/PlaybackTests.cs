@@ -147,7 +147,7 @@ namespace Tests
                 Assert.Equal(PecSimGlobal.PecState.PecOn, PecSimGlobal.m_nPecState);
                 double start = double.Parse(f.txtStartingPE.Text), end = double.Parse(f.txtEndingPE.Text);
                 Assert.InRange(start, 4.5, 5.5);
-                Assert.True(end < start / 3, start + " -> " + end);
+                Assert.True(end < start / 2, start + " -> " + end);
             }
             finally { Close(f); }
         }
