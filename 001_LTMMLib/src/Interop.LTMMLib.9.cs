@@ -391,7 +391,7 @@ namespace LTMMLib
 		public const string ltmmMEDIASUBTYPE_MPEG2_PROGRAM = "{E06D8022-DB46-11CF-B4D1-00805F6CBBEA}";
 
 		[MarshalAs(UnmanagedType.LPStr)]
-		public const string ltmmMEDIASUBTYPE_MPEG2_TRANSPORT = "{E06D8023-DB46-11CF-B4D1008005F6CBBEA}";
+		public const string ltmmMEDIASUBTYPE_MPEG2_TRANSPORT = "{E06D8023-DB46-11CF-B4D1-00805F6CBBEA}";
 
 		/// <summary>
 		/// This ID is written with some lowercase hex digits, unlike most of its neighbours. Plain
