@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Drawing;
+using System.Globalization;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -338,7 +339,7 @@ namespace PemProScopeSim {
                 return 0;
             }
             // get the index of where we are
-            return (int)Math.Round(tPhase * nPeSamples / dWormPeriod);
+            return (int)Math.Floor(tPhase * nPeSamples / dWormPeriod);
         }
 
         /// <summary>
@@ -398,25 +399,25 @@ namespace PemProScopeSim {
                 if (sDescription != "") {
                     PwOut.WriteLine("# Description # " + sDescription);
                 }
-                PwOut.WriteLine("# WormPeriod # " + Conversions.ToString(dWormPeriod));
-                PwOut.WriteLine("# InitialWormPhase # " + Conversions.ToString(dInitialWormPhase));
+                PwOut.WriteLine("# WormPeriod # " + dWormPeriod.ToString(CultureInfo.InvariantCulture));
+                PwOut.WriteLine("# InitialWormPhase # " + dInitialWormPhase.ToString(CultureInfo.InvariantCulture));
                 // The count comes before the samples because the reader uses it to size the array
                 // and to know when the sample lines end.
                 PwOut.WriteLine("# PecCurve # " + Strings.Format(nPeSamples, ""));
-                PwOut.WriteLine("# DataBias # " + Strings.Format(dDataBias, ""));
+                PwOut.WriteLine("# DataBias # " + dDataBias.ToString(CultureInfo.InvariantCulture));
                 for (x = 0; Conversions.ToDouble(x) <= nPeSamples - 1; x = Conversions.ToDouble(x) + 1) {
                     // Values are written with three decimals, so finer detail is lost when the
                     // file is read back.
-                    PwOut.WriteLine(Strings.Format(PeCentroidArray[Conversions.ToInteger(x)], "0.000").PadLeft(8));
+                    PwOut.WriteLine(PeCentroidArray[Conversions.ToInteger(x)].ToString("0.000", CultureInfo.InvariantCulture).PadLeft(8));
                 }
 
                 // The data-point section and ImageScale are written only when samples exist.
                 // Otherwise the reader keeps dImageScale at its Clear default of 1.
                 if (nDataSamples > 0) {
                     PwOut.WriteLine("# DataPoints # " + Strings.Format(nDataSamples, ""));
-                    PwOut.WriteLine("# ImageScale # " + Strings.Format(dImageScale, ""));
+                    PwOut.WriteLine("# ImageScale # " + dImageScale.ToString(CultureInfo.InvariantCulture));
                     for (x = 0; Conversions.ToDouble(x) <= nDataSamples - 1; x = Conversions.ToDouble(x) + 1) {
-                        PwOut.WriteLine(Strings.Format(DataSamples[Conversions.ToInteger(x)].dTime, "0.000").PadLeft(8) + "," + Strings.Format(DataSamples[Conversions.ToInteger(x)].dCentroid, "0.000").PadLeft(8) + "," + Strings.Format(DataSamples[Conversions.ToInteger(x)].dDriftOffset, "0.000").PadLeft(8));
+                        PwOut.WriteLine(DataSamples[Conversions.ToInteger(x)].dTime.ToString("0.000", CultureInfo.InvariantCulture).PadLeft(8) + "," + DataSamples[Conversions.ToInteger(x)].dCentroid.ToString("0.000", CultureInfo.InvariantCulture).PadLeft(8) + "," + DataSamples[Conversions.ToInteger(x)].dDriftOffset.ToString("0.000", CultureInfo.InvariantCulture).PadLeft(8));
                     }
                 }
 
