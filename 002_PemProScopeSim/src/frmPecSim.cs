@@ -1170,6 +1170,7 @@ namespace PemProScopeSim
 			this.m_UdpClient.Close();
 			while (this.m_UdpThread.IsAlive)
 			{
+				Application.DoEvents();
 				Thread.Sleep(10);
 			}
 		}
@@ -1239,11 +1240,14 @@ namespace PemProScopeSim
 				}
 				catch (Exception ex)
 				{
-					// Any failure of Receive, including the one raised when MainForm_Closing
-					// closes the client, clears m_bContinue and ends the thread; the closing
-					// handler waits on that exit.
+					// The failure raised when MainForm_Closing closes the client clears
+					// m_bContinue and ends the thread; the closing handler waits on that exit.
+					// Other receive failures are ignored and listening continues.
 					ProjectData.SetProjectError(ex);
-					this.m_bContinue = false;
+					if (ex is ObjectDisposedException)
+					{
+						this.m_bContinue = false;
+					}
 					ProjectData.ClearProjectError();
 				}
 			}
