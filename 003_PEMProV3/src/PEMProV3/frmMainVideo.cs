@@ -505,7 +505,7 @@ namespace PEMProV3
 			}
 			else
 			{
-				AppHelpers.ConfigureDarkSubtract(nContrast, nAddOffset, true, m_lmvMyCallBk);
+				AppHelpers.ConfigureDarkSubtract(nContrast, nAddOffset, bEnable, m_lmvMyCallBk);
 			}
 		}
 
