@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -90,10 +91,14 @@ namespace Tests
             string file;
             frmMain f = LoadSineLog(out file);
             string ppc = Path.ChangeExtension(file, ".ppc");
+            CultureInfo culture = CultureInfo.CurrentCulture;
             try
             {
                 CreateCurve(f, 64);
+                // Saved where the decimal separator is a comma, the file still reads back whole.
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
                 Assert.True(f.calibrationFrames[2].WritePecFile(ppc));
+                CultureInfo.CurrentCulture = culture;
                 WhenShown<SelectCurve>(d => { d.txtFile.Text = ppc; d.btnOK.PerformClick(); });
                 ShowPage(f, f.RefinePage_TabItem1);
                 f.btnSelCurve1.PerformClick();
@@ -107,7 +112,7 @@ namespace Tests
                     Assert.Equal(f.calibrationFrames[2].GetPeCurveValue(i), loaded.GetPeCurveValue(i), 3);
                 }
             }
-            finally { f.Close(); File.Delete(file); File.Delete(ppc); }
+            finally { CultureInfo.CurrentCulture = culture; f.Close(); File.Delete(file); File.Delete(ppc); }
         }
 
         [Fact]
