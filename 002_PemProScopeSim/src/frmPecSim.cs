@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;
@@ -1299,13 +1300,13 @@ namespace PemProScopeSim
 				sReply = string.Concat(new string[]
 				{
 					"pecparams,",
-					Conversions.ToString(PecSimGlobal.m_dWormPeriod),
+					Conversions.ToString(PecSimGlobal.m_dWormPeriod, NumberFormatInfo.InvariantInfo),
 					",",
-					Conversions.ToString(totalSeconds),
+					Conversions.ToString(totalSeconds, NumberFormatInfo.InvariantInfo),
 					",",
-					Conversions.ToString(PecSimGlobal.m_dGuideRate),
+					Conversions.ToString(PecSimGlobal.m_dGuideRate, NumberFormatInfo.InvariantInfo),
 					",",
-					Conversions.ToString(PecSimGlobal.m_dPixelScale),
+					Conversions.ToString(PecSimGlobal.m_dPixelScale, NumberFormatInfo.InvariantInfo),
 					",",
 					Conversions.ToString(PecSimGlobal.m_nRaAxis),
 					",",
@@ -1387,11 +1388,11 @@ namespace PemProScopeSim
 				sReply = string.Concat(new string[]
 				{
 					"pe,",
-					Conversions.ToString(totalSeconds),
+					Conversions.ToString(totalSeconds, NumberFormatInfo.InvariantInfo),
 					",",
-					Conversions.ToString(dX),
+					Conversions.ToString(dX, NumberFormatInfo.InvariantInfo),
 					",",
-					Conversions.ToString(dY)
+					Conversions.ToString(dY, NumberFormatInfo.InvariantInfo)
 				});
 			}
 			else if (Operators.CompareString(sVerb, "relay", false) == 0 && parts.Length >= 4)
