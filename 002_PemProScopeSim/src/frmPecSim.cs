@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;
@@ -1170,6 +1171,7 @@ namespace PemProScopeSim
 			this.m_UdpClient.Close();
 			while (this.m_UdpThread.IsAlive)
 			{
+				Application.DoEvents();
 				Thread.Sleep(10);
 			}
 		}
@@ -1239,11 +1241,14 @@ namespace PemProScopeSim
 				}
 				catch (Exception ex)
 				{
-					// Any failure of Receive, including the one raised when MainForm_Closing
-					// closes the client, clears m_bContinue and ends the thread; the closing
-					// handler waits on that exit.
+					// The failure raised when MainForm_Closing closes the client clears
+					// m_bContinue and ends the thread; the closing handler waits on that exit.
+					// Other receive failures are ignored and listening continues.
 					ProjectData.SetProjectError(ex);
-					this.m_bContinue = false;
+					if (ex is ObjectDisposedException)
+					{
+						this.m_bContinue = false;
+					}
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -1295,13 +1300,13 @@ namespace PemProScopeSim
 				sReply = string.Concat(new string[]
 				{
 					"pecparams,",
-					Conversions.ToString(PecSimGlobal.m_dWormPeriod),
+					Conversions.ToString(PecSimGlobal.m_dWormPeriod, NumberFormatInfo.InvariantInfo),
 					",",
-					Conversions.ToString(totalSeconds),
+					Conversions.ToString(totalSeconds, NumberFormatInfo.InvariantInfo),
 					",",
-					Conversions.ToString(PecSimGlobal.m_dGuideRate),
+					Conversions.ToString(PecSimGlobal.m_dGuideRate, NumberFormatInfo.InvariantInfo),
 					",",
-					Conversions.ToString(PecSimGlobal.m_dPixelScale),
+					Conversions.ToString(PecSimGlobal.m_dPixelScale, NumberFormatInfo.InvariantInfo),
 					",",
 					Conversions.ToString(PecSimGlobal.m_nRaAxis),
 					",",
@@ -1383,11 +1388,11 @@ namespace PemProScopeSim
 				sReply = string.Concat(new string[]
 				{
 					"pe,",
-					Conversions.ToString(totalSeconds),
+					Conversions.ToString(totalSeconds, NumberFormatInfo.InvariantInfo),
 					",",
-					Conversions.ToString(dX),
+					Conversions.ToString(dX, NumberFormatInfo.InvariantInfo),
 					",",
-					Conversions.ToString(dY)
+					Conversions.ToString(dY, NumberFormatInfo.InvariantInfo)
 				});
 			}
 			else if (Operators.CompareString(sVerb, "relay", false) == 0 && parts.Length >= 4)
