@@ -46,7 +46,7 @@ namespace LTMMLib
         public virtual extern void Refresh();
     }
     [Guid("001900BE-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.TypeLibType(2)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class ltmmFilterEnumClass : IltmmFilterEnum, ltmmFilterEnum
@@ -156,7 +156,7 @@ namespace LTMMLib
     }
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType((short)2)]
+    [TypeLibType(2)]
     [Guid("0019006E-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public class ltmmMediaInfoClass : IltmmMediaInfo, ltmmMediaInfo, IltmmObjectWrapper
     {
@@ -200,7 +200,7 @@ namespace LTMMLib
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("00190023-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.TypeLibType(2)]
     public class ltmmMediaSampleClass : IltmmMediaSampleDisp, ltmmMediaSample, IltmmObjectWrapper
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -261,7 +261,7 @@ namespace LTMMLib
         public virtual extern void SetWrappedObject([In, MarshalAs(UnmanagedType.IUnknown)] object pObject);
     }
     [ComConversionLoss]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.TypeLibType(2)]
     [ComImport()]
     [Guid("00190024-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -359,7 +359,7 @@ namespace LTMMLib
         public virtual extern void GetFormatPointer(out IntPtr ppFormat);
     }
     [Guid("0019005B-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
+    [System.Runtime.InteropServices.TypeLibType(2)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class ltmmMemoryClass : IltmmMemory, ltmmMemory
@@ -429,7 +429,7 @@ namespace LTMMLib
         ltmmCustom = 99,
     }
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType((short)2)]
+    [TypeLibType(2)]
     [ComImport()]
     [Guid("00190064-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public class ltmmMultiStreamSourceClass : IltmmMultiStreamSource, ltmmMultiStreamSource, IltmmObjectWrapper

@@ -7,7 +7,7 @@ namespace LTMMLib
     /// Declares only part of the native dispatch table, so DispIds are pinned explicitly; slot
     /// order alone would bind the wrong members.
     /// </summary>
-    [ComImport, Guid("001900BD-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("001900BD-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(0x1040)]
     public interface IltmmTVTuner : IltmmTVTuner1
     {
         /// <summary>
@@ -49,7 +49,7 @@ namespace LTMMLib
     /// Older base interface; IltmmTVTuner keeps these members at the same DispIds so code written
     /// against either interface binds to the same calls.
     /// </summary>
-    [ComImport, Guid("00190058-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("00190058-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(0x1040)]
     public interface IltmmTVTuner1
     {
         [DispId(1)]
@@ -68,7 +68,7 @@ namespace LTMMLib
         int GetInputType([In] int Index);
     }
 
-    [ComImport, Guid("00190046-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("00190046-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(0x1040)]
     public interface IltmmTargetDevices
     {
         /// <summary>
@@ -88,7 +88,7 @@ namespace LTMMLib
         void Refresh();
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("0019009B-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [ComImport, TypeLibType(0x1040), Guid("0019009B-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface IltmmTargetFormat : IltmmTargetFormat2
     {
         [DispId(11)]
@@ -113,14 +113,14 @@ namespace LTMMLib
         void ShowCacheDialog([In] int Dialog, [In] int hWnd);
     }
 
-    [ComImport, Guid("00190093-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("00190093-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(0x1040)]
     public interface IltmmTargetFormat2 : IltmmTargetFormat1
     {
         [DispId(11)]
         int IsValidCompressor([MarshalAs(UnmanagedType.BStr), In] string Name);
     }
 
-    [ComImport, Guid("0019009C-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("0019009C-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(0x1040)]
     public interface IltmmTargetFormats : IltmmTargetFormats2
     {
         [DispId(2)]
@@ -140,7 +140,7 @@ namespace LTMMLib
         void RemoveAll();
     }
 
-    [ComImport, Guid("00190044-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("00190044-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(0x1040)]
     public interface IltmmTargetFormats1
     {
         [DispId(2)]
@@ -156,7 +156,7 @@ namespace LTMMLib
         void RemoveAll();
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("00190094-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [ComImport, TypeLibType(0x1040), Guid("00190094-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface IltmmTargetFormats2 : IltmmTargetFormats1
     {
         [DispId(2)]
@@ -172,7 +172,7 @@ namespace LTMMLib
         void RemoveAll();
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("0019003E-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [ComImport, TypeLibType(0x1040), Guid("0019003E-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface IltmmVCRControl
     {
         [DispId(1)]
@@ -211,7 +211,7 @@ namespace LTMMLib
         void SeekTimecode([In] int Timecode);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("0019008A-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [ComImport, TypeLibType(0x1040), Guid("0019008A-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface IltmmVideoFormats
     {
         [DispId(2)]
@@ -225,7 +225,7 @@ namespace LTMMLib
         int Find([MarshalAs(UnmanagedType.BStr), In] string SubType, [In] int Width, [In] int Height);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("00190082-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [ComImport, TypeLibType(0x1040), Guid("00190082-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface IltmmVideoProcAmp
     {
         /// <summary>
@@ -240,7 +240,7 @@ namespace LTMMLib
         void Get([In] int property, out int lValue, out int Flags);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("00190056-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [ComImport, TypeLibType(0x1040), Guid("00190056-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface IltmmWMMutualExclusion
     {
         /// <summary>
@@ -255,7 +255,7 @@ namespace LTMMLib
         void RemoveStream([In] int StreamNum);
     }
 
-    [ComImport, Guid("00190052-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("00190052-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(0x1040)]
     public interface IltmmWMProfile
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace LTMMLib
     /// method. The type library flags value 4160 marks it as dual and dispatchable.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("00190050-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface IltmmWMProfileManager1 {
         /// <summary>
@@ -118,7 +118,7 @@ namespace LTMMLib
     /// position.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("00190054-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface IltmmWMStreamConfig
     {
@@ -186,7 +186,7 @@ namespace LTMMLib
     /// the methods occupy slots too.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("001900C6-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface IltmmWMScript
     {
@@ -360,7 +360,7 @@ namespace LTMMLib
     /// 4096 marks it as dispatchable.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("00190015-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface _IltmmCaptureCtrlEvents
@@ -440,7 +440,7 @@ namespace LTMMLib
     /// UserAbort, at 4, has no capture counterpart.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("00190016-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface _IltmmConvertCtrlEvents
@@ -476,7 +476,7 @@ namespace LTMMLib
     /// one shifts SaveProfileEx into the wrong slot.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("001900B9-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface IltmmWMProfileManager : IltmmWMProfileManager1 {
         

@@ -11,7 +11,7 @@ namespace LTMMLib
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.Guid("001900c4-b1ba-11ce-abc6-f5b2e79d9e3f")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(4160)]
 	public interface IltmmConvert15 : IltmmConvert14
 	{
 		/// <summary>
@@ -149,7 +149,7 @@ namespace LTMMLib
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.Guid("001900c7-b1ba-11ce-abc6-f5b2e79d9e3f")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(4160)]
 	public interface IltmmConvert16 : IltmmConvert15
 	{
 		/// <summary>
@@ -252,7 +252,7 @@ namespace LTMMLib
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport()]
 	[global::System.Runtime.InteropServices.Guid("001900cb-b1ba-11ce-abc6-f5b2e79d9e3f")]
-	[global::System.Runtime.InteropServices.TypeLibType((short)4160)]
+	[global::System.Runtime.InteropServices.TypeLibType(4160)]
 	public interface IltmmConvert17 : IltmmConvert16
 	{
 		/// <summary>

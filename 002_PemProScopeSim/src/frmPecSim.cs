@@ -1674,16 +1674,16 @@ namespace PemProScopeSim
 			}
 			// Each table shift moves the table by one cell, that is one cell count's share of the
 			// period. For example, -3 shifts with 200 cells over 200 s read -3.00 Secs.
-			this.txtPecShift.Text = Strings.Format((double)this.m_nPecShift / (double)PecSimGlobal.m_nPecCells * PecSimGlobal.m_dWormPeriod, "0.00") + " Secs";
+			this.txtPecShift.Text = Strings.Format(this.m_nPecShift / (double)PecSimGlobal.m_nPecCells * PecSimGlobal.m_dWormPeriod, "0.00") + " Secs";
 			if (this.chkRawPE.Checked)
 			{
 				pen.Color = Color.Fuchsia;
 				for (int x = nLeft; x <= nRight; x = checked(x + 1))
 				{
-					points[checked(x - nLeft)].X = (float)checked(x - nLeft);
+					points[checked(x - nLeft)].X = checked(x - nLeft);
 					// The loop starts at x = nLeft while the phase uses x / nWidth, so the curve
 					// is drawn offset by two pixels of phase relative to its X position.
-					points[checked(x - nLeft)].Y = (float)(-fHalfHeight / dScale * this.GetPE((double)x / (double)nWidth * PecSimGlobal.m_dWormPeriod, false) + fHalfHeight + 1.0);
+					points[checked(x - nLeft)].Y = (float)(-fHalfHeight / dScale * this.GetPE(x / (double)nWidth * PecSimGlobal.m_dWormPeriod, false) + fHalfHeight + 1.0);
 				}
 				graphics.DrawLines(pen, points);
 			}
@@ -1692,8 +1692,8 @@ namespace PemProScopeSim
 				pen.Color = Color.Green;
 				for (int x = nLeft; x <= nRight; x = checked(x + 1))
 				{
-					points[checked(x - nLeft)].X = (float)checked(x - nLeft);
-					points[checked(x - nLeft)].Y = (float)(-fHalfHeight / dScale * PecSimGlobal.CalculatePEC((double)x / (double)nWidth * PecSimGlobal.m_dWormPeriod) + fHalfHeight + 1.0);
+					points[checked(x - nLeft)].X = checked(x - nLeft);
+					points[checked(x - nLeft)].Y = (float)(-fHalfHeight / dScale * PecSimGlobal.CalculatePEC(x / (double)nWidth * PecSimGlobal.m_dWormPeriod) + fHalfHeight + 1.0);
 				}
 				graphics.DrawLines(pen, points);
 			}
@@ -1703,12 +1703,12 @@ namespace PemProScopeSim
 				points = new PointF[checked(nWidth + 1)];
 				// Min and max are tracked here to show the remaining peak-to-peak of the corrected
 				// curve in txtCorrectedPE.
-				double dMin = this.GetPE((double)nLeft / (double)nWidth * PecSimGlobal.m_dWormPeriod, true);
+				double dMin = this.GetPE(nLeft / (double)nWidth * PecSimGlobal.m_dWormPeriod, true);
 				double dMax = dMin;
 				for (int x = nLeft; x <= nRight; x = checked(x + 1))
 				{
-					points[checked(x - nLeft)].X = (float)checked(x - nLeft);
-					double dValue = this.GetPE((double)x / (double)nWidth * PecSimGlobal.m_dWormPeriod, true);
+					points[checked(x - nLeft)].X = checked(x - nLeft);
+					double dValue = this.GetPE(x / (double)nWidth * PecSimGlobal.m_dWormPeriod, true);
 					if (dValue > dMax)
 					{
 						dMax = dValue;

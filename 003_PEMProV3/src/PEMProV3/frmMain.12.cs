@@ -211,12 +211,12 @@ namespace PEMProV3 {
 				// The cast to Control picks the standard Click event, so the add and remove
 				// resolve against the same event declaration on the WinForms base class.
 				if (buttonX != null) {
-					((System.Windows.Forms.Control)buttonX).Click -= value2;
+                    buttonX.Click -= value2;
 				}
 				_btnEqmodPlotDefaults = value;
 				buttonX = _btnEqmodPlotDefaults;
 				if (buttonX != null) {
-					((System.Windows.Forms.Control)buttonX).Click += value2;
+                    buttonX.Click += value2;
 				}
 			}
 		}
@@ -278,12 +278,12 @@ namespace PEMProV3 {
 				System.EventHandler value2 = SyncEqmodCurveSelection;
 				DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx = _cbxEqmodViewPEData;
 				if (comboBoxEx != null) {
-					((System.Windows.Forms.ComboBox)comboBoxEx).SelectedIndexChanged -= value2;
+                    comboBoxEx.SelectedIndexChanged -= value2;
 				}
 				_cbxEqmodViewPEData = value;
 				comboBoxEx = _cbxEqmodViewPEData;
 				if (comboBoxEx != null) {
-					((System.Windows.Forms.ComboBox)comboBoxEx).SelectedIndexChanged += value2;
+                    comboBoxEx.SelectedIndexChanged += value2;
 				}
 			}
 		}
@@ -354,12 +354,12 @@ namespace PEMProV3 {
 				System.EventHandler value2 = btnEqmodCreateRefinementCurve_Click;
 				DevComponents.DotNetBar.ButtonX buttonX = _btnEqmodCreateRefinementCurve;
 				if (buttonX != null) {
-					((System.Windows.Forms.Control)buttonX).Click -= value2;
+                    buttonX.Click -= value2;
 				}
 				_btnEqmodCreateRefinementCurve = value;
 				buttonX = _btnEqmodCreateRefinementCurve;
 				if (buttonX != null) {
-					((System.Windows.Forms.Control)buttonX).Click += value2;
+                    buttonX.Click += value2;
 				}
 			}
 		}
@@ -385,12 +385,12 @@ namespace PEMProV3 {
 				System.EventHandler value2 = cbxEqmodMountPenStyle_SelectedIndexChanged;
 				DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx = _cbxEqmodMountPenStyle;
 				if (comboBoxEx != null) {
-					((System.Windows.Forms.ComboBox)comboBoxEx).SelectedIndexChanged -= value2;
+                    comboBoxEx.SelectedIndexChanged -= value2;
 				}
 				_cbxEqmodMountPenStyle = value;
 				comboBoxEx = _cbxEqmodMountPenStyle;
 				if (comboBoxEx != null) {
-					((System.Windows.Forms.ComboBox)comboBoxEx).SelectedIndexChanged += value2;
+                    comboBoxEx.SelectedIndexChanged += value2;
 				}
 			}
 		}
@@ -403,12 +403,12 @@ namespace PEMProV3 {
 				System.EventHandler value2 = cbxEqmodRefinementPenStyle_SelectedIndexChanged;
 				DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx = _cbxEqmodRefinementPenStyle;
 				if (comboBoxEx != null) {
-					((System.Windows.Forms.ComboBox)comboBoxEx).SelectedIndexChanged -= value2;
+                    comboBoxEx.SelectedIndexChanged -= value2;
 				}
 				_cbxEqmodRefinementPenStyle = value;
 				comboBoxEx = _cbxEqmodRefinementPenStyle;
 				if (comboBoxEx != null) {
-					((System.Windows.Forms.ComboBox)comboBoxEx).SelectedIndexChanged += value2;
+                    comboBoxEx.SelectedIndexChanged += value2;
 				}
 			}
 		}
@@ -421,12 +421,12 @@ namespace PEMProV3 {
 				System.EventHandler value2 = cbxEqmodPEMProPenStyle_SelectedIndexChanged;
 				DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx = _cbxEqmodPEMProPenStyle;
 				if (comboBoxEx != null) {
-					((System.Windows.Forms.ComboBox)comboBoxEx).SelectedIndexChanged -= value2;
+                    comboBoxEx.SelectedIndexChanged -= value2;
 				}
 				_cbxEqmodPEMProPenStyle = value;
 				comboBoxEx = _cbxEqmodPEMProPenStyle;
 				if (comboBoxEx != null) {
-					((System.Windows.Forms.ComboBox)comboBoxEx).SelectedIndexChanged += value2;
+                    comboBoxEx.SelectedIndexChanged += value2;
 				}
 			}
 		}
@@ -439,12 +439,12 @@ namespace PEMProV3 {
 				System.EventHandler value2 = cbxEqmodFilePenStyle_SelectedIndexChanged;
 				DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx = _cbxEqmodFilePenStyle;
 				if (comboBoxEx != null) {
-					((System.Windows.Forms.ComboBox)comboBoxEx).SelectedIndexChanged -= value2;
+                    comboBoxEx.SelectedIndexChanged -= value2;
 				}
 				_cbxEqmodFilePenStyle = value;
 				comboBoxEx = _cbxEqmodFilePenStyle;
 				if (comboBoxEx != null) {
-					((System.Windows.Forms.ComboBox)comboBoxEx).SelectedIndexChanged += value2;
+                    comboBoxEx.SelectedIndexChanged += value2;
 				}
 			}
 		}
@@ -529,12 +529,12 @@ namespace PEMProV3 {
 				System.Windows.Forms.LayoutEventHandler value2 = OnPanelLayoutUpdated;
 				DevComponents.DotNetBar.TabControlPanel tabControlPanel = _FftPage;
 				if (tabControlPanel != null) {
-					((System.Windows.Forms.Control)tabControlPanel).Layout -= value2;
+                    tabControlPanel.Layout -= value2;
 				}
 				_FftPage = value;
 				tabControlPanel = _FftPage;
 				if (tabControlPanel != null) {
-					((System.Windows.Forms.Control)tabControlPanel).Layout += value2;
+                    tabControlPanel.Layout += value2;
 				}
 			}
 		}
@@ -578,12 +578,12 @@ namespace PEMProV3 {
 				System.EventHandler value2 = cbxFFTMountType_SelectedIndexChanged;
 				DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx = _cbxFFTMountType;
 				if (comboBoxEx != null) {
-					((System.Windows.Forms.ComboBox)comboBoxEx).SelectedIndexChanged -= value2;
+                    comboBoxEx.SelectedIndexChanged -= value2;
 				}
 				_cbxFFTMountType = value;
 				comboBoxEx = _cbxFFTMountType;
 				if (comboBoxEx != null) {
-					((System.Windows.Forms.ComboBox)comboBoxEx).SelectedIndexChanged += value2;
+                    comboBoxEx.SelectedIndexChanged += value2;
 				}
 			}
 		}
@@ -641,12 +641,12 @@ namespace PEMProV3 {
 				System.EventHandler value2 = DisableTrackingClick;
 				DevComponents.DotNetBar.ButtonX buttonX = _btnFftUncheckAll;
 				if (buttonX != null) {
-					((System.Windows.Forms.Control)buttonX).Click -= value2;
+                    buttonX.Click -= value2;
 				}
 				_btnFftUncheckAll = value;
 				buttonX = _btnFftUncheckAll;
 				if (buttonX != null) {
-					((System.Windows.Forms.Control)buttonX).Click += value2;
+                    buttonX.Click += value2;
 				}
 			}
 		}
@@ -659,12 +659,12 @@ namespace PEMProV3 {
 				System.EventHandler value2 = EnableTrackingClick;
 				DevComponents.DotNetBar.ButtonX buttonX = _btnFftCheckAll;
 				if (buttonX != null) {
-					((System.Windows.Forms.Control)buttonX).Click -= value2;
+                    buttonX.Click -= value2;
 				}
 				_btnFftCheckAll = value;
 				buttonX = _btnFftCheckAll;
 				if (buttonX != null) {
-					((System.Windows.Forms.Control)buttonX).Click += value2;
+                    buttonX.Click += value2;
 				}
 			}
 		}
@@ -681,12 +681,12 @@ namespace PEMProV3 {
 				System.EventHandler value2 = FftTimeScaleChanged;
 				DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx = _cbxFFTTimeScale;
 				if (comboBoxEx != null) {
-					((System.Windows.Forms.ComboBox)comboBoxEx).SelectedIndexChanged -= value2;
+                    comboBoxEx.SelectedIndexChanged -= value2;
 				}
 				_cbxFFTTimeScale = value;
 				comboBoxEx = _cbxFFTTimeScale;
 				if (comboBoxEx != null) {
-					((System.Windows.Forms.ComboBox)comboBoxEx).SelectedIndexChanged += value2;
+                    comboBoxEx.SelectedIndexChanged += value2;
 				}
 			}
 		}
@@ -703,12 +703,12 @@ namespace PEMProV3 {
 				System.EventHandler value2 = ZoomOutClick;
 				DevComponents.DotNetBar.ButtonX buttonX = _btnFftZoomOut;
 				if (buttonX != null) {
-					((System.Windows.Forms.Control)buttonX).Click -= value2;
+                    buttonX.Click -= value2;
 				}
 				_btnFftZoomOut = value;
 				buttonX = _btnFftZoomOut;
 				if (buttonX != null) {
-					((System.Windows.Forms.Control)buttonX).Click += value2;
+                    buttonX.Click += value2;
 				}
 			}
 		}
@@ -721,12 +721,12 @@ namespace PEMProV3 {
 				System.EventHandler value2 = ZoomInClick;
 				DevComponents.DotNetBar.ButtonX buttonX = _btnFftZoomIn;
 				if (buttonX != null) {
-					((System.Windows.Forms.Control)buttonX).Click -= value2;
+                    buttonX.Click -= value2;
 				}
 				_btnFftZoomIn = value;
 				buttonX = _btnFftZoomIn;
 				if (buttonX != null) {
-					((System.Windows.Forms.Control)buttonX).Click += value2;
+                    buttonX.Click += value2;
 				}
 			}
 		}
@@ -771,12 +771,12 @@ namespace PEMProV3 {
 				System.EventHandler value2 = btnFftShowSelectedFrequency_Click;
 				DevComponents.DotNetBar.ButtonX buttonX = _btnFftShowSelectedFrequency;
 				if (buttonX != null) {
-					((System.Windows.Forms.Control)buttonX).Click -= value2;
+                    buttonX.Click -= value2;
 				}
 				_btnFftShowSelectedFrequency = value;
 				buttonX = _btnFftShowSelectedFrequency;
 				if (buttonX != null) {
-					((System.Windows.Forms.Control)buttonX).Click += value2;
+                    buttonX.Click += value2;
 				}
 			}
 		}

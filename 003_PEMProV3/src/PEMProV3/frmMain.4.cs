@@ -60,7 +60,7 @@ namespace PEMProV3
 			this.btnTestWaveform.TabIndex = 90;
 			this.btnTestWaveform.Text = "Test";
 			this.btnTestWaveform.Visible = false;
-			this.lvwLX200.Anchor = ((AnchorStyles)(((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right))));
+			this.lvwLX200.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right;
 			this.lvwLX200.BackColor = System.Drawing.Color.AliceBlue;
 			this.lvwLX200.HideSelection = false;
 			this.lvwLX200.Location = new System.Drawing.Point(256, 40);
@@ -255,15 +255,15 @@ namespace PEMProV3
 			this.CelestronPage.Padding = new System.Windows.Forms.Padding(1);
 			this.CelestronPage.Size = new System.Drawing.Size(739, 222);
 			this.CelestronPage.Style.BackColor1.Color = System.Drawing.Color.AliceBlue;
-			this.CelestronPage.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(237)))), ((int)(((byte)(254)))));
+			this.CelestronPage.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((byte)(223)), ((byte)(237)), ((byte)(254)));
 			this.CelestronPage.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-			this.CelestronPage.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(59)))), ((int)(((byte)(97)))), ((int)(((byte)(156)))));
-			this.CelestronPage.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right) 
-            | DevComponents.DotNetBar.eBorderSide.Bottom)));
+			this.CelestronPage.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((byte)(59)), ((byte)(97)), ((byte)(156)));
+			this.CelestronPage.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right)
+            | DevComponents.DotNetBar.eBorderSide.Bottom);
 			this.CelestronPage.Style.GradientAngle = 90;
 			this.CelestronPage.TabIndex = 10;
 			this.CelestronPage.TabItem = this.CelestronPage_TabItem1;
-			this.txtCelestronPecIndex.Anchor = ((AnchorStyles)(((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left))));
+			this.txtCelestronPecIndex.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
 			this.txtCelestronPecIndex.BackColor = System.Drawing.Color.AliceBlue;
 			this.txtCelestronPecIndex.Border.Class = "TextBoxBorder";
 			this.txtCelestronPecIndex.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -288,7 +288,7 @@ namespace PEMProV3
 			this.chkSouthernHemisphereFlip.TabIndex = 110;
 			this.chkSouthernHemisphereFlip.Text = "Southern Hemi Flip Index";
 			this.chkSouthernHemisphereFlip.Visible = false;
-			this.Label82.Anchor = ((AnchorStyles)((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+			this.Label82.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
 			this.Label82.AutoSize = true;
 			this.Label82.BackColor = System.Drawing.Color.Transparent;
 			this.Label82.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -350,7 +350,7 @@ namespace PEMProV3
 			this.lblCelestronVersion.WordWrap = true;
 			this.Label24.BackColor = System.Drawing.Color.Transparent;
 			this.Label24.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-			this.Label24.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)), System.Drawing.GraphicsUnit.Point, 0);
+			this.Label24.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.Label24.Location = new System.Drawing.Point(256, 30);
 			this.Label24.Name = "Label24";
 			this.Label24.Size = new System.Drawing.Size(164, 16);
@@ -603,7 +603,7 @@ namespace PEMProV3
 			this.btnCelestronInvert.Text = "Invert";
 			this.ToolTip1.SetToolTip(this.btnCelestronInvert, "Inverts the PE Correction curve. Use this button to invert the PE correction curv" +
 					"e if the measured periodic error is doubled instead of reduced.");
-			this.lvwCelestron.Anchor = ((AnchorStyles)(((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right))));
+			this.lvwCelestron.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right;
 			this.lvwCelestron.BackColor = System.Drawing.Color.AliceBlue;
 			this.lvwCelestron.HideSelection = false;
 			this.lvwCelestron.Location = new System.Drawing.Point(254, 48);

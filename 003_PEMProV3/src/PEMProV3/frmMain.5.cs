@@ -10,8 +10,8 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 	{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 			ToolTip1.SetToolTip(this.btnPulsarInvert, "Inverts the PE Correction curve. Use this button to invert the PE correction curve if the measured periodic error is doubled instead of reduced.");
-			this.lvwPulsar.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
-						| System.Windows.Forms.AnchorStyles.Right)));
+			this.lvwPulsar.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right);
 			this.lvwPulsar.BackColor = System.Drawing.Color.AliceBlue;
 			this.lvwPulsar.HideSelection = false;
 			this.lvwPulsar.Location = new System.Drawing.Point(254, 39);
@@ -32,11 +32,11 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 			this.EqModPage.Padding = new System.Windows.Forms.Padding(1);
 			this.EqModPage.Size = new System.Drawing.Size(739, 222);
 			this.EqModPage.Style.BackColor1.Color = System.Drawing.Color.AliceBlue;
-			this.EqModPage.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(237)))), ((int)(((byte)(254)))));
+			this.EqModPage.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((byte)(223)), ((byte)(237)), ((byte)(254)));
 			this.EqModPage.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-			this.EqModPage.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(59)))), ((int)(((byte)(97)))), ((int)(((byte)(156)))));
-			this.EqModPage.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Top) 
-						| DevComponents.DotNetBar.eBorderSide.Bottom)));
+			this.EqModPage.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((byte)(59)), ((byte)(97)), ((byte)(156)));
+			this.EqModPage.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Top)
+                        | DevComponents.DotNetBar.eBorderSide.Bottom);
 			this.EqModPage.Style.GradientAngle = 90;
 			this.EqModPage.TabIndex = 11;
 			this.EqModPage.TabItem = this.EqModPage_TabItem1;
@@ -84,12 +84,12 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				this.pagEqmodStatus.Name = "pagEqmodStatus";
 				this.pagEqmodStatus.Padding = new System.Windows.Forms.Padding(3);
 				this.pagEqmodStatus.Size = new System.Drawing.Size(505, 171);
-				this.pagEqmodStatus.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(142)))), ((int)(((byte)(179)))), ((int)(((byte)(231)))));
-				this.pagEqmodStatus.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(237)))), ((int)(((byte)(254)))));
+				this.pagEqmodStatus.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((byte)(142)), ((byte)(179)), ((byte)(231)));
+				this.pagEqmodStatus.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((byte)(223)), ((byte)(237)), ((byte)(254)));
 				this.pagEqmodStatus.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-				this.pagEqmodStatus.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(59)))), ((int)(((byte)(97)))), ((int)(((byte)(156)))));
-				this.pagEqmodStatus.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Top) 
-						| DevComponents.DotNetBar.eBorderSide.Bottom)));
+				this.pagEqmodStatus.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((byte)(59)), ((byte)(97)), ((byte)(156)));
+				this.pagEqmodStatus.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Top)
+                        | DevComponents.DotNetBar.eBorderSide.Bottom);
 				this.pagEqmodStatus.Style.GradientAngle = 90;
 				this.pagEqmodStatus.TabIndex = 5;
 				this.pagEqmodStatus.TabItem = this.pagEqmodStatus_TabItem1;
@@ -105,11 +105,11 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				this.chkEqmodStripPecFilename.Style = DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014;
 				this.chkEqmodStripPecFilename.TabIndex = 22;
 				this.chkEqmodStripPecFilename.Text = "Hide Directory Name";
-				this.txtEqmodPecPhaseInfo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+				this.txtEqmodPecPhaseInfo.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
 				this.txtEqmodPecPhaseInfo.BackColor = System.Drawing.Color.AliceBlue;
 				this.txtEqmodPecPhaseInfo.Border.Class = "TextBoxBorder";
 				this.txtEqmodPecPhaseInfo.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-				this.txtEqmodPecPhaseInfo.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.txtEqmodPecPhaseInfo.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 				this.txtEqmodPecPhaseInfo.Location = new System.Drawing.Point(322, 97);
 				this.txtEqmodPecPhaseInfo.Name = "txtEqmodPecPhaseInfo";
 				this.txtEqmodPecPhaseInfo.PreventEnterBeep = true;
@@ -127,11 +127,11 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				this.Label157.Text = "PEC Phase:";
 				this.Label157.TextAlignment = System.Drawing.StringAlignment.Far;
 				this.Label157.WordWrap = true;
-				this.txtEqmodPecGain.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+				this.txtEqmodPecGain.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
 				this.txtEqmodPecGain.BackColor = System.Drawing.Color.AliceBlue;
 				this.txtEqmodPecGain.Border.Class = "TextBoxBorder";
 				this.txtEqmodPecGain.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-				this.txtEqmodPecGain.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.txtEqmodPecGain.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 				this.txtEqmodPecGain.Location = new System.Drawing.Point(322, 69);
 				this.txtEqmodPecGain.Name = "txtEqmodPecGain";
 				this.txtEqmodPecGain.PreventEnterBeep = true;
@@ -159,11 +159,11 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				this.btnEqModPecFileRefresh.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
 				this.btnEqModPecFileRefresh.TabIndex = 17;
 				this.btnEqModPecFileRefresh.Text = "&Refresh All";
-				this.txtEqmodPECFile.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+				this.txtEqmodPECFile.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
 				this.txtEqmodPECFile.BackColor = System.Drawing.Color.AliceBlue;
 				this.txtEqmodPECFile.Border.Class = "TextBoxBorder";
 				this.txtEqmodPECFile.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-				this.txtEqmodPECFile.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.txtEqmodPECFile.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 				this.txtEqmodPECFile.Location = new System.Drawing.Point(99, 132);
 				this.txtEqmodPECFile.Name = "txtEqmodPECFile";
 				this.txtEqmodPECFile.PreventEnterBeep = true;
@@ -180,11 +180,11 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				this.Label155.Text = "Current PEC File:";
 				this.Label155.TextAlignment = System.Drawing.StringAlignment.Far;
 				this.Label155.WordWrap = true;
-				this.txtEqmodDecMotorIndex.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+				this.txtEqmodDecMotorIndex.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
 				this.txtEqmodDecMotorIndex.BackColor = System.Drawing.Color.AliceBlue;
 				this.txtEqmodDecMotorIndex.Border.Class = "TextBoxBorder";
 				this.txtEqmodDecMotorIndex.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-				this.txtEqmodDecMotorIndex.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.txtEqmodDecMotorIndex.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 				this.txtEqmodDecMotorIndex.Location = new System.Drawing.Point(322, 41);
 				this.txtEqmodDecMotorIndex.Name = "txtEqmodDecMotorIndex";
 				this.txtEqmodDecMotorIndex.PreventEnterBeep = true;
@@ -202,11 +202,11 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				this.Label149.Text = "Dec Motor Index:";
 				this.Label149.TextAlignment = System.Drawing.StringAlignment.Far;
 				this.Label149.WordWrap = true;
-				this.txtEqmodRaMotorIndex.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+				this.txtEqmodRaMotorIndex.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
 				this.txtEqmodRaMotorIndex.BackColor = System.Drawing.Color.AliceBlue;
 				this.txtEqmodRaMotorIndex.Border.Class = "TextBoxBorder";
 				this.txtEqmodRaMotorIndex.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-				this.txtEqmodRaMotorIndex.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.txtEqmodRaMotorIndex.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 				this.txtEqmodRaMotorIndex.Location = new System.Drawing.Point(322, 13);
 				this.txtEqmodRaMotorIndex.Name = "txtEqmodRaMotorIndex";
 				this.txtEqmodRaMotorIndex.PreventEnterBeep = true;
@@ -224,11 +224,11 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				this.Label148.Text = "RA Motor Index:";
 				this.Label148.TextAlignment = System.Drawing.StringAlignment.Far;
 				this.Label148.WordWrap = true;
-				this.txtEqmodDriverVersion.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+				this.txtEqmodDriverVersion.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
 				this.txtEqmodDriverVersion.BackColor = System.Drawing.Color.AliceBlue;
 				this.txtEqmodDriverVersion.Border.Class = "TextBoxBorder";
 				this.txtEqmodDriverVersion.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-				this.txtEqmodDriverVersion.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.txtEqmodDriverVersion.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 				this.txtEqmodDriverVersion.Location = new System.Drawing.Point(99, 69);
 				this.txtEqmodDriverVersion.Name = "txtEqmodDriverVersion";
 				this.txtEqmodDriverVersion.PreventEnterBeep = true;
@@ -246,11 +246,11 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				this.Label147.Text = "Driver Version:";
 				this.Label147.TextAlignment = System.Drawing.StringAlignment.Far;
 				this.Label147.WordWrap = true;
-				this.txtEqmodDLLVersion.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+				this.txtEqmodDLLVersion.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
 				this.txtEqmodDLLVersion.BackColor = System.Drawing.Color.AliceBlue;
 				this.txtEqmodDLLVersion.Border.Class = "TextBoxBorder";
 				this.txtEqmodDLLVersion.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-				this.txtEqmodDLLVersion.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.txtEqmodDLLVersion.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 				this.txtEqmodDLLVersion.Location = new System.Drawing.Point(99, 41);
 				this.txtEqmodDLLVersion.Name = "txtEqmodDLLVersion";
 				this.txtEqmodDLLVersion.PreventEnterBeep = true;
@@ -268,11 +268,11 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				this.Label146.Text = "DLL Version:";
 				this.Label146.TextAlignment = System.Drawing.StringAlignment.Far;
 				this.Label146.WordWrap = true;
-				this.txtEqmodBoardVersion.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+				this.txtEqmodBoardVersion.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
 				this.txtEqmodBoardVersion.BackColor = System.Drawing.Color.AliceBlue;
 				this.txtEqmodBoardVersion.Border.Class = "TextBoxBorder";
 				this.txtEqmodBoardVersion.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-				this.txtEqmodBoardVersion.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.txtEqmodBoardVersion.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 				this.txtEqmodBoardVersion.Location = new System.Drawing.Point(99, 13);
 				this.txtEqmodBoardVersion.Name = "txtEqmodBoardVersion";
 				this.txtEqmodBoardVersion.PreventEnterBeep = true;
@@ -306,12 +306,12 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				this.pagEqmodModCurve.Name = "pagEqmodModCurve";
 				this.pagEqmodModCurve.Padding = new System.Windows.Forms.Padding(3);
 				this.pagEqmodModCurve.Size = new System.Drawing.Size(505, 171);
-				this.pagEqmodModCurve.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(142)))), ((int)(((byte)(179)))), ((int)(((byte)(231)))));
-				this.pagEqmodModCurve.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(237)))), ((int)(((byte)(254)))));
+				this.pagEqmodModCurve.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((byte)(142)), ((byte)(179)), ((byte)(231)));
+				this.pagEqmodModCurve.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((byte)(223)), ((byte)(237)), ((byte)(254)));
 				this.pagEqmodModCurve.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-				this.pagEqmodModCurve.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(59)))), ((int)(((byte)(97)))), ((int)(((byte)(156)))));
-				this.pagEqmodModCurve.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Top) 
-						| DevComponents.DotNetBar.eBorderSide.Bottom)));
+				this.pagEqmodModCurve.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((byte)(59)), ((byte)(97)), ((byte)(156)));
+				this.pagEqmodModCurve.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Top)
+                        | DevComponents.DotNetBar.eBorderSide.Bottom);
 				this.pagEqmodModCurve.Style.GradientAngle = 90;
 				this.pagEqmodModCurve.TabIndex = 1;
 				this.pagEqmodModCurve.TabItem = this.pagEqmodModCurve_TabItem1;
@@ -355,7 +355,7 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				this.nudEqmodScaleValue.Value = 1D;
 				this.Label134.AutoSize = true;
 				this.Label134.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-				this.Label134.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.Label134.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 				this.Label134.Location = new System.Drawing.Point(100, 4);
 				this.Label134.Name = "Label134";
 				this.Label134.Size = new System.Drawing.Size(51, 13);
@@ -429,7 +429,7 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				this.chkEqmodEnablePecMouseDrawing.BackColor = System.Drawing.Color.Transparent;
 				this.chkEqmodEnablePecMouseDrawing.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
 				this.chkEqmodEnablePecMouseDrawing.Enabled = false;
-				this.chkEqmodEnablePecMouseDrawing.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.chkEqmodEnablePecMouseDrawing.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 				this.chkEqmodEnablePecMouseDrawing.Location = new System.Drawing.Point(5, 58);
 				this.chkEqmodEnablePecMouseDrawing.Name = "chkEqmodEnablePecMouseDrawing";
 				this.chkEqmodEnablePecMouseDrawing.Size = new System.Drawing.Size(155, this.defaultDayOfMonth);
@@ -467,7 +467,7 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				this.btnEqmodResetPecPhase.BackColor = System.Drawing.Color.Transparent;
 				this.btnEqmodResetPecPhase.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
 				this.btnEqmodResetPecPhase.Enabled = false;
-				this.btnEqmodResetPecPhase.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.btnEqmodResetPecPhase.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 				this.btnEqmodResetPecPhase.Location = new System.Drawing.Point(79, 18);
 				this.btnEqmodResetPecPhase.Name = "btnEqmodResetPecPhase";
 				this.btnEqmodResetPecPhase.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(3);
@@ -491,7 +491,7 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 						"a.");
 				this.Label135.BackColor = System.Drawing.Color.Transparent;
 				this.Label135.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-				this.Label135.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.Label135.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 				this.Label135.Location = new System.Drawing.Point(26, 73);
 				this.Label135.Name = "Label135";
 				this.Label135.Size = new System.Drawing.Size(109, 28);
@@ -513,7 +513,7 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				// Label133
 				this.Label133.BackColor = System.Drawing.Color.Transparent;
 				this.Label133.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-				this.Label133.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.Label133.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 				this.Label133.Location = new System.Drawing.Point(7, 40);
 				this.Label133.Name = "Label133";
 				this.Label133.Size = new System.Drawing.Size(60, 28);
@@ -542,7 +542,7 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				this.Label131.AutoSize = true;
 				this.Label131.BackColor = System.Drawing.Color.Transparent;
 				this.Label131.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-				this.Label131.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.Label131.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 				this.Label131.Location = new System.Drawing.Point(3, -1);
 				this.Label131.Name = "Label131";
 				this.Label131.Size = new System.Drawing.Size(53, 13);
@@ -555,7 +555,7 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				this.chkEqmodUploadChangesImmediately.BackColor = System.Drawing.Color.Transparent;
 				this.chkEqmodUploadChangesImmediately.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
 				this.chkEqmodUploadChangesImmediately.Enabled = false;
-				this.chkEqmodUploadChangesImmediately.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+				this.chkEqmodUploadChangesImmediately.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 				this.chkEqmodUploadChangesImmediately.Location = new System.Drawing.Point(5, 42);
 				this.chkEqmodUploadChangesImmediately.Name = "chkEqmodUploadChangesImmediately";
 				this.chkEqmodUploadChangesImmediately.Size = new System.Drawing.Size(175, this.defaultDayOfMonth);
@@ -590,12 +590,12 @@ public sealed partial class frmMain : System.Windows.Forms.Form
 				this.pagEqmodMath.Name = "pagEqmodMath";
 				this.pagEqmodMath.Padding = new System.Windows.Forms.Padding(1);
 				this.pagEqmodMath.Size = new System.Drawing.Size(505, 171);
-				this.pagEqmodMath.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(142)))), ((int)(((byte)(179)))), ((int)(((byte)(231)))));
-				this.pagEqmodMath.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(237)))), ((int)(((byte)(254)))));
+				this.pagEqmodMath.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((byte)(142)), ((byte)(179)), ((byte)(231)));
+				this.pagEqmodMath.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((byte)(223)), ((byte)(237)), ((byte)(254)));
 				this.pagEqmodMath.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-				this.pagEqmodMath.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(59)))), ((int)(((byte)(97)))), ((int)(((byte)(156)))));
-				this.pagEqmodMath.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Top) 
-						| DevComponents.DotNetBar.eBorderSide.Bottom)));
+				this.pagEqmodMath.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((byte)(59)), ((byte)(97)), ((byte)(156)));
+				this.pagEqmodMath.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Top)
+                        | DevComponents.DotNetBar.eBorderSide.Bottom);
 				this.pagEqmodMath.Style.GradientAngle = 90;
 				this.pagEqmodMath.TabIndex = 2;
 				this.pagEqmodMath.TabItem = this.pagEqmodMath_TabItem1;

@@ -111,18 +111,18 @@ namespace PEMProV3
             this.pagEqmodPecTableData.Padding = new System.Windows.Forms.Padding(1);
             this.pagEqmodPecTableData.Size = new System.Drawing.Size(505, 171);
 
-            this.pagEqmodPecTableData.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(142)))), ((int)(((byte)(179)))), ((int)(((byte)(231)))));
-            this.pagEqmodPecTableData.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(237)))), ((int)(((byte)(254)))));
+            this.pagEqmodPecTableData.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((byte)(142)), ((byte)(179)), ((byte)(231)));
+            this.pagEqmodPecTableData.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((byte)(223)), ((byte)(237)), ((byte)(254)));
             this.pagEqmodPecTableData.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-            this.pagEqmodPecTableData.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(59)))), ((int)(((byte)(97)))), ((int)(((byte)(156)))));
-            this.pagEqmodPecTableData.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top));
+            this.pagEqmodPecTableData.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((byte)(59)), ((byte)(97)), ((byte)(156)));
+            this.pagEqmodPecTableData.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top;
             this.pagEqmodPecTableData.Style.GradientAngle = 90;
             this.pagEqmodPecTableData.TabIndex = 4;
             this.pagEqmodPecTableData.TabItem = this.pagEqmodPecTableData_TabItem1;
             this.Label138.AutoSize = true;
             this.Label138.BackColor = System.Drawing.Color.Transparent;
             this.Label138.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.Label138.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,((byte)(0)));
+            this.Label138.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Label138.Location = new System.Drawing.Point(298, 3);
             this.Label138.Name = "Label138";
             this.Label138.Size = new System.Drawing.Size(27, 13);
@@ -143,7 +143,7 @@ namespace PEMProV3
             this.cbxEqmodViewPEData.Size = new System.Drawing.Size(183, 21);
             this.cbxEqmodViewPEData.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2013;
             this.cbxEqmodViewPEData.TabIndex = 119;
-            this.lvwEqmod.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.lvwEqmod.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             this.lvwEqmod.BackColor = System.Drawing.Color.AliceBlue;
             this.lvwEqmod.HideSelection = false;
             this.lvwEqmod.Location = new System.Drawing.Point(7, 44);
@@ -181,11 +181,11 @@ namespace PEMProV3
             this.pagEqmodGraph.Padding = new System.Windows.Forms.Padding(3);
             this.pagEqmodGraph.Size = new System.Drawing.Size(505, 171);
 
-            this.pagEqmodGraph.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(142)))), ((int)(((byte)(179)))), ((int)(((byte)(231)))));
-            this.pagEqmodGraph.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(237)))), ((int)(((byte)(254)))));
+            this.pagEqmodGraph.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((byte)(142)), ((byte)(179)), ((byte)(231)));
+            this.pagEqmodGraph.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((byte)(223)), ((byte)(237)), ((byte)(254)));
             this.pagEqmodGraph.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-            this.pagEqmodGraph.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(59)))), ((int)(((byte)(97)))), ((int)(((byte)(156)))));
-            this.pagEqmodGraph.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top));
+            this.pagEqmodGraph.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((byte)(59)), ((byte)(97)), ((byte)(156)));
+            this.pagEqmodGraph.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Top;
             this.pagEqmodGraph.Style.GradientAngle = 90;
             this.pagEqmodGraph.TabIndex = 0;
             this.pagEqmodGraph.TabItem = this.pagEqmodGraph_TabItem1;
@@ -219,7 +219,7 @@ namespace PEMProV3
             this.GroupBox43.TabStop = false;
             this.GroupBox43.Text = "Visible Plots";
             this.Label142.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.Label142.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,((byte)(0)));
+            this.Label142.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Label142.Location = new System.Drawing.Point(6, 124);
             this.Label142.Name = "Label142";
             this.Label142.Size = new System.Drawing.Size(134, 29 );
@@ -548,11 +548,11 @@ namespace PEMProV3
             this.EqModPage_TabItem1.AttachedControl = this.EqModPage;
             this.EqModPage_TabItem1.Name = "EqModPage_TabItem1";
             this.EqModPage_TabItem1.Text = "EQMOD";
-            this.Label4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.Label4.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.Label4.AutoSize = true;
-            this.Label4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(220)))), ((int)(((byte)(230)))));
+            this.Label4.BackColor = System.Drawing.Color.FromArgb(((byte)(216)), ((byte)(220)), ((byte)(230)));
             this.Label4.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.Label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,((byte)(0)));
+            this.Label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Label4.Location = new System.Drawing.Point(80, 321);
             this.Label4.Name = "Label4";
             this.Label4.Size = new System.Drawing.Size(42, defaultDayOfMonth);
@@ -568,7 +568,7 @@ namespace PEMProV3
             this.Label28.Size = new System.Drawing.Size(0, 0);
             this.Label28.TabIndex = 54;
             this.Label28.WordWrap = true;
-            this.txtWormPhase.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.txtWormPhase.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.txtWormPhase.BackColor = System.Drawing.Color.AliceBlue;
 
             this.txtWormPhase.Border.Class = "TextBoxBorder";
@@ -583,7 +583,7 @@ namespace PEMProV3
             this.txtWormPhase.Text = "0:00";
             this.txtWormPhase.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             ToolTip1.SetToolTip(this.txtWormPhase, "The mount\'s current Worm Phase. You can double-click this with the mount connected to query the mount to get the phase position again. ");
-            this.txtTotalTime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.txtTotalTime.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.txtTotalTime.BackColor = System.Drawing.Color.AliceBlue;
 
             this.txtTotalTime.Border.Class = "TextBoxBorder";
@@ -598,7 +598,7 @@ namespace PEMProV3
             this.txtTotalTime.Text = "00:00:00";
             this.txtTotalTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             ToolTip1.SetToolTip(this.txtTotalTime, "The total time the application has been active.");
-            this.cbxRaAxis.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cbxRaAxis.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.cbxRaAxis.DisplayMember = "Text";
             this.cbxRaAxis.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cbxRaAxis.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -615,11 +615,11 @@ namespace PEMProV3
             this.cbxRaAxis.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2013;
             this.cbxRaAxis.TabIndex = 1;
             ToolTip1.SetToolTip(this.cbxRaAxis, "The axis of your CCD images that corresponds to the mount?s RA axis.");
-            this.Label26.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.Label26.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.Label26.AutoSize = true;
-            this.Label26.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(220)))), ((int)(((byte)(230)))));
+            this.Label26.BackColor = System.Drawing.Color.FromArgb(((byte)(216)), ((byte)(220)), ((byte)(230)));
             this.Label26.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.Label26.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,((byte)(0)));
+            this.Label26.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Label26.Location = new System.Drawing.Point(148, 321);
             this.Label26.Name = "Label26";
             this.Label26.Size = new System.Drawing.Size(75, defaultDayOfMonth);
@@ -628,10 +628,10 @@ namespace PEMProV3
             this.Label26.TextAlignment = StringAlignment.Center;
             this.Label26.TextLineAlignment = StringAlignment.Far;
             this.Label26.WordWrap = true;
-            this.Label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.Label1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(220)))), ((int)(((byte)(230)))));
+            this.Label1.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
+            this.Label1.BackColor = System.Drawing.Color.FromArgb(((byte)(216)), ((byte)(220)), ((byte)(230)));
             this.Label1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,((byte)(0)));
+            this.Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Label1.Location = new System.Drawing.Point(622, 309);
             this.Label1.Name = "Label1";
             this.Label1.PaddingBottom = 3;
@@ -642,11 +642,11 @@ namespace PEMProV3
             this.Label1.TextAlignment = StringAlignment.Center;
             this.Label1.TextLineAlignment = StringAlignment.Far;
             this.Label1.WordWrap = true;
-            this.Label14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.Label14.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.Label14.AutoSize = true;
-            this.Label14.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(220)))), ((int)(((byte)(230)))));
+            this.Label14.BackColor = System.Drawing.Color.FromArgb(((byte)(216)), ((byte)(220)), ((byte)(230)));
             this.Label14.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.Label14.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,((byte)(0)));
+            this.Label14.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Label14.Location = new System.Drawing.Point(547, 321);
             this.Label14.Name = "Label14";
             this.Label14.PaddingBottom = 3;
@@ -656,7 +656,7 @@ namespace PEMProV3
             this.Label14.TextAlignment = StringAlignment.Center;
             this.Label14.TextLineAlignment = StringAlignment.Far;
             this.Label14.WordWrap = true;
-            this.txtWormCycles.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.txtWormCycles.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.txtWormCycles.BackColor = System.Drawing.Color.AliceBlue;
 
             this.txtWormCycles.Border.Class = "TextBoxBorder";
@@ -670,10 +670,10 @@ namespace PEMProV3
             this.txtWormCycles.TabIndex = 5;
             this.txtWormCycles.Text = "0";
             this.txtWormCycles.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.lblCurrentWormPhase.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.lblCurrentWormPhase.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(220)))), ((int)(((byte)(230)))));
+            this.lblCurrentWormPhase.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
+            this.lblCurrentWormPhase.BackColor = System.Drawing.Color.FromArgb(((byte)(216)), ((byte)(220)), ((byte)(230)));
             this.lblCurrentWormPhase.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.lblCurrentWormPhase.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,((byte)(0)));
+            this.lblCurrentWormPhase.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblCurrentWormPhase.Location = new System.Drawing.Point(464, 309);
             this.lblCurrentWormPhase.Name = "lblCurrentWormPhase";
             this.lblCurrentWormPhase.Size = new System.Drawing.Size(76, 28);
@@ -682,7 +682,7 @@ namespace PEMProV3
             this.lblCurrentWormPhase.TextAlignment = StringAlignment.Center;
             this.lblCurrentWormPhase.TextLineAlignment = StringAlignment.Far;
             this.lblCurrentWormPhase.WordWrap = true;
-            this.Label22.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.Label22.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace PEMProV3
                 // clicked.
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 // The new control is stored before it is subscribed. The handler can then only
                 // fire once the property already returns the control that raised it.
@@ -36,7 +36,7 @@ namespace PEMProV3
                 // subscription, for example while the form is being torn down.
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -57,7 +57,7 @@ namespace PEMProV3
                 var ctrl = _RefinePage;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Layout -= handler;
+                    ctrl.Layout -= handler;
                 }
                 // Setting this page to the same instance again removes and re-adds the handler, so
                 // it is still subscribed only once.
@@ -65,7 +65,7 @@ namespace PEMProV3
                 ctrl = _RefinePage;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Layout += handler;
+                    ctrl.Layout += handler;
                 }
             }
         }
@@ -101,13 +101,13 @@ namespace PEMProV3
                 var ctrl = _cbxSaveCurve;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.ComboBox)ctrl).SelectedIndexChanged -= handler;
+                    ctrl.SelectedIndexChanged -= handler;
                 }
                 _cbxSaveCurve = value;
                 ctrl = _cbxSaveCurve;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.ComboBox)ctrl).SelectedIndexChanged += handler;
+                    ctrl.SelectedIndexChanged += handler;
                 }
             }
         }
@@ -127,13 +127,13 @@ namespace PEMProV3
                 var ctrl = _btnSaveCurve;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnSaveCurve = value;
                 ctrl = _btnSaveCurve;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -222,13 +222,13 @@ namespace PEMProV3
                 var ctrl = _btnShiftCurveLeft;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnShiftCurveLeft = value;
                 ctrl = _btnShiftCurveLeft;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -246,13 +246,13 @@ namespace PEMProV3
                 var ctrl = _btnShiftCurveRight;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnShiftCurveRight = value;
                 ctrl = _btnShiftCurveRight;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -273,13 +273,13 @@ namespace PEMProV3
                 var ctrl = _cbxShiftCurve;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.ComboBox)ctrl).SelectedIndexChanged -= handler;
+                    ctrl.SelectedIndexChanged -= handler;
                 }
                 _cbxShiftCurve = value;
                 ctrl = _cbxShiftCurve;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.ComboBox)ctrl).SelectedIndexChanged += handler;
+                    ctrl.SelectedIndexChanged += handler;
                 }
             }
         }
@@ -312,13 +312,13 @@ namespace PEMProV3
                 var ctrl = _btnCreatePecCurve;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnCreatePecCurve = value;
                 ctrl = _btnCreatePecCurve;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -393,13 +393,13 @@ namespace PEMProV3
                 var ctrl = _cbxPeCurveOperation;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.ComboBox)ctrl).SelectedIndexChanged -= handler;
+                    ctrl.SelectedIndexChanged -= handler;
                 }
                 _cbxPeCurveOperation = value;
                 ctrl = _cbxPeCurveOperation;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.ComboBox)ctrl).SelectedIndexChanged += handler;
+                    ctrl.SelectedIndexChanged += handler;
                 }
             }
         }
@@ -433,13 +433,13 @@ namespace PEMProV3
                 var ctrl = _btnReverseCurve2;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnReverseCurve2 = value;
                 ctrl = _btnReverseCurve2;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -457,13 +457,13 @@ namespace PEMProV3
                 var ctrl = _btnReverseCurve1;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnReverseCurve1 = value;
                 ctrl = _btnReverseCurve1;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -481,13 +481,13 @@ namespace PEMProV3
                 var ctrl = _btnInvertCurve2;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnInvertCurve2 = value;
                 ctrl = _btnInvertCurve2;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -505,13 +505,13 @@ namespace PEMProV3
                 var ctrl = _btnInvertCurve1;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnInvertCurve1 = value;
                 ctrl = _btnInvertCurve1;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -529,13 +529,13 @@ namespace PEMProV3
                 var ctrl = _btnInfoCurve2;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnInfoCurve2 = value;
                 ctrl = _btnInfoCurve2;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -553,13 +553,13 @@ namespace PEMProV3
                 var ctrl = _btnInfoCurve1;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnInfoCurve1 = value;
                 ctrl = _btnInfoCurve1;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -631,13 +631,13 @@ namespace PEMProV3
                 var ctrl = _btnClearCurve2;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnClearCurve2 = value;
                 ctrl = _btnClearCurve2;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -655,13 +655,13 @@ namespace PEMProV3
                 var ctrl = _btnClearCurve1;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnClearCurve1 = value;
                 ctrl = _btnClearCurve1;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -709,13 +709,13 @@ namespace PEMProV3
                 var ctrl = _btnSelCurve2;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnSelCurve2 = value;
                 ctrl = _btnSelCurve2;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -733,13 +733,13 @@ namespace PEMProV3
                 var ctrl = _btnSelCurve1;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnSelCurve1 = value;
                 ctrl = _btnSelCurve1;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -823,13 +823,13 @@ namespace PEMProV3
                 var ctrl = _btnUseCurveProgramMount;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnUseCurveProgramMount = value;
                 ctrl = _btnUseCurveProgramMount;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -849,13 +849,13 @@ namespace PEMProV3
                 var ctrl = _cbxCurveProgramMount;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.ComboBox)ctrl).SelectedIndexChanged -= handler;
+                    ctrl.SelectedIndexChanged -= handler;
                 }
                 _cbxCurveProgramMount = value;
                 ctrl = _cbxCurveProgramMount;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.ComboBox)ctrl).SelectedIndexChanged += handler;
+                    ctrl.SelectedIndexChanged += handler;
                 }
             }
         }
@@ -875,13 +875,13 @@ namespace PEMProV3
                 var ctrl = _ApRawPePage;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Layout -= handler;
+                    ctrl.Layout -= handler;
                 }
                 _ApRawPePage = value;
                 ctrl = _ApRawPePage;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Layout += handler;
+                    ctrl.Layout += handler;
                 }
             }
         }
@@ -900,13 +900,13 @@ namespace PEMProV3
                 var ctrl = _btnApPeClear;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnApPeClear = value;
                 ctrl = _btnApPeClear;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -965,13 +965,13 @@ namespace PEMProV3
                 var ctrl = _btnApFromCreatedPeCurve;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnApFromCreatedPeCurve = value;
                 ctrl = _btnApFromCreatedPeCurve;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -991,13 +991,13 @@ namespace PEMProV3
                 var ctrl = _btnApFromMount;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnApFromMount = value;
                 ctrl = _btnApFromMount;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -1016,13 +1016,13 @@ namespace PEMProV3
                 var ctrl = _btnApFromFile;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnApFromFile = value;
                 ctrl = _btnApFromFile;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -1042,13 +1042,13 @@ namespace PEMProV3
                 var ctrl = _btnApToMount;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnApToMount = value;
                 ctrl = _btnApToMount;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }
@@ -1067,13 +1067,13 @@ namespace PEMProV3
                 var ctrl = _btnApToFile1;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click -= handler;
+                    ctrl.Click -= handler;
                 }
                 _btnApToFile1 = value;
                 ctrl = _btnApToFile1;
                 if (ctrl != null)
                 {
-                    ((global::System.Windows.Forms.Control)ctrl).Click += handler;
+                    ctrl.Click += handler;
                 }
             }
         }

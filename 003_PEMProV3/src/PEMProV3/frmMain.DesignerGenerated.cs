@@ -118,7 +118,7 @@ namespace PEMProV3
                     // The phase step comes from the numeric control and is rounded to the nearest
                     // integer; for example 10 minus 2.6 gives 7.4, stored as 7. Errors from the
                     // field write are swallowed.
-                    obj[(MountInfo.PecField)frameRetries] = (int)Math.Round((double)obj[(MountInfo.PecField)frameRetries] - nudEqmodPhaseDelta.Value);
+                    obj[(MountInfo.PecField)frameRetries] = (int)Math.Round(obj[(MountInfo.PecField)frameRetries] - nudEqmodPhaseDelta.Value);
                     AppHelpers.smethod_597(this);
                 }
                 catch (Exception ex)
@@ -137,7 +137,7 @@ namespace PEMProV3
                 try
                 {
                     MountInfo obj = mountInfo;
-                    obj[(MountInfo.PecField)frameRetries] = (int)Math.Round((double)obj[(MountInfo.PecField)frameRetries] + nudEqmodPhaseDelta.Value);
+                    obj[(MountInfo.PecField)frameRetries] = (int)Math.Round(obj[(MountInfo.PecField)frameRetries] + nudEqmodPhaseDelta.Value);
                     AppHelpers.smethod_597(this);
                 }
                 catch (Exception ex)

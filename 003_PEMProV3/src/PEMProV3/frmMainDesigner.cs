@@ -25,7 +25,7 @@ namespace PEMProV3
             nudPawSlewEWDec.BackgroundStyle.CornerType =
                 DevComponents.DotNetBar.eCornerType.Square;
             ((DevComponents.Editors.NumericInputBase)nudPawSlewEWDec).ButtonFreeText.Shortcut =
-                ((DevComponents.DotNetBar.eShortcut)(DevComponents.DotNetBar.eShortcut.F2));
+                eShortcut.F2;
             ((DevComponents.Editors.NumericInputBase)nudPawSlewEWDec).DisplayFormat = "0";
             nudPawSlewEWDec.Increment = 1.0D;
             ((DevComponents.Editors.NumericInputBase)nudPawSlewEWDec).InputHorizontalAlignment =
@@ -51,7 +51,7 @@ namespace PEMProV3
                 DevComponents.DotNetBar.eCornerType.Square;
             Label106.Font = new
                 Font("Microsoft Sans Serif", 6.75F, FontStyle.Regular, GraphicsUnit.Point,
-                                                                                            ((byte)(0)));
+                                                                                            0);
             Label106.Location = new Point(32, 65);
             Label106.Name = "Label106";
             Label106.Size = new Size(100, 27);
@@ -65,7 +65,7 @@ namespace PEMProV3
             nudPawDegreesSlewEW.BackgroundStyle.CornerType =
                 DevComponents.DotNetBar.eCornerType.Square;
             ((DevComponents.Editors.NumericInputBase)nudPawDegreesSlewEW).ButtonFreeText.Shortcut =
-                ((DevComponents.DotNetBar.eShortcut)(DevComponents.DotNetBar.eShortcut.F2));
+                eShortcut.F2;
             ((DevComponents.Editors.NumericInputBase)nudPawDegreesSlewEW).DisplayFormat = "0";
             nudPawDegreesSlewEW.Increment = 10.0D;
             ((DevComponents.Editors.NumericInputBase)nudPawDegreesSlewEW).InputHorizontalAlignment =
@@ -95,9 +95,9 @@ namespace PEMProV3
             radPawAltMeasureWest.Text = "Measure West of Meridian";
             radPawAltMeasureWest.UseVisualStyleBackColor = true;
             wizpagPawMeasureAltError.Anchor =
-                ((AnchorStyles)(((((AnchorStyles.Top | AnchorStyles.Bottom)
+                ((((AnchorStyles.Top | AnchorStyles.Bottom)
                                     | AnchorStyles.Left)
-                                    | AnchorStyles.Right))));
+                                    | AnchorStyles.Right));
             wizpagPawMeasureAltError.Controls.Add(btnAltNextDriftSet);
             wizpagPawMeasureAltError.Controls.Add(btnAltPrevDriftSet);
             wizpagPawMeasureAltError.Controls.Add(lblPawIntervalAlt);
@@ -144,7 +144,7 @@ namespace PEMProV3
                 DevComponents.DotNetBar.eCornerType.Square;
             lblPawIntervalAlt.Font = new
                 Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point,
-                                                                                            ((byte)(0)));
+                                                                                            0);
             lblPawIntervalAlt.Location = new Point(563, 15262);
             lblPawIntervalAlt.Name = "lblPawIntervalAlt";
             lblPawIntervalAlt.Size = new Size(40, 27);
@@ -158,7 +158,7 @@ namespace PEMProV3
             nudPawAltGraphMins.BackgroundStyle.CornerType =
                 DevComponents.DotNetBar.eCornerType.Square;
             ((DevComponents.Editors.NumericInputBase)nudPawAltGraphMins).ButtonFreeText.Shortcut =
-                ((DevComponents.DotNetBar.eShortcut)(DevComponents.DotNetBar.eShortcut.F2));
+                eShortcut.F2;
             ((DevComponents.Editors.NumericInputBase)nudPawAltGraphMins).DisplayFormat = "0";
             nudPawAltGraphMins.Increment = 1.0D;
             ((DevComponents.Editors.NumericInputBase)nudPawAltGraphMins).InputHorizontalAlignment =
@@ -201,7 +201,7 @@ namespace PEMProV3
                 DevComponents.DotNetBar.eCornerType.Square;
             lblDriftScaleAlt.Font = new
                 Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point,
-                                                                                            ((byte)(0)));
+                                                                                            0);
             lblDriftScaleAlt.Location = new Point(189, 15262);
             lblDriftScaleAlt.Name = "lblDriftScaleAlt";
             lblDriftScaleAlt.Size = new Size(55, 27);
@@ -215,7 +215,7 @@ namespace PEMProV3
             nudPawAltDriftYScale.BackgroundStyle.CornerType =
                 DevComponents.DotNetBar.eCornerType.Square;
             ((DevComponents.Editors.NumericInputBase)nudPawAltDriftYScale).ButtonFreeText.Shortcut =
-                ((DevComponents.DotNetBar.eShortcut)(DevComponents.DotNetBar.eShortcut.F2));
+                eShortcut.F2;
             ((DevComponents.Editors.NumericInputBase)nudPawAltDriftYScale).DisplayFormat = "0.00";
             nudPawAltDriftYScale.Increment = 1.0D;
             ((DevComponents.Editors.NumericInputBase)nudPawAltDriftYScale).InputHorizontalAlignment =
@@ -239,14 +239,14 @@ namespace PEMProV3
             GroupBox29.TabIndex = 21;
             GroupBox29.TabStop = false;
             GroupBox29.Text = "Altitude Polar Alignment";
-            Label114.BackgroundStyle.BorderBottom = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            Label114.BackgroundStyle.BorderBottom = eStyleBorderType.Solid;
             Label114.BackgroundStyle.BorderBottomWidth = 1;
             Label114.BackgroundStyle.BorderColor = Color.DarkSlateBlue;
-            Label114.BackgroundStyle.BorderLeft = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            Label114.BackgroundStyle.BorderLeft = eStyleBorderType.Solid;
             Label114.BackgroundStyle.BorderLeftWidth = 1;
-            Label114.BackgroundStyle.BorderRight = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            Label114.BackgroundStyle.BorderRight = eStyleBorderType.Solid;
             Label114.BackgroundStyle.BorderRightWidth = 1;
-            Label114.BackgroundStyle.BorderTop = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            Label114.BackgroundStyle.BorderTop = eStyleBorderType.Solid;
             Label114.BackgroundStyle.BorderTopWidth = 1;
             Label114.BackgroundStyle.CornerType =
                 DevComponents.DotNetBar.eCornerType.Square;
@@ -282,16 +282,16 @@ namespace PEMProV3
             btnPawStopMeasuringAlt.TabIndex = 22;
             btnPawStopMeasuringAlt.Text = "Stop Measuring";
             Label75.Anchor =
-                ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom)
-                                    | AnchorStyles.Left)));
-            Label75.BackgroundStyle.BorderBottom = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+                ((AnchorStyles.Top | AnchorStyles.Bottom)
+                                    | AnchorStyles.Left);
+            Label75.BackgroundStyle.BorderBottom = eStyleBorderType.Solid;
             Label75.BackgroundStyle.BorderBottomWidth = 1;
             Label75.BackgroundStyle.BorderColor = Color.DarkSlateBlue;
-            Label75.BackgroundStyle.BorderLeft = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            Label75.BackgroundStyle.BorderLeft = eStyleBorderType.Solid;
             Label75.BackgroundStyle.BorderLeftWidth = 1;
-            Label75.BackgroundStyle.BorderRight = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            Label75.BackgroundStyle.BorderRight = eStyleBorderType.Solid;
             Label75.BackgroundStyle.BorderRightWidth = 1;
-            Label75.BackgroundStyle.BorderTop = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            Label75.BackgroundStyle.BorderTop = eStyleBorderType.Solid;
             Label75.BackgroundStyle.BorderTopWidth = 1;
             Label75.BackgroundStyle.CornerType =
                 DevComponents.DotNetBar.eCornerType.Square;
@@ -319,7 +319,7 @@ namespace PEMProV3
                 DevComponents.DotNetBar.eCornerType.Square;
             Label109.Font = new
                 Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point,
-                                                                                            ((byte)(0)));
+                                                                                            0);
             Label109.ForeColor = Color.DarkViolet;
             Label109.Location = new Point(26712, 7);
             Label109.Name = "Label109";
@@ -330,9 +330,9 @@ namespace PEMProV3
             Label109.TextLineAlignment = StringAlignment.Far;
             Label109.WordWrap = true;
             pbPaAltDrift.Anchor =
-                ((AnchorStyles)(((((AnchorStyles.Top | AnchorStyles.Bottom)
+                ((((AnchorStyles.Top | AnchorStyles.Bottom)
                                     | AnchorStyles.Left)
-                                    | AnchorStyles.Right))));
+                                    | AnchorStyles.Right));
             pbPaAltDrift.BackColor = Color.White;
             pbPaAltDrift.BorderStyle = BorderStyle.FixedSingle;
             pbPaAltDrift.Location = new Point(191, 26);
@@ -341,9 +341,9 @@ namespace PEMProV3
             pbPaAltDrift.TabIndex = 19;
             pbPaAltDrift.TabStop = false;
             wizpagPawAdjustAlt.Anchor =
-                ((AnchorStyles)(((((AnchorStyles.Top | AnchorStyles.Bottom)
+                ((((AnchorStyles.Top | AnchorStyles.Bottom)
                                     | AnchorStyles.Left)
-                                    | AnchorStyles.Right))));
+                                    | AnchorStyles.Right));
             wizpagPawAdjustAlt.Controls.Add(btnPawAdjustAltOverlayTransparency);
             wizpagPawAdjustAlt.Controls.Add(btnPawAltAdjustFullScreen);
             wizpagPawAdjustAlt.Controls.Add(btnPawAdjustAltShowCurrent);
@@ -405,8 +405,8 @@ namespace PEMProV3
             btnPawAdjustAltShowReference.Text = "Reference Image";
             btnPawAdjustAltShowReference.Visible = false;
             GroupBox31.Anchor =
-                ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom)
-                                    | AnchorStyles.Left)));
+                ((AnchorStyles.Top | AnchorStyles.Bottom)
+                                    | AnchorStyles.Left);
             GroupBox31.Controls.Add(GroupBox38);
             GroupBox31.Controls.Add(GroupBox40);
             GroupBox31.Location = new Point(1, 0);
@@ -448,7 +448,7 @@ namespace PEMProV3
                 DevComponents.DotNetBar.eCornerType.Square;
             Label76.Font = new
                 Font("Microsoft Sans Serif", 6.75F, FontStyle.Regular, GraphicsUnit.Point,
-                                                                                            ((byte)(0)));
+                                                                                            0);
             Label76.Location = new Point(6, 16);
             Label76.Name = "Label76";
             Label76.Size = new Size(189, 53);
@@ -480,7 +480,7 @@ namespace PEMProV3
                 DevComponents.DotNetBar.eCornerType.Square;
             Label78.Font = new
                 Font("Microsoft Sans Serif", 6.75F, FontStyle.Regular, GraphicsUnit.Point,
-                                                                                            ((byte)(0)));
+                                                                                            0);
             Label78.Location = new Point(6, 92);
             Label78.Name = "Label78";
             Label78.Size = new Size(189, 74);
@@ -508,10 +508,10 @@ namespace PEMProV3
             btnPawStartAltitudeAdjustment.TabIndex = 12;
             btnPawStartAltitudeAdjustment.Text = "Reference Image";
             pbPawAdjustAlt.Anchor =
-                ((AnchorStyles)(((((AnchorStyles.Top | AnchorStyles.Bottom)
+                ((((AnchorStyles.Top | AnchorStyles.Bottom)
                                     | AnchorStyles.Left)
-                                    | AnchorStyles.Right))));
-            pbPawAdjustAlt.BackColor = Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
+                                    | AnchorStyles.Right));
+            pbPawAdjustAlt.BackColor = Color.FromArgb(((byte)(0)), ((byte)(0)), ((byte)(64)));
             pbPawAdjustAlt.BorderStyle = BorderStyle.FixedSingle;
             pbPawAdjustAlt.Cursor = Cursors.Cross;
             pbPawAdjustAlt.Location = new Point(221, 25);
@@ -520,9 +520,9 @@ namespace PEMProV3
             pbPawAdjustAlt.TabIndex = 1;
             pbPawAdjustAlt.TabStop = false;
             wizpagPawFinished.Anchor =
-                ((AnchorStyles)(((((AnchorStyles.Top | AnchorStyles.Bottom)
+                ((((AnchorStyles.Top | AnchorStyles.Bottom)
                                     | AnchorStyles.Left)
-                                    | AnchorStyles.Right))));
+                                    | AnchorStyles.Right));
             wizpagPawFinished.CancelButtonVisible = false;
             wizpagPawFinished.Controls.Add(lblPawFinished);
             wizpagPawFinished.Controls.Add(btnPawRedoAltitudeMeasurement);
@@ -535,20 +535,20 @@ namespace PEMProV3
             wizpagPawFinished.PageDescription = "";
             wizpagPawFinished.Size = new Size(65535, 27155);
             wizpagPawFinished.TabIndex = 8;
-            lblPawFinished.BackgroundStyle.BorderBottom = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            lblPawFinished.BackgroundStyle.BorderBottom = eStyleBorderType.Solid;
             lblPawFinished.BackgroundStyle.BorderBottomWidth = 1;
             lblPawFinished.BackgroundStyle.BorderColor = Color.DarkSlateBlue;
-            lblPawFinished.BackgroundStyle.BorderLeft = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            lblPawFinished.BackgroundStyle.BorderLeft = eStyleBorderType.Solid;
             lblPawFinished.BackgroundStyle.BorderLeftWidth = 1;
-            lblPawFinished.BackgroundStyle.BorderRight = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            lblPawFinished.BackgroundStyle.BorderRight = eStyleBorderType.Solid;
             lblPawFinished.BackgroundStyle.BorderRightWidth = 1;
-            lblPawFinished.BackgroundStyle.BorderTop = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            lblPawFinished.BackgroundStyle.BorderTop = eStyleBorderType.Solid;
             lblPawFinished.BackgroundStyle.BorderTopWidth = 1;
             lblPawFinished.BackgroundStyle.CornerType =
                 DevComponents.DotNetBar.eCornerType.Square;
             lblPawFinished.Font = new
                 Font("Microsoft Sans Serif", 11.25F, FontStyle.Regular, GraphicsUnit.Point,
-                                                                                            ((byte)(0)));
+                                                                                            0);
             lblPawFinished.Location = new Point(3, 0);
             lblPawFinished.Name = "lblPawFinished";
             lblPawFinished.PaddingLeft = 20;
@@ -589,29 +589,29 @@ namespace PEMProV3
             chkInternallyCalculateAltAz.Style = DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014;
             chkInternallyCalculateAltAz.Visible = false;
             pbAltAzPosition.Anchor =
-                ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+                (AnchorStyles.Bottom | AnchorStyles.Left);
             pbAltAzPosition.Location = new Point(186, 9);
             pbAltAzPosition.Name = "pbAltAzPosition";
             pbAltAzPosition.Size = new Size(159, 159);
             pbAltAzPosition.TabIndex = 32;
             pbAltAzPosition.TabStop = false;
             lblPawAzimuth.Anchor =
-                ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+                (AnchorStyles.Bottom | AnchorStyles.Left);
             lblPawAzimuth.BackColor = Color.AliceBlue;
-            lblPawAzimuth.BackgroundStyle.BorderBottom = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            lblPawAzimuth.BackgroundStyle.BorderBottom = eStyleBorderType.Solid;
             lblPawAzimuth.BackgroundStyle.BorderBottomWidth = 1;
             lblPawAzimuth.BackgroundStyle.BorderColor = Color.DarkSlateBlue;
-            lblPawAzimuth.BackgroundStyle.BorderLeft = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            lblPawAzimuth.BackgroundStyle.BorderLeft = eStyleBorderType.Solid;
             lblPawAzimuth.BackgroundStyle.BorderLeftWidth = 1;
-            lblPawAzimuth.BackgroundStyle.BorderRight = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            lblPawAzimuth.BackgroundStyle.BorderRight = eStyleBorderType.Solid;
             lblPawAzimuth.BackgroundStyle.BorderRightWidth = 1;
-            lblPawAzimuth.BackgroundStyle.BorderTop = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            lblPawAzimuth.BackgroundStyle.BorderTop = eStyleBorderType.Solid;
             lblPawAzimuth.BackgroundStyle.BorderTopWidth = 1;
             lblPawAzimuth.BackgroundStyle.CornerType =
                 DevComponents.DotNetBar.eCornerType.Square;
             lblPawAzimuth.Font = new
                 Font("Microsoft Sans Serif", 12F, FontStyle.Bold, GraphicsUnit.Point,
-                                                                                            ((byte)(0)));
+                                                                                            0);
             lblPawAzimuth.Location = new Point(352, 70);
             lblPawAzimuth.Name = "lblPawAzimuth";
             lblPawAzimuth.SingleLineColor = Color.Transparent;
@@ -619,7 +619,7 @@ namespace PEMProV3
             lblPawAzimuth.TabIndex = 16;
             lblPawAzimuth.TextAlignment = StringAlignment.Center;
             lblPawAzimuth.WordWrap = true;
-            lbltest4.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            lbltest4.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             lbltest4.BackgroundStyle.BorderBottom = eStyleBorderType.Solid;
             lbltest4.BackgroundStyle.BorderBottomWidth = 1;
             lbltest4.BackgroundStyle.BorderColor = Color.DarkSlateBlue;
@@ -637,22 +637,22 @@ namespace PEMProV3
             lbltest4.Visible = false;
             lbltest4.WordWrap = true;
             lblPawAltitude.Anchor =
-                ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+                (AnchorStyles.Bottom | AnchorStyles.Left);
             lblPawAltitude.BackColor = Color.AliceBlue;
-            lblPawAltitude.BackgroundStyle.BorderBottom = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            lblPawAltitude.BackgroundStyle.BorderBottom = eStyleBorderType.Solid;
             lblPawAltitude.BackgroundStyle.BorderBottomWidth = 1;
             lblPawAltitude.BackgroundStyle.BorderColor = Color.DarkSlateBlue;
-            lblPawAltitude.BackgroundStyle.BorderLeft = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            lblPawAltitude.BackgroundStyle.BorderLeft = eStyleBorderType.Solid;
             lblPawAltitude.BackgroundStyle.BorderLeftWidth = 1;
-            lblPawAltitude.BackgroundStyle.BorderRight = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            lblPawAltitude.BackgroundStyle.BorderRight = eStyleBorderType.Solid;
             lblPawAltitude.BackgroundStyle.BorderRightWidth = 1;
-            lblPawAltitude.BackgroundStyle.BorderTop = ((DevComponents.DotNetBar.eStyleBorderType)(eStyleBorderType.Solid));
+            lblPawAltitude.BackgroundStyle.BorderTop = eStyleBorderType.Solid;
             lblPawAltitude.BackgroundStyle.BorderTopWidth = 1;
             lblPawAltitude.BackgroundStyle.CornerType =
                 DevComponents.DotNetBar.eCornerType.Square;
             lblPawAltitude.Font = new
                 Font("Microsoft Sans Serif", 12F, FontStyle.Bold, GraphicsUnit.Point,
-                                                                                            ((byte)(0)));
+                                                                                            0);
             lblPawAltitude.Location = new Point(352, 27);
             lblPawAltitude.Name = "lblPawAltitude";
             lblPawAltitude.Size = new Size(131, 24);
@@ -661,7 +661,7 @@ namespace PEMProV3
             lblPawAltitude.WordWrap = true;
             btnPawViewLog.AccessibleRole = AccessibleRole.PushButton;
             btnPawViewLog.Anchor =
-                ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+                (AnchorStyles.Bottom | AnchorStyles.Left);
             btnPawViewLog.BackColor = Color.Transparent;
             btnPawViewLog.ColorTable = eButtonColor.OrangeWithBackground;
             btnPawViewLog.Location = new Point(425, 123);
@@ -673,7 +673,7 @@ namespace PEMProV3
             btnPawViewLog.Text = "View Log";
             btnPawViewLog.Visible = false;
             Label64.Anchor =
-                ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+                (AnchorStyles.Bottom | AnchorStyles.Left);
             Label64.AutoSize = true;
             Label64.BackgroundStyle.CornerType =
                 DevComponents.DotNetBar.eCornerType.Square;
@@ -687,7 +687,7 @@ namespace PEMProV3
             Label64.WordWrap = true;
             btnPawPolarPlot.AccessibleRole = AccessibleRole.PushButton;
             btnPawPolarPlot.Anchor =
-                ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+                (AnchorStyles.Bottom | AnchorStyles.Left);
             btnPawPolarPlot.BackColor = Color.Transparent;
             btnPawPolarPlot.ColorTable = eButtonColor.OrangeWithBackground;
             btnPawPolarPlot.Location = new Point(356, 160);

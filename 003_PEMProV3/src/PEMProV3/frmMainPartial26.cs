@@ -214,9 +214,9 @@ namespace PEMProV3
                 // The cast makes the subscription bind to Control.Click, and the removal in the
                 // same form binds to it too. Subscribe and unsubscribe must name the same event,
                 // or the removal silently does nothing.
-                if (_btnPulsarClearPEC != null) ((Control)_btnPulsarClearPEC).Click -= handler;
+                if (_btnPulsarClearPEC != null) _btnPulsarClearPEC.Click -= handler;
                 _btnPulsarClearPEC = value;
-                if (_btnPulsarClearPEC != null) ((Control)_btnPulsarClearPEC).Click += handler;
+                if (_btnPulsarClearPEC != null) _btnPulsarClearPEC.Click += handler;
             }
         }
 
@@ -247,9 +247,9 @@ namespace PEMProV3
             set
             {
                 EventHandler handler = PulsarFromCreatedCurveClick;
-                if (_btnPulsarFromCreatedCurve != null) ((Control)_btnPulsarFromCreatedCurve).Click -= handler;
+                if (_btnPulsarFromCreatedCurve != null) _btnPulsarFromCreatedCurve.Click -= handler;
                 _btnPulsarFromCreatedCurve = value;
-                if (_btnPulsarFromCreatedCurve != null) ((Control)_btnPulsarFromCreatedCurve).Click += handler;
+                if (_btnPulsarFromCreatedCurve != null) _btnPulsarFromCreatedCurve.Click += handler;
             }
         }
 
@@ -262,9 +262,9 @@ namespace PEMProV3
             set
             {
                 EventHandler handler = PulsarFromMountClick;
-                if (_btnPulsarFromMount != null) ((Control)_btnPulsarFromMount).Click -= handler;
+                if (_btnPulsarFromMount != null) _btnPulsarFromMount.Click -= handler;
                 _btnPulsarFromMount = value;
-                if (_btnPulsarFromMount != null) ((Control)_btnPulsarFromMount).Click += handler;
+                if (_btnPulsarFromMount != null) _btnPulsarFromMount.Click += handler;
             }
         }
 
@@ -277,9 +277,9 @@ namespace PEMProV3
             set
             {
                 EventHandler handler = PulsarFromFileClick;
-                if (_btnPulsarFromFile != null) ((Control)_btnPulsarFromFile).Click -= handler;
+                if (_btnPulsarFromFile != null) _btnPulsarFromFile.Click -= handler;
                 _btnPulsarFromFile = value;
-                if (_btnPulsarFromFile != null) ((Control)_btnPulsarFromFile).Click += handler;
+                if (_btnPulsarFromFile != null) _btnPulsarFromFile.Click += handler;
             }
         }
 
@@ -292,9 +292,9 @@ namespace PEMProV3
             set
             {
                 EventHandler handler = PulsarToMountClick;
-                if (_btnPulsarToMount != null) ((Control)_btnPulsarToMount).Click -= handler;
+                if (_btnPulsarToMount != null) _btnPulsarToMount.Click -= handler;
                 _btnPulsarToMount = value;
-                if (_btnPulsarToMount != null) ((Control)_btnPulsarToMount).Click += handler;
+                if (_btnPulsarToMount != null) _btnPulsarToMount.Click += handler;
             }
         }
 
@@ -307,9 +307,9 @@ namespace PEMProV3
             set
             {
                 EventHandler handler = PulsarToFileClick;
-                if (_btnPulsarToFile != null) ((Control)_btnPulsarToFile).Click -= handler;
+                if (_btnPulsarToFile != null) _btnPulsarToFile.Click -= handler;
                 _btnPulsarToFile = value;
-                if (_btnPulsarToFile != null) ((Control)_btnPulsarToFile).Click += handler;
+                if (_btnPulsarToFile != null) _btnPulsarToFile.Click += handler;
             }
         }
 
@@ -359,9 +359,9 @@ namespace PEMProV3
             set
             {
                 EventHandler handler = PulsarScaleClick;
-                if (_btnPulsarScale != null) ((Control)_btnPulsarScale).Click -= handler;
+                if (_btnPulsarScale != null) _btnPulsarScale.Click -= handler;
                 _btnPulsarScale = value;
-                if (_btnPulsarScale != null) ((Control)_btnPulsarScale).Click += handler;
+                if (_btnPulsarScale != null) _btnPulsarScale.Click += handler;
             }
         }
 
@@ -400,9 +400,9 @@ namespace PEMProV3
             set
             {
                 EventHandler handler = PulsarSmoothClick;
-                if (_btnPulsarSmooth != null) ((Control)_btnPulsarSmooth).Click -= handler;
+                if (_btnPulsarSmooth != null) _btnPulsarSmooth.Click -= handler;
                 _btnPulsarSmooth = value;
-                if (_btnPulsarSmooth != null) ((Control)_btnPulsarSmooth).Click += handler;
+                if (_btnPulsarSmooth != null) _btnPulsarSmooth.Click += handler;
             }
         }
 
@@ -417,9 +417,9 @@ namespace PEMProV3
                 // Shift left and shift right use separate handlers; each button keeps its own
                 // pairing through any reassignment.
                 EventHandler handler = PulsarShiftLeftClick;
-                if (_btnPulsarShiftLeft != null) ((Control)_btnPulsarShiftLeft).Click -= handler;
+                if (_btnPulsarShiftLeft != null) _btnPulsarShiftLeft.Click -= handler;
                 _btnPulsarShiftLeft = value;
-                if (_btnPulsarShiftLeft != null) ((Control)_btnPulsarShiftLeft).Click += handler;
+                if (_btnPulsarShiftLeft != null) _btnPulsarShiftLeft.Click += handler;
             }
         }
 
@@ -432,9 +432,9 @@ namespace PEMProV3
             set
             {
                 EventHandler handler = PulsarShiftRightClick;
-                if (_btnPulsarShiftRight != null) ((Control)_btnPulsarShiftRight).Click -= handler;
+                if (_btnPulsarShiftRight != null) _btnPulsarShiftRight.Click -= handler;
                 _btnPulsarShiftRight = value;
-                if (_btnPulsarShiftRight != null) ((Control)_btnPulsarShiftRight).Click += handler;
+                if (_btnPulsarShiftRight != null) _btnPulsarShiftRight.Click += handler;
             }
         }
 
@@ -447,9 +447,9 @@ namespace PEMProV3
             set
             {
                 EventHandler handler = PulsarInvertClick;
-                if (_btnPulsarInvert != null) ((Control)_btnPulsarInvert).Click -= handler;
+                if (_btnPulsarInvert != null) _btnPulsarInvert.Click -= handler;
                 _btnPulsarInvert = value;
-                if (_btnPulsarInvert != null) ((Control)_btnPulsarInvert).Click += handler;
+                if (_btnPulsarInvert != null) _btnPulsarInvert.Click += handler;
             }
         }
 
@@ -536,9 +536,9 @@ namespace PEMProV3
                 // A click on this refresh button runs InitializeAppState, the handler this button
                 // is bound to. Anything that handler resets happens on every click.
                 EventHandler handler = InitializeAppState;
-                if (_btnEqModPecFileRefresh != null) ((Control)_btnEqModPecFileRefresh).Click -= handler;
+                if (_btnEqModPecFileRefresh != null) _btnEqModPecFileRefresh.Click -= handler;
                 _btnEqModPecFileRefresh = value;
-                if (_btnEqModPecFileRefresh != null) ((Control)_btnEqModPecFileRefresh).Click += handler;
+                if (_btnEqModPecFileRefresh != null) _btnEqModPecFileRefresh.Click += handler;
             }
         }
 
@@ -621,9 +621,9 @@ namespace PEMProV3
             set
             {
                 EventHandler handler = OnOpenWorkFolderClick;
-                if (_btnOpenWorkDirectory != null) ((Control)_btnOpenWorkDirectory).Click -= handler;
+                if (_btnOpenWorkDirectory != null) _btnOpenWorkDirectory.Click -= handler;
                 _btnOpenWorkDirectory = value;
-                if (_btnOpenWorkDirectory != null) ((Control)_btnOpenWorkDirectory).Click += handler;
+                if (_btnOpenWorkDirectory != null) _btnOpenWorkDirectory.Click += handler;
             }
         }
 
@@ -655,9 +655,9 @@ namespace PEMProV3
             private set
             {
                 EventHandler handler = AzNextDriftSetClick;
-                if (_btnAzNextDriftSet != null) ((Control)_btnAzNextDriftSet).Click -= handler;
+                if (_btnAzNextDriftSet != null) _btnAzNextDriftSet.Click -= handler;
                 _btnAzNextDriftSet = value;
-                if (_btnAzNextDriftSet != null) ((Control)_btnAzNextDriftSet).Click += handler;
+                if (_btnAzNextDriftSet != null) _btnAzNextDriftSet.Click += handler;
             }
         }
 
@@ -672,9 +672,9 @@ namespace PEMProV3
                 // Previous and next buttons for each axis are bound to distinct handlers. Keep
                 // each pair matched when replacing either button.
                 EventHandler handler = AzPrevDriftSetClick;
-                if (_btnAzPrevDriftSet != null) ((Control)_btnAzPrevDriftSet).Click -= handler;
+                if (_btnAzPrevDriftSet != null) _btnAzPrevDriftSet.Click -= handler;
                 _btnAzPrevDriftSet = value;
-                if (_btnAzPrevDriftSet != null) ((Control)_btnAzPrevDriftSet).Click += handler;
+                if (_btnAzPrevDriftSet != null) _btnAzPrevDriftSet.Click += handler;
             }
         }
 
@@ -689,9 +689,9 @@ namespace PEMProV3
                 // The Alt drift-set buttons mirror the Az ones, each with its own handler and its
                 // own private setter.
                 EventHandler handler = AltNextDriftSetClick;
-                if (_btnAltNextDriftSet != null) ((Control)_btnAltNextDriftSet).Click -= handler;
+                if (_btnAltNextDriftSet != null) _btnAltNextDriftSet.Click -= handler;
                 _btnAltNextDriftSet = value;
-                if (_btnAltNextDriftSet != null) ((Control)_btnAltNextDriftSet).Click += handler;
+                if (_btnAltNextDriftSet != null) _btnAltNextDriftSet.Click += handler;
             }
         }
 
@@ -704,9 +704,9 @@ namespace PEMProV3
             private set
             {
                 EventHandler handler = AltPrevDriftSetClick;
-                if (_btnAltPrevDriftSet != null) ((Control)_btnAltPrevDriftSet).Click -= handler;
+                if (_btnAltPrevDriftSet != null) _btnAltPrevDriftSet.Click -= handler;
                 _btnAltPrevDriftSet = value;
-                if (_btnAltPrevDriftSet != null) ((Control)_btnAltPrevDriftSet).Click += handler;
+                if (_btnAltPrevDriftSet != null) _btnAltPrevDriftSet.Click += handler;
             }
         }
 

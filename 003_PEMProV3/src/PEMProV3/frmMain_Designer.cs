@@ -45,7 +45,7 @@ namespace PEMProV3
             GeminiPage.Style.BackColor2.Color = System.Drawing.Color.FromArgb(223, 237, 254);
             GeminiPage.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
             GeminiPage.Style.BorderColor.Color = System.Drawing.Color.FromArgb(59, 97, 156);
-            GeminiPage.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right) | DevComponents.DotNetBar.eBorderSide.Bottom)));
+            GeminiPage.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right) | DevComponents.DotNetBar.eBorderSide.Bottom);
             GeminiPage.Style.GradientAngle = 90;
             GeminiPage.TabIndex = 9;
             GeminiPage.TabItem = this.GeminiPage_TabItem1;
@@ -53,7 +53,7 @@ namespace PEMProV3
             this.chkGeminiStoredPEC.BackColor = System.Drawing.Color.Transparent;
             this.chkGeminiStoredPEC.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.chkGeminiStoredPEC.Enabled = false;
-            this.chkGeminiStoredPEC.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.chkGeminiStoredPEC.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.chkGeminiStoredPEC.Location = new System.Drawing.Point(424, 21);
             this.chkGeminiStoredPEC.Name = "chkGeminiStoredPEC";
             HelpProvider1.SetShowHelp(this.chkGeminiStoredPEC, false);
@@ -84,7 +84,7 @@ namespace PEMProV3
             this.btnGeminiClearPEC.Text = "Clear PEC";
             this.Label35.BackColor = System.Drawing.Color.Transparent;
             this.Label35.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.Label35.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label35.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label35.Location = new System.Drawing.Point(256, 21);
             this.Label35.Name = "Label35";
             this.Label35.Size = new System.Drawing.Size(152, 20);
@@ -179,8 +179,8 @@ namespace PEMProV3
             this.btnGeminiDetails.TabIndex = 90;
             this.btnGeminiDetails.Text = "Details";
             this.btnGeminiDetails.Visible = false;
-            this.lvwGemini.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.lvwGemini.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right);
             this.lvwGemini.BackColor = System.Drawing.Color.FromArgb(245, 250, 255);
             this.lvwGemini.HideSelection = false;
             this.lvwGemini.Location = new System.Drawing.Point(256, 41);
@@ -244,7 +244,7 @@ namespace PEMProV3
             this.btnGeminiRecenterPhase.BackColor = System.Drawing.Color.Transparent;
             this.btnGeminiRecenterPhase.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
             this.btnGeminiRecenterPhase.Enabled = false;
-            this.btnGeminiRecenterPhase.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnGeminiRecenterPhase.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btnGeminiRecenterPhase.Location = new System.Drawing.Point(136, 48);
             this.btnGeminiRecenterPhase.Name = "btnGeminiRecenterPhase";
             this.btnGeminiRecenterPhase.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(3);
@@ -270,7 +270,7 @@ namespace PEMProV3
             this.tbGeminiGuideRate.Value = 2;
             this.tbGeminiGuideRate.Visible = false;
             this.lblGeminiGuideRate.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.lblGeminiGuideRate.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGeminiGuideRate.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblGeminiGuideRate.Location = new System.Drawing.Point(10, 56);
             this.lblGeminiGuideRate.Name = "lblGeminiGuideRate";
             this.lblGeminiGuideRate.Size = new System.Drawing.Size(108, 12);
@@ -295,7 +295,7 @@ namespace PEMProV3
         "e=0.0 seconds is best.");
             this.tbGeminiPhase.Value = 1;
             this.lblGeminiPhase.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.lblGeminiPhase.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGeminiPhase.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblGeminiPhase.Location = new System.Drawing.Point(122, 16);
             this.lblGeminiPhase.Name = "lblGeminiPhase";
             this.lblGeminiPhase.Size = new System.Drawing.Size(108, 12);
@@ -306,7 +306,7 @@ namespace PEMProV3
             this.chkGeminiInvertCurve.BackColor = System.Drawing.Color.Transparent;
             this.chkGeminiInvertCurve.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.chkGeminiInvertCurve.Enabled = false;
-            this.chkGeminiInvertCurve.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.chkGeminiInvertCurve.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.chkGeminiInvertCurve.Location = new System.Drawing.Point(128, 72);
             this.chkGeminiInvertCurve.Name = "chkGeminiInvertCurve";
             this.chkGeminiInvertCurve.Size = new System.Drawing.Size(84, 16);
@@ -332,7 +332,7 @@ namespace PEMProV3
         "re PEC table entries.");
             this.tbGeminiSamplingSteps.Value = 29;
             this.lblGeminiSamplingSteps.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.lblGeminiSamplingSteps.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGeminiSamplingSteps.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblGeminiSamplingSteps.Location = new System.Drawing.Point(10, 16);
             this.lblGeminiSamplingSteps.Name = "lblGeminiSamplingSteps";
             this.lblGeminiSamplingSteps.Size = new System.Drawing.Size(108, 12);
@@ -341,7 +341,7 @@ namespace PEMProV3
             this.lblGeminiSamplingSteps.TextAlignment = System.Drawing.StringAlignment.Center;
             this.lblGeminiSamplingSteps.WordWrap = true;
             this.Label12.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.Label12.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label12.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Label12.Location = new System.Drawing.Point(116, 16);
             this.Label12.Name = "Label12";
             this.Label12.Size = new System.Drawing.Size(116, 12);
@@ -366,7 +366,7 @@ namespace PEMProV3
             this.ToolTip1.SetToolTip(this.txtGeminiPecResidual, "Residual term used by the mount to eliminate drift.");
             this.Label42.BackColor = System.Drawing.Color.Transparent;
             this.Label42.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.Label42.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label42.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Label42.Location = new System.Drawing.Point(614, -1);
             this.Label42.Name = "Label42";
             this.Label42.Size = new System.Drawing.Size(76, 16);
@@ -405,7 +405,7 @@ namespace PEMProV3
             RefinePage.Style.BackColor2.Color = System.Drawing.Color.FromArgb(223, 237, 254);
             RefinePage.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
             RefinePage.Style.BorderColor.Color = System.Drawing.Color.FromArgb(59, 97, 156);
-            RefinePage.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right) | DevComponents.DotNetBar.eBorderSide.Bottom)));
+            RefinePage.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right) | DevComponents.DotNetBar.eBorderSide.Bottom);
             RefinePage.Style.GradientAngle = 90;
             RefinePage.TabIndex = 6;
             RefinePage.TabItem = RefinePage_TabItem1;
@@ -452,7 +452,7 @@ namespace PEMProV3
             this.LabelX3.AutoSize = true;
             this.LabelX3.BackColor = System.Drawing.Color.Transparent;
             this.LabelX3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.LabelX3.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelX3.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.LabelX3.Location = new System.Drawing.Point(319, 200);
             this.LabelX3.Name = "LabelX3";
             this.LabelX3.Size = new System.Drawing.Size(52, 12);
@@ -483,7 +483,7 @@ namespace PEMProV3
             this.LabelX2.AutoSize = true;
             this.LabelX2.BackColor = System.Drawing.Color.Transparent;
             this.LabelX2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.LabelX2.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelX2.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.LabelX2.Location = new System.Drawing.Point(185, 200);
             this.LabelX2.Name = "LabelX2";
             this.LabelX2.Size = new System.Drawing.Size(48, 12);
@@ -552,7 +552,7 @@ namespace PEMProV3
             this.GroupBox7.Text = "Shift Curve";
             this.Label44.AutoSize = true;
             this.Label44.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.Label44.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label44.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Label44.Location = new System.Drawing.Point(112, 40);
             this.Label44.Name = "Label44";
             this.Label44.Size = new System.Drawing.Size(34, 12);
@@ -588,7 +588,7 @@ namespace PEMProV3
             this.nudCurveShiftIncrement.Value = 1;
             this.Label43.AutoSize = true;
             this.Label43.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.Label43.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label43.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Label43.Location = new System.Drawing.Point(64, 40);
             this.Label43.Name = "Label43";
             this.Label43.Size = new System.Drawing.Size(29, 12);
@@ -681,7 +681,7 @@ namespace PEMProV3
             this.nudCurveScaleFactor.Value = 1;
             this.Label45.AutoSize = true;
             this.Label45.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.Label45.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label45.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.Label45.Location = new System.Drawing.Point(124, 40);
             this.Label45.Name = "Label45";
             this.Label45.Size = new System.Drawing.Size(59, 12);

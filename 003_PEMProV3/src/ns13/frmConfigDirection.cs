@@ -713,13 +713,13 @@ namespace ns13
 				ComboBoxEx comboBoxEx = this._cbxRaAxis;
 				if (comboBoxEx != null)
 				{
-					((ComboBox)comboBoxEx).SelectedIndexChanged -= value2;
+                    comboBoxEx.SelectedIndexChanged -= value2;
 				}
 				this._cbxRaAxis = value;
 				comboBoxEx = this._cbxRaAxis;
 				if (comboBoxEx != null)
 				{
-					((ComboBox)comboBoxEx).SelectedIndexChanged += value2;
+                    comboBoxEx.SelectedIndexChanged += value2;
 				}
 			}
 		}
@@ -750,13 +750,13 @@ namespace ns13
 				ButtonX buttonX = this._btnResetDrift;
 				if (buttonX != null)
 				{
-					((Control)buttonX).Click -= value2;
+                    buttonX.Click -= value2;
 				}
 				this._btnResetDrift = value;
 				buttonX = this._btnResetDrift;
 				if (buttonX != null)
 				{
-					((Control)buttonX).Click += value2;
+                    buttonX.Click += value2;
 				}
 			}
 		}
@@ -1035,13 +1035,13 @@ namespace ns13
 				ButtonX buttonX = this._btnClose;
 				if (buttonX != null)
 				{
-					((Control)buttonX).Click -= value2;
+                    buttonX.Click -= value2;
 				}
 				this._btnClose = value;
 				buttonX = this._btnClose;
 				if (buttonX != null)
 				{
-					((Control)buttonX).Click += value2;
+                    buttonX.Click += value2;
 				}
 			}
 		}
@@ -1109,13 +1109,13 @@ namespace ns13
 				ComboBoxEx comboBoxEx = this._cbxXDir;
 				if (comboBoxEx != null)
 				{
-					((ComboBox)comboBoxEx).SelectedIndexChanged -= value2;
+                    comboBoxEx.SelectedIndexChanged -= value2;
 				}
 				this._cbxXDir = value;
 				comboBoxEx = this._cbxXDir;
 				if (comboBoxEx != null)
 				{
-					((ComboBox)comboBoxEx).SelectedIndexChanged += value2;
+                    comboBoxEx.SelectedIndexChanged += value2;
 				}
 			}
 		}
@@ -1146,13 +1146,13 @@ namespace ns13
 				ComboBoxEx comboBoxEx = this._cbxYDir;
 				if (comboBoxEx != null)
 				{
-					((ComboBox)comboBoxEx).SelectedIndexChanged -= value2;
+                    comboBoxEx.SelectedIndexChanged -= value2;
 				}
 				this._cbxYDir = value;
 				comboBoxEx = this._cbxYDir;
 				if (comboBoxEx != null)
 				{
-					((ComboBox)comboBoxEx).SelectedIndexChanged += value2;
+                    comboBoxEx.SelectedIndexChanged += value2;
 				}
 			}
 		}
@@ -1495,7 +1495,7 @@ namespace ns13
 			this.nudPeakToPeak.Value = SimulationSettings.PeakToPeak;
 			// PecCells is an integer, but the input holds a double. The cell-count handler rounds
 			// it back with Math.Round before storing.
-			this.nudPecCells.Value = (double)SimulationSettings.PecCells;
+			this.nudPecCells.Value = SimulationSettings.PecCells;
 			this.nudSeeing.Value = SimulationSettings.Baseline;
 			this.chkSeeingEnable.Checked = SimulationSettings.IsConnected;
 			this.chkXDriftEnable.Checked = SimulationSettings.IsRunning;

@@ -151,9 +151,9 @@ internal sealed partial class CalibrateWiz : System.Windows.Forms.Form
         get { return _btnStartTakeImage; }
         set
         {
-            if (_btnStartTakeImage != null) ((System.Windows.Forms.Control)_btnStartTakeImage).Click -= OnTakeImageClick;
+            if (_btnStartTakeImage != null) _btnStartTakeImage.Click -= OnTakeImageClick;
             _btnStartTakeImage = value;
-            if (_btnStartTakeImage != null) ((System.Windows.Forms.Control)_btnStartTakeImage).Click += OnTakeImageClick;
+            if (_btnStartTakeImage != null) _btnStartTakeImage.Click += OnTakeImageClick;
         }
     }
 
@@ -294,9 +294,9 @@ internal sealed partial class CalibrateWiz : System.Windows.Forms.Form
         get { return _btnTakeGuideImage; }
         set
         {
-            if (_btnTakeGuideImage != null) ((System.Windows.Forms.Control)_btnTakeGuideImage).Click -= OnTakeGuideImageClick;
+            if (_btnTakeGuideImage != null) _btnTakeGuideImage.Click -= OnTakeGuideImageClick;
             _btnTakeGuideImage = value;
-            if (_btnTakeGuideImage != null) ((System.Windows.Forms.Control)_btnTakeGuideImage).Click += OnTakeGuideImageClick;
+            if (_btnTakeGuideImage != null) _btnTakeGuideImage.Click += OnTakeGuideImageClick;
         }
     }
 
@@ -401,9 +401,9 @@ internal sealed partial class CalibrateWiz : System.Windows.Forms.Form
         get { return _btnStart; }
         set
         {
-            if (_btnStart != null) ((System.Windows.Forms.Control)_btnStart).Click -= OnStartTrailsClick;
+            if (_btnStart != null) _btnStart.Click -= OnStartTrailsClick;
             _btnStart = value;
-            if (_btnStart != null) ((System.Windows.Forms.Control)_btnStart).Click += OnStartTrailsClick;
+            if (_btnStart != null) _btnStart.Click += OnStartTrailsClick;
         }
     }
 
@@ -436,9 +436,9 @@ internal sealed partial class CalibrateWiz : System.Windows.Forms.Form
         get { return _btnSlew; }
         set
         {
-            if (_btnSlew != null) ((System.Windows.Forms.Control)_btnSlew).Click -= OnSlewClick;
+            if (_btnSlew != null) _btnSlew.Click -= OnSlewClick;
             _btnSlew = value;
-            if (_btnSlew != null) ((System.Windows.Forms.Control)_btnSlew).Click += OnSlewClick;
+            if (_btnSlew != null) _btnSlew.Click += OnSlewClick;
         }
     }
 
@@ -555,9 +555,9 @@ internal sealed partial class CalibrateWiz : System.Windows.Forms.Form
         get { return _btnEditCustomCommands; }
         set
         {
-            if (_btnEditCustomCommands != null) ((System.Windows.Forms.Control)_btnEditCustomCommands).Click -= OnCustomCommandsClick;
+            if (_btnEditCustomCommands != null) _btnEditCustomCommands.Click -= OnCustomCommandsClick;
             _btnEditCustomCommands = value;
-            if (_btnEditCustomCommands != null) ((System.Windows.Forms.Control)_btnEditCustomCommands).Click += OnCustomCommandsClick;
+            if (_btnEditCustomCommands != null) _btnEditCustomCommands.Click += OnCustomCommandsClick;
         }
     }
 

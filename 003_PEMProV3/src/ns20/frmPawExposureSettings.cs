@@ -442,7 +442,7 @@ namespace ns20
 				// Copies the values the caller set on the public properties into the controls;
 				// this runs on Load, so callers must set the properties before showing the dialog.
 				this.chkDarkSubtract.Checked = this.DarkSubtract;
-				this.nudBinning.Value = (double)this.CameraBinning;
+				this.nudBinning.Value = this.CameraBinning;
 				this.nudExposure.Value = this.CameraExposure;
 				this.nudDelayBetween.Value = this.CameraExposureDelay;
 			}

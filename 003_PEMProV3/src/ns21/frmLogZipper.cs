@@ -156,7 +156,7 @@ namespace ns21
       this.lvwFileList.TabIndex = 12;
       this.lvwFileList.UseCompatibleStateImageBehavior = false;
       this.lblTotalKBytes.BackColor = Color.Transparent;
-      this.lblTotalKBytes.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte) 0);
+      this.lblTotalKBytes.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
       this.lblTotalKBytes.ForeColor = Color.MidnightBlue;
       this.lblTotalKBytes.Location = new Point(192, 3);
       this.lblTotalKBytes.Name = "lblTotalKBytes";
@@ -193,7 +193,7 @@ namespace ns21
       this.chkDebugLogFiles.BackgroundStyle.CornerType = eCornerType.Square;
       this.chkDebugLogFiles.Checked = true;
       this.chkDebugLogFiles.CheckState = CheckState.Checked;
-      this.chkDebugLogFiles.CheckValue = (object) "Y";
+      this.chkDebugLogFiles.CheckValue = "Y";
       this.chkDebugLogFiles.Location = new Point(195, 41);
       this.chkDebugLogFiles.Name = "chkDebugLogFiles";
       this.chkDebugLogFiles.Size = new Size(178, 23);
@@ -204,7 +204,7 @@ namespace ns21
       this.chkPEMProLogFiles.BackgroundStyle.CornerType = eCornerType.Square;
       this.chkPEMProLogFiles.Checked = true;
       this.chkPEMProLogFiles.CheckState = CheckState.Checked;
-      this.chkPEMProLogFiles.CheckValue = (object) "Y";
+      this.chkPEMProLogFiles.CheckValue = "Y";
       this.chkPEMProLogFiles.Location = new Point(195, 21);
       this.chkPEMProLogFiles.Name = "chkPEMProLogFiles";
       this.chkPEMProLogFiles.Size = new Size(178, 23);
@@ -228,7 +228,7 @@ namespace ns21
       this.chkImageFiles.TabIndex = 30;
       this.chkImageFiles.Text = "Image Files";
       this.Label2.AutoSize = true;
-      this.Label2.Font = new Font("Microsoft Sans Serif", 6.75f, FontStyle.Regular, GraphicsUnit.Point, (byte) 0);
+      this.Label2.Font = new Font("Microsoft Sans Serif", 6.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
       this.Label2.ForeColor = Color.MidnightBlue;
       this.Label2.Location = new Point(119, 12);
       this.Label2.Name = "Label2";
@@ -239,18 +239,18 @@ namespace ns21
       this.AutoScaleMode = AutoScaleMode.Font;
       this.BackColor = Color.AliceBlue;
       this.ClientSize = new Size(742, 292);
-      this.Controls.Add((Control) this.Label2);
-      this.Controls.Add((Control) this.lblTotalKBytes);
-      this.Controls.Add((Control) this.chkPolarAlignmentLogFiles);
-      this.Controls.Add((Control) this.chkImageFiles);
-      this.Controls.Add((Control) this.chkPEMProLogFiles);
-      this.Controls.Add((Control) this.chkDebugLogFiles);
-      this.Controls.Add((Control) this.chkShowFullName);
-      this.Controls.Add((Control) this.btnClose);
-      this.Controls.Add((Control) this.btnZipFiles);
-      this.Controls.Add((Control) this.nudDays);
-      this.Controls.Add((Control) this.Label1);
-      this.Controls.Add((Control) this.lvwFileList);
+      this.Controls.Add(this.Label2);
+      this.Controls.Add(this.lblTotalKBytes);
+      this.Controls.Add(this.chkPolarAlignmentLogFiles);
+      this.Controls.Add(this.chkImageFiles);
+      this.Controls.Add(this.chkPEMProLogFiles);
+      this.Controls.Add(this.chkDebugLogFiles);
+      this.Controls.Add(this.chkShowFullName);
+      this.Controls.Add(this.btnClose);
+      this.Controls.Add(this.btnZipFiles);
+      this.Controls.Add(this.nudDays);
+      this.Controls.Add(this.Label1);
+      this.Controls.Add(this.lvwFileList);
       this.Icon = (Icon) componentResourceManager.GetObject("$this.Icon");
       this.Name = "frmLogZipper";
       this.StartPosition = FormStartPosition.CenterParent;
@@ -522,14 +522,14 @@ namespace ns21
         ProjectData.ClearProjectError();
       }
       this.UserName = ApplicationState.MainForm.userName;
-      AppHelpers.smethod_1303((Form) this);
+      AppHelpers.smethod_1303(this);
       // loaded must turn true only after the stored day count has been applied; until then the
       // change handler skips both saving the setting and rebuilding the list, so the value read on
       // open is never echoed back to the registry.
       this.loaded = true;
       // The list is built once here, after loading; every later rebuild comes from a control
       // change handler.
-      AppHelpers.smethod_570((Form) this);
+      AppHelpers.smethod_570(this);
     }
 
     private void nudDays_ValueChanged(object sender, EventArgs e)
@@ -541,41 +541,41 @@ namespace ns21
       // The value is saved under the same application, section and key that the Load handler
       // reads, so the day count carries over to the next session.
       Interaction.SaveSetting("PEMProV3", "ZipLogs", "Days", Conversions.ToString(this.nudDays.Value));
-      AppHelpers.smethod_570((Form) this);
+      AppHelpers.smethod_570(this);
     }
 
     private void chkDebugLogFiles_CheckedChanged(object sender, EventArgs e)
     {
       // The sender is called late-bound, so any sender that lacks a BringToFront method throws at
       // runtime. The same pattern repeats in each check box handler below.
-      NewLateBinding.LateCall(sender, (Type) null, "BringToFront", new object[0], (string[]) null, (Type[]) null, (bool[]) null, true);
+      NewLateBinding.LateCall(sender, null, "BringToFront", new object[0], null, null, null, true);
       // Each check box change rebuilds the list through the same call the Load handler and the day
       // count handler use, so all of them stay in step with the current selections.
-      AppHelpers.smethod_570((Form) this);
+      AppHelpers.smethod_570(this);
     }
 
     private void chkPolarAlignmentLogFiles_CheckedChanged(object sender, EventArgs e)
     {
-      NewLateBinding.LateCall(sender, (Type) null, "BringToFront", new object[0], (string[]) null, (Type[]) null, (bool[]) null, true);
-      AppHelpers.smethod_570((Form) this);
+      NewLateBinding.LateCall(sender, null, "BringToFront", new object[0], null, null, null, true);
+      AppHelpers.smethod_570(this);
     }
 
     private void chkPEMProLogFiles_CheckedChanged(object sender, EventArgs e)
     {
-      NewLateBinding.LateCall(sender, (Type) null, "BringToFront", new object[0], (string[]) null, (Type[]) null, (bool[]) null, true);
-      AppHelpers.smethod_570((Form) this);
+      NewLateBinding.LateCall(sender, null, "BringToFront", new object[0], null, null, null, true);
+      AppHelpers.smethod_570(this);
     }
 
     private void chkShowFullName_CheckedChanged(object sender, EventArgs e)
     {
-      NewLateBinding.LateCall(sender, (Type) null, "BringToFront", new object[0], (string[]) null, (Type[]) null, (bool[]) null, true);
-      AppHelpers.smethod_570((Form) this);
+      NewLateBinding.LateCall(sender, null, "BringToFront", new object[0], null, null, null, true);
+      AppHelpers.smethod_570(this);
     }
 
     private void chkImageFiles_CheckedChanged(object sender, EventArgs e)
     {
-      NewLateBinding.LateCall(sender, (Type) null, "BringToFront", new object[0], (string[]) null, (Type[]) null, (bool[]) null, true);
-      AppHelpers.smethod_570((Form) this);
+      NewLateBinding.LateCall(sender, null, "BringToFront", new object[0], null, null, null, true);
+      AppHelpers.smethod_570(this);
     }
 
     private void btnClose_Click(object sender, EventArgs e)
@@ -588,7 +588,7 @@ namespace ns21
       // Stopped first so the timer acts as a one-shot: each Start yields exactly one call to the
       // work below.
       this.Timer1.Stop();
-      AppHelpers.smethod_275(5, (object) this.lvwFileList, 10);
+      AppHelpers.smethod_275(5, this.lvwFileList, 10);
     }
 
     /// <summary>

@@ -86,7 +86,7 @@ internal sealed class frmAskFinalComments : global::System.Windows.Forms.Form
         this.btnOK.TabIndex = 11;
         this.btnOK.Text = "&OK";
         // txtComments
-        this.txtComments.Anchor = (global::System.Windows.Forms.AnchorStyles)(((global::System.Windows.Forms.AnchorStyles)(((global::System.Windows.Forms.AnchorStyles)(global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Bottom)) | global::System.Windows.Forms.AnchorStyles.Left)) | global::System.Windows.Forms.AnchorStyles.Right);
+        this.txtComments.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Bottom | global::System.Windows.Forms.AnchorStyles.Left | global::System.Windows.Forms.AnchorStyles.Right;
         this.txtComments.Border.Class = "TextBoxBorder";
         this.txtComments.Border.CornerType = global::DevComponents.DotNetBar.eCornerType.Square;
         this.txtComments.Location = new global::System.Drawing.Point(8, 23);

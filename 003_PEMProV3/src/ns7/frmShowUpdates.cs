@@ -501,7 +501,7 @@ namespace ns7
 			this.llVersionHistory.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// btnClose
 			this.btnClose.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-			this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnClose.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
 			this.btnClose.BackColor = System.Drawing.Color.Transparent;
 			this.btnClose.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
 			this.btnClose.Location = new System.Drawing.Point(366, 6);

@@ -103,7 +103,7 @@ internal sealed partial class frmAskGeminiPecTable : global::System.Windows.Form
         this.radSavedPecTable.Text = "Saved PEC Table";
         // btnCancel
         this.btnCancel.AccessibleRole = global::System.Windows.Forms.AccessibleRole.PushButton;
-        this.btnCancel.Anchor = (global::System.Windows.Forms.AnchorStyles)(global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Right);
+        this.btnCancel.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Right;
         this.btnCancel.BackColor = global::System.Drawing.Color.Transparent;
         this.btnCancel.ColorTable = global::DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
         this.btnCancel.Location = new global::System.Drawing.Point(284, 44);
@@ -115,7 +115,7 @@ internal sealed partial class frmAskGeminiPecTable : global::System.Windows.Form
         this.btnCancel.Text = "&Cancel";
         // btnOK
         this.btnOK.AccessibleRole = global::System.Windows.Forms.AccessibleRole.PushButton;
-        this.btnOK.Anchor = (global::System.Windows.Forms.AnchorStyles)(global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Right);
+        this.btnOK.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Right;
         this.btnOK.BackColor = global::System.Drawing.Color.Transparent;
         this.btnOK.ColorTable = global::DevComponents.DotNetBar.eButtonColor.BlueWithBackground;
         this.btnOK.Location = new global::System.Drawing.Point(284, 12);
@@ -134,7 +134,7 @@ internal sealed partial class frmAskGeminiPecTable : global::System.Windows.Form
         this.radNormalPECTable.TabStop = true;
         this.radNormalPECTable.Text = "Current PEC Table";
         // GroupBox1
-        this.GroupBox1.Anchor = (global::System.Windows.Forms.AnchorStyles)(((global::System.Windows.Forms.AnchorStyles)(global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Left)) | global::System.Windows.Forms.AnchorStyles.Right);
+        this.GroupBox1.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Left | global::System.Windows.Forms.AnchorStyles.Right;
         this.GroupBox1.Controls.Add(this.radSavedPecTable);
         this.GroupBox1.Controls.Add(this.radNormalPECTable);
         this.GroupBox1.Location = new global::System.Drawing.Point(7, 8);
