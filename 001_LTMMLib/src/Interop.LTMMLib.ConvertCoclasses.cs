@@ -122,7 +122,7 @@ namespace LTMMLib
     {
     }
     
-#if LTMM_DUPLICATES // built copies: IltmmConvertCtrl in Interop.LTMMLib.2.cs, _IltmmConvertCtrlEvents in Interop.LTMMLib_1.0.0.0.cs
+#if LTMM_DUPLICATES // built copies: IltmmConvertCtrl in Interop.LTMMLib.Convert7To9AndCtrl.cs, _IltmmConvertCtrlEvents in Interop.LTMMLib.ControlEventsWmProfile.cs
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.InteropServices", "4.0.2.0")]
     [ComImport()]
     [GuidAttribute("00190020-B1BA-11CE-ABC6-F5B2E79D9E3F")]
