@@ -31,7 +31,7 @@ namespace Tests
             var f = new frmMain();
             f.Show();
             typeof(frmMain).GetField("currentFile", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, file);
-            typeof(frmMain).GetMethod("method_227", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { true, true });
+            typeof(frmMain).GetMethod("LoadAnalysisFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { true, true });
             return f;
         }
 

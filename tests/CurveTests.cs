@@ -28,7 +28,7 @@ namespace Tests
             var f = new frmMain();
             f.Show();
             f.currentFile = file;
-            Invoke(f, "method_227", true, true);
+            Invoke(f, "LoadAnalysisFile", true, true);
             return f;
         }
 

@@ -32,7 +32,7 @@ namespace Tests
             var f = new frmMain();
             f.Show();
             typeof(frmMain).GetField("currentFile", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, file);
-            typeof(frmMain).GetMethod("method_227", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { true, true });
+            typeof(frmMain).GetMethod("LoadAnalysisFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { true, true });
             f.chkXYCentroidInArcSecs.Checked = false;
             f.TabControl.SelectedTabIndex = f.TabControl.Tabs.IndexOf(f.FftPage_TabItem1);
             // The page's graph shows the zoom buttons and runs the FFT after its paint.

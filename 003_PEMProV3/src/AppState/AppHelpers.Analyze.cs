@@ -14,7 +14,7 @@ namespace AppState
         /// A mouse drag on the PE graph ends: the left button moves the graph up or down by the
         /// distance dragged, the right button moves only its top (zoom).
         /// </summary>
-        internal static void smethod_401(int y, frmMain form, MouseButtons button)
+        internal static void ApplyGraphDrag(int y, frmMain form, MouseButtons button)
         {
             double yMin, yMax;
             form.GetGraphYRange(out yMin, out yMax);
@@ -28,10 +28,10 @@ namespace AppState
         /// <summary>
         /// Worm cycles overlapped or in a row: saved, and the figures and graph redrawn.
         /// </summary>
-        internal static void smethod_460(frmMain form)
+        internal static void SaveOverlapWormCycles(frmMain form)
         {
             Interaction.SaveSetting("PEMProV3", "Settings", "OverlapWormCycles", Conversions.ToString(form.mnuOverlapWormCycles.Checked));
-            smethod_736(form);
+            RecalculateShownPe(form);
             form.m_Graph.Refresh();
         }
 
@@ -43,7 +43,7 @@ namespace AppState
         /// first and last samples, the last carried on along the slope of its last step to one
         /// period after the first.
         /// </summary>
-        internal static void smethod_591(frmMain form)
+        internal static void CalculateDrift(frmMain form)
         {
             form.raDrift = 0.0;
             form.decDrift = 0.0;
@@ -87,7 +87,7 @@ namespace AppState
         /// its drift line (drift removal on) or from its first shown position, in arc-seconds
         /// (image scale) or pixels.
         /// </summary>
-        internal static void smethod_669(frmMain form)
+        internal static void BuildShownPe(frmMain form)
         {
             form.shownCycles = form.endIndex;
             bool syncing = form.analyzeBoxesSyncing;
@@ -136,7 +136,7 @@ namespace AppState
         /// The Analyze page's drift and units boxes set the graph's own (whose handlers save them),
         /// then the graph is worked out again.
         /// </summary>
-        internal static void smethod_682(frmMain form)
+        internal static void ApplyAnalyzeCheckBoxes(frmMain form)
         {
             if (form.analyzeBoxesSyncing) return;
             form.chkXDrift.Checked = form.chkAnaXDrift.Checked;
@@ -148,9 +148,9 @@ namespace AppState
         /// <summary>
         /// Playback count-down: the seconds left are shown and the graph redrawn.
         /// </summary>
-        internal static void smethod_735(frmMain form)
+        internal static void ShowPlaybackCountdown(frmMain form)
         {
-            form.CountdownTextBox.Text = ApplicationState.smethod_4(form.double_23, "0");
+            form.CountdownTextBox.Text = ApplicationState.FormatValue(form.double_23, "0");
             form.m_Graph.Refresh();
         }
 
@@ -159,17 +159,17 @@ namespace AppState
         /// the figures of the chosen cycles: worm cycles and time (shown samples times the log's
         /// mean sample step) and samples shown (a log holds only good ones).
         /// </summary>
-        internal static void smethod_736(frmMain form)
+        internal static void RecalculateShownPe(frmMain form)
         {
-            smethod_591(form);
-            smethod_669(form);
-            smethod_861(form);
+            CalculateDrift(form);
+            BuildShownPe(form);
+            ShowAnalyzeDrift(form);
             if (form.peShownTime == null) return;
             int n = form.peShownTime.Length;
             int count = form.peLog.Count;
             double step = count > 1 ? (form.peLog.Time[count - 1] - form.peLog.Time[0]) / (count - 1) : 0.0;
             double span = n > 1 ? (n - 1) * step : 0.0;
-            form.txtWormCycles.Text = ApplicationState.smethod_4(span / form.defaultFocalLength, "0.00");
+            form.txtWormCycles.Text = ApplicationState.FormatValue(span / form.defaultFocalLength, "0.00");
             form.txtDataPoints.Text = Conversions.ToString(n) + " / 0";
             form.txtTotalTime.Text = TimeSpan.FromSeconds(Math.Round(span)).ToString();
         }
@@ -177,27 +177,27 @@ namespace AppState
         /// <summary>
         /// Worm period or image scale changed on the Analyze page.
         /// </summary>
-        internal static void smethod_803(frmMain form)
+        internal static void RecalculateShownPeAndYAxis(frmMain form)
         {
-            smethod_736(form);
+            RecalculateShownPe(form);
             form.pbYAxisLabel.Refresh();
         }
 
         /// <summary>
         /// The drift figures on the Analyze page, per minute in the graph's units.
         /// </summary>
-        internal static void smethod_861(frmMain form)
+        internal static void ShowAnalyzeDrift(frmMain form)
         {
             double scale = form.chkXYCentroidInArcSecs.Checked ? form.scaleFactor : 1.0;
-            form.txtAnaXDrift.Text = ApplicationState.smethod_4(form.raDrift * 60.0 * scale, "0.00");
-            form.txtAnaYDrift.Text = ApplicationState.smethod_4(form.decDrift * 60.0 * scale, "0.00");
+            form.txtAnaXDrift.Text = ApplicationState.FormatValue(form.raDrift * 60.0 * scale, "0.00");
+            form.txtAnaYDrift.Text = ApplicationState.FormatValue(form.decDrift * 60.0 * scale, "0.00");
         }
 
         /// <summary>
         /// Keeps the axis labels beside the graph: the Y label to its left over its height, the X
         /// label under it over its width.
         /// </summary>
-        internal static void smethod_1139(frmMain form)
+        internal static void AlignAxisLabelsToGraph(frmMain form)
         {
             form.pbYAxisLabel.Top = form.m_Graph.Top;
             form.pbYAxisLabel.Height = form.m_Graph.Height;

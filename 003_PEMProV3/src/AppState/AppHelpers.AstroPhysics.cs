@@ -15,7 +15,7 @@ namespace AppState
         /// <summary>
         /// Shows the wait notice with the given text, opening it if it is not open.
         /// </summary>
-        internal static void smethod_585(string text)
+        internal static void ShowWaitNotice(string text)
         {
             if (waitForm == null || waitForm.IsDisposed)
             {
@@ -32,7 +32,7 @@ namespace AppState
         /// <summary>
         /// Closes the wait notice.
         /// </summary>
-        internal static void smethod_173()
+        internal static void CloseWaitNotice()
         {
             if (waitForm != null)
             {
@@ -44,7 +44,7 @@ namespace AppState
         /// <summary>
         /// After a read: shows the mount's firmware version.
         /// </summary>
-        internal static void smethod_168(frmMain form)
+        internal static void ShowApFirmwareVersion(frmMain form)
         {
             try
             {
@@ -60,13 +60,13 @@ namespace AppState
         /// <summary>
         /// Locks the page (false) while an edit runs and frees it (true) afterwards.
         /// </summary>
-        internal static void smethod_874(bool value, frmMain form)
+        internal static void SetApPageEnabled(bool value, frmMain form)
         {
             form.ApRawPePage.Enabled = value;
             form.Cursor = value ? Cursors.Default : Cursors.WaitCursor;
         }
 
-        internal static void smethod_794(CalibrationData data)
+        internal static void SmoothCalibrationCells(CalibrationData data)
         {
             CalibrationData.Smooth(data.Cells);
         }
@@ -75,7 +75,7 @@ namespace AppState
         /// The cells are rate corrections: their sum is the drift over one worm turn (the residual).
         /// Taking their mean off each cell leaves a residual of zero.
         /// </summary>
-        internal static void smethod_479(CalibrationData data)
+        internal static void SubtractMeanFromCells(CalibrationData data)
         {
             double mean = 0.0;
             foreach (double cell in data.Cells)

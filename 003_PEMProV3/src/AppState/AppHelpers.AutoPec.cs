@@ -20,11 +20,11 @@ namespace AppState
         /// <summary>
         /// Start: needs the mount and the camera; opens the control window, which runs the steps.
         /// </summary>
-        internal static void smethod_762(frmMain form)
+        internal static void StartAutoPec(frmMain form)
         {
             if (!form.IsMountConnected || !form.IsCameraConnected || !form.btnStart.Enabled)
             {
-                smethod_234(form, "Connect the mount and the camera first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                ShowMsgBox(form, "Connect the mount and the camera first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 form.btnStartAutoPec.PerformClick();
                 return;
             }
@@ -44,7 +44,7 @@ namespace AppState
         /// <summary>
         /// Stop (or the end): whatever step is under way stops, the control window closes.
         /// </summary>
-        internal static void smethod_991(frmMain form)
+        internal static void StopAutoPec(frmMain form)
         {
             frmAutoPecControl control = form._frmAutoPecControl;
             form._frmAutoPecControl = null;
@@ -89,7 +89,7 @@ namespace AppState
                     {
                         break;
                     }
-                    form.txtStartingPE.Text = ApplicationState.smethod_4(AutoPecPeakToPeak(form), "0.00");
+                    form.txtStartingPE.Text = ApplicationState.FormatValue(AutoPecPeakToPeak(form), "0.00");
                     MakePecCurve(form, form.calibrationFrames[2], Conversions.ToInteger(Interaction.GetSetting("PEMProV3", "Settings", "PecCurveCells", "100")));
                     smethod_477(form);
                     AutoPecStatus(form, control, "Created PEC Curve: " + form.txtStartingPE.Text + " arc-sec peak-to-peak PE.");
@@ -116,8 +116,8 @@ namespace AppState
                     }
                     double start = Conversion.Val(form.txtStartingPE.Text);
                     double end = AutoPecPeakToPeak(form);
-                    form.txtEndingPE.Text = ApplicationState.smethod_4(end, "0.00");
-                    form.txtPercentImprovement.Text = ApplicationState.smethod_4(start > 0.0 ? (start - end) / start * 100.0 : 0.0, "0.0") + "%";
+                    form.txtEndingPE.Text = ApplicationState.FormatValue(end, "0.00");
+                    form.txtPercentImprovement.Text = ApplicationState.FormatValue(start > 0.0 ? (start - end) / start * 100.0 : 0.0, "0.0") + "%";
                     AutoPecStage(form, 5);
                     control.Step = 0;
                     AutoPecStatus(form, control, "Completed: PE " + form.txtStartingPE.Text + " -> " + form.txtEndingPE.Text + " arc-sec peak-to-peak (" + form.txtPercentImprovement.Text + " better).");
@@ -143,9 +143,9 @@ namespace AppState
         /// </summary>
         private static void AutoPecClick(frmMain form, string page, System.Windows.Forms.Button button)
         {
-            smethod_1322(form, page);
+            SelectTabByText(form, page);
             button.PerformClick();
-            smethod_1322(form, "Auto PEC");
+            SelectTabByText(form, "Auto PEC");
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace AppState
         /// </summary>
         private static double AutoPecPeakToPeak(frmMain form)
         {
-            smethod_736(form);
+            RecalculateShownPe(form);
             double min = double.MaxValue, max = double.MinValue;
             foreach (double ra in form.peShownRa)
             {

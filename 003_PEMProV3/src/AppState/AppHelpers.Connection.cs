@@ -98,7 +98,7 @@ namespace AppState
             }
             if (!Conversions.ToBoolean(NewLateBinding.LateGet(form.sessionToken, null, "CanPulseGuide", new object[0], null, null, null)))
             {
-                smethod_234(form, "This camera has no autoguider port that PEMPro can use.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                ShowMsgBox(form, "This camera has no autoguider port that PEMPro can use.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 form.chkUseAutoguiderPort.Checked = false;
             }
         }

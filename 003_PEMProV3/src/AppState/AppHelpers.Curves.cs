@@ -71,7 +71,7 @@ namespace AppState
             bool shift = index >= 0 && index <= 2 && form.calibrationFrames[index].GetPeCount() > 0;
             form.btnShiftCurveLeft.Enabled = shift;
             form.btnShiftCurveRight.Enabled = shift;
-            form.tbxCurveOffset.Text = shift ? ApplicationState.smethod_4(smethod_200(form.calibrationFrames[index]), "0") : "0";
+            form.tbxCurveOffset.Text = shift ? ApplicationState.FormatValue(smethod_200(form.calibrationFrames[index]), "0") : "0";
             index = form.cbxSaveCurve.SelectedIndex;
             form.btnSaveCurve.Enabled = index >= 0 && index <= 2 && form.calibrationFrames[index].GetPeCount() > 0;
             form.mnuSavePecAsCSV.Visible = form.calibrationFrames[2].GetPeCount() > 0;
@@ -172,13 +172,13 @@ namespace AppState
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("Acquired: " + frame.sDataAcquisitionDate);
             sb.AppendLine("Description: " + frame.sDescription);
-            sb.AppendLine("Worm period: " + ApplicationState.smethod_4(frame.dWormPeriod, "0.000") + " s");
-            sb.AppendLine("Initial worm phase: " + ApplicationState.smethod_4(frame.dInitialWormPhase, "0.000") + " s");
+            sb.AppendLine("Worm period: " + ApplicationState.FormatValue(frame.dWormPeriod, "0.000") + " s");
+            sb.AppendLine("Initial worm phase: " + ApplicationState.FormatValue(frame.dInitialWormPhase, "0.000") + " s");
             sb.AppendLine("PEC cells: " + Conversions.ToString(frame.GetPeCount()));
             sb.AppendLine("Shift: " + Conversions.ToString(frame.GetShift()) + " cells");
-            sb.AppendLine("Peak-to-peak: " + ApplicationState.smethod_4(max - min, "0.00") + " arc-sec");
-            sb.AppendLine("RMS: " + ApplicationState.smethod_4(rms, "0.00") + " arc-sec");
-            sb.AppendLine("Image scale: " + ApplicationState.smethod_4(frame.dImageScale, "0.000") + " arc-sec/pixel");
+            sb.AppendLine("Peak-to-peak: " + ApplicationState.FormatValue(max - min, "0.00") + " arc-sec");
+            sb.AppendLine("RMS: " + ApplicationState.FormatValue(rms, "0.00") + " arc-sec");
+            sb.AppendLine("Image scale: " + ApplicationState.FormatValue(frame.dImageScale, "0.000") + " arc-sec/pixel");
             sb.AppendLine("Data points: " + Conversions.ToString(frame.GetDataCount()));
             info.txtInfo.Text = sb.ToString();
         }
@@ -211,10 +211,10 @@ namespace AppState
         {
             if (form.peLog == null || form.peLog.Count == 0)
             {
-                smethod_234(form, "No PE data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                ShowMsgBox(form, "No PE data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
-            smethod_736(form);
+            RecalculateShownPe(form);
             frmCreatePecCurve dialog = new frmCreatePecCurve();
             dialog.MainForm = form;
             if (dialog.ShowDialog(form) != DialogResult.OK) return;
@@ -299,7 +299,7 @@ namespace AppState
             int index = value ? 2 : form.cbxSaveCurve.SelectedIndex;
             if (index < 0 || index > 2)
             {
-                smethod_234(form, "No valid curve selected", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                ShowMsgBox(form, "No valid curve selected", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
             SaveFileDialog dialog = new SaveFileDialog();

@@ -12,7 +12,7 @@ namespace AppState
         /// <summary>
         /// Enables or disables the EQMOD curve buttons that need a loaded curve.
         /// </summary>
-        internal static void smethod_111(frmMain form, bool value)
+        internal static void SetEqmodPecButtonsEnabled(frmMain form, bool value)
         {
             form.btnEqmodToMount.Enabled = value;
             form.btnEqmodToFile.Enabled = value;
@@ -31,10 +31,10 @@ namespace AppState
         /// After the active curve or its phase changed: shows the phase, refreshes the table (and
         /// uploads when asked), then restarts the delayed redraw.
         /// </summary>
-        internal static void smethod_597(frmMain form)
+        internal static void RefreshEqmodActiveCurve(frmMain form)
         {
             form.txtEqmodPecPhase.Text = form.mountInfo[(MountInfo.PecField)form.frameRetries].ToString();
-            form.method_442();
+            form.RefreshEqmodPecTable();
             form.tmrUpdateEqmodPEC.Stop();
             form.tmrUpdateEqmodPEC.Start();
         }
@@ -42,7 +42,7 @@ namespace AppState
         /// <summary>
         /// Clears a curve: sets all its PEC data to 0.
         /// </summary>
-        internal static void smethod_988(MountInfo mountInfo, int index)
+        internal static void ClearMountCurve(MountInfo mountInfo, int index)
         {
             if (mountInfo.Curves[index] != null) Array.Clear(mountInfo.Curves[index], 0, mountInfo.Curves[index].Length);
         }
@@ -50,7 +50,7 @@ namespace AppState
         /// <summary>
         /// Shows what the EQMOD driver reports: its PEC file, gain and phase, and its versions.
         /// </summary>
-        internal static void smethod_1171(frmMain form)
+        internal static void ShowEqmodMountInfo(frmMain form)
         {
             if (form.mountInfo == null || form.mountInfo.Telescope == null)
             {
@@ -69,12 +69,12 @@ namespace AppState
         /// <summary>
         /// Takes the created PEC curve into the PEMPro curve, at the mount's cell count when known.
         /// </summary>
-        internal static void smethod_1389(frmMain form)
+        internal static void CopyCreatedCurveToEqmod(frmMain form)
         {
             double[] created = form.CreatedCurveValues();
             if (created == null)
             {
-                AppHelpers.smethod_234(form, "Please create a PEC curve first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(form, "Please create a PEC curve first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
             int cells = form.mountInfo.Curves[0] != null ? form.mountInfo.Curves[0].Length : (form.mountInfo.Telescope != null ? form.mountInfo.PecCells : created.Length);

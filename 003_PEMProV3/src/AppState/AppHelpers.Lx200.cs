@@ -11,7 +11,7 @@ namespace AppState
         /// Lists the LX200 PEC table (cells numbered from 1) with its residual, and enables the buttons that
         /// work on a table.
         /// </summary>
-        internal static void smethod_375(frmMain form)
+        internal static void FillLx200PecList(frmMain form)
         {
             GraphData data = form.graphData;
             ListView list = form.lvwLX200;
@@ -27,10 +27,10 @@ namespace AppState
             }
             for (int i = 0; i < data.Cells.Length; i++)
             {
-                list.Items.Add(new ListViewItem(new string[] { (i + 1).ToString(), ApplicationState.smethod_4(data.Cells[i], "0.00") }));
+                list.Items.Add(new ListViewItem(new string[] { (i + 1).ToString(), ApplicationState.FormatValue(data.Cells[i], "0.00") }));
             }
             list.EndUpdate();
-            form.txtLX200PecResidual.Text = ApplicationState.smethod_4(data.Residual, "0.00");
+            form.txtLX200PecResidual.Text = ApplicationState.FormatValue(data.Residual, "0.00");
             foreach (Control button in new Control[] { form.btnLX200ToFile, form.btnLX200Smooth, form.btnLX200ShiftLeft, form.btnLX200ShiftRight, form.btnLX200Invert, form.btnLX200Reverse, form.btnLX200Scale, form.btnLX200ClearPEC })
             {
                 button.Enabled = true;
@@ -41,7 +41,7 @@ namespace AppState
         /// <summary>
         /// Smooths a PEC table: each cell becomes the mean of itself and its two neighbours, around the worm turn.
         /// </summary>
-        internal static void smethod_690(GraphData data)
+        internal static void SmoothCellsCircular(GraphData data)
         {
             double[] c = data.Cells;
             int n = c.Length;
@@ -53,7 +53,7 @@ namespace AppState
         /// <summary>
         /// Marks the cell the mount plays now in the LX200 table (counted from 0); -1 marks none.
         /// </summary>
-        internal static void smethod_1012(frmMain form, int value)
+        internal static void HighlightLx200Cell(frmMain form, int value)
         {
             ListView list = form.lvwLX200;
             for (int i = 0; i < list.Items.Count; i++)

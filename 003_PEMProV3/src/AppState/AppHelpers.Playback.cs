@@ -16,7 +16,7 @@ namespace AppState
         /// The Program Mount page shows the curve to be played and can start once a mount is
         /// connected.
         /// </summary>
-        internal static void smethod_1322(frmMain form, string text)
+        internal static void SelectTabByText(frmMain form, string text)
         {
             for (int i = 0; i < form.TabControl.Tabs.Count; i++)
             {
@@ -29,8 +29,8 @@ namespace AppState
             {
                 double min, max, rms;
                 CurveFigures(form.playbackCurve, out min, out max, out rms);
-                form.lblMountPE.Text = form.playbackCurve.sDescription + ": " + ApplicationState.smethod_4(max - min, "0.00") + " arc-sec peak-to-peak, " + Conversions.ToString(form.playbackCurve.GetPeCount()) + " cells";
-                form.ProgramImageScaleTextBox.Text = ApplicationState.smethod_4(form.nudImageScale.Value, "0.000");
+                form.lblMountPE.Text = form.playbackCurve.sDescription + ": " + ApplicationState.FormatValue(max - min, "0.00") + " arc-sec peak-to-peak, " + Conversions.ToString(form.playbackCurve.GetPeCount()) + " cells";
+                form.ProgramImageScaleTextBox.Text = ApplicationState.FormatValue(form.nudImageScale.Value, "0.000");
                 form.btnStartPlayback.Enabled = form.IsMountConnected;
             }
         }

@@ -15,7 +15,7 @@ namespace AppState
         /// Starts (value) the test pulses, saving the page's settings, or stops them. The list
         /// starts empty, from the star's position now when a camera is connected.
         /// </summary>
-        internal static void smethod_59(bool value, frmMain form)
+        internal static void SetTestPulsesRunning(bool value, frmMain form)
         {
             if (!value)
             {
@@ -25,7 +25,7 @@ namespace AppState
             }
             if (!form.IsMountConnected)
             {
-                smethod_234(form, "Connect the mount first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                ShowMsgBox(form, "Connect the mount first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 return;
             }
             form.SavePulseTestSettings();

@@ -12,7 +12,7 @@ namespace AppState
         /// The RA axis (cbxRaAxis) changed to the other camera axis: from sample index on, the
         /// PE log's RA positions become its Dec positions and the other way round.
         /// </summary>
-        internal static void smethod_24(int index, frmMain form)
+        internal static void SwapPeLogRaDec(int index, frmMain form)
         {
             if (form.peLog == null)
             {
@@ -31,16 +31,16 @@ namespace AppState
         /// while recording, the time since the start, the worm cycles it spans and the RA
         /// samples, good / bad.
         /// </summary>
-        internal static void smethod_353(frmMain form)
+        internal static void UpdateRecordingDisplay(frmMain form)
         {
-            smethod_736(form);
+            RecalculateShownPe(form);
             double phase = form.WormPhase;
-            form.txtWormPhase.Text = Conversions.ToString(Math.Floor(phase / 60.0)) + ":" + ApplicationState.smethod_4(Math.Floor(phase % 60.0), "00");
+            form.txtWormPhase.Text = Conversions.ToString(Math.Floor(phase / 60.0)) + ":" + ApplicationState.FormatValue(Math.Floor(phase % 60.0), "00");
             if (form.isRecording)
             {
                 double elapsed = DateTime.Now.Subtract(form.startTime).TotalSeconds;
                 form.txtTotalTime.Text = TimeSpan.FromSeconds(Math.Round(elapsed)).ToString();
-                form.txtWormCycles.Text = ApplicationState.smethod_4(elapsed / form.peLog.WormPeriod, "0.00");
+                form.txtWormCycles.Text = ApplicationState.FormatValue(elapsed / form.peLog.WormPeriod, "0.00");
                 form.txtDataPoints.Text = Conversions.ToString(form.peLog.Count) + " / " + Conversions.ToString(form.dropCount);
             }
             form.m_Graph.Refresh();

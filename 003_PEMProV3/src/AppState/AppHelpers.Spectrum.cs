@@ -17,7 +17,7 @@ namespace AppState
         /// <summary>
         /// Check ALL / Uncheck ALL: every fundamental is set, and the graph worked out once after.
         /// </summary>
-        internal static void smethod_50(frmMain form, bool value)
+        internal static void SetAllFundamentalsChecked(frmMain form, bool value)
         {
             form.isTraceLocked = true;
             foreach (ListViewItem item in form.lvwFftMountFundamentals.Items)
@@ -25,7 +25,7 @@ namespace AppState
                 item.Checked = value;
             }
             form.isTraceLocked = false;
-            smethod_180(form);
+            UpdateSpectrumView(form);
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace AppState
         /// the lines it shows: the integer fractions of the worm period and the checked mount
         /// fundamentals.
         /// </summary>
-        internal static void smethod_180(frmMain form)
+        internal static void UpdateSpectrumView(frmMain form)
         {
             double full = form.trackingIndex == 1 ? SpectrumMaxFrequency(form) : SpectrumMaxPeriod(form);
             double width = full / form.trackingRate;
@@ -64,11 +64,11 @@ namespace AppState
         /// The 3D spectrum window: opened once, and given the shown PE and the spectrum graph's
         /// range each time.
         /// </summary>
-        internal static void smethod_780(frmMain form)
+        internal static void Show3DSpectrum(frmMain form)
         {
             if (form.peShownTime == null || form.peShownTime.Length < 2)
             {
-                smethod_234(form, "No PE data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                ShowMsgBox(form, "No PE data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
             if (form._frm3DSpectrum == null)
@@ -85,7 +85,7 @@ namespace AppState
         /// graph's units), fills the mount list the first time and the fundamentals with their
         /// amplitudes, then works the graph out again.
         /// </summary>
-        internal static void smethod_860(frmMain form)
+        internal static void CalculateSpectrum(frmMain form)
         {
             form.fftSource = form.peShownRa;
             form.fftResult = null;
@@ -116,16 +116,16 @@ namespace AppState
             {
                 form.FillFundamentals();
             }
-            smethod_1285(form);
-            smethod_180(form);
+            UpdateFftScrollBar(form);
+            UpdateSpectrumView(form);
         }
 
         /// <summary>
         /// The zoom: the scroll bar's thumb is the shown part of the spectrum, so it fills the
         /// bar at zoom 1; the scroll position is kept within the new range. The callers then work
-        /// the view out again (smethod_180).
+        /// the view out again (UpdateSpectrumView).
         /// </summary>
-        internal static void smethod_1285(frmMain form)
+        internal static void UpdateFftScrollBar(frmMain form)
         {
             HScrollBar bar = form.hscrFft;
             bar.Minimum = 0;

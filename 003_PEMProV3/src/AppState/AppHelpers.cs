@@ -38,7 +38,7 @@ namespace AppState
         /// The program's message box. The other message helpers take the same values in another
         /// order and call this one.
         /// </summary>
-        internal static MsgBoxResult smethod_234(Form owner, string prompt, MsgBoxStyle style, string title, int option)
+        internal static MsgBoxResult ShowMsgBox(Form owner, string prompt, MsgBoxStyle style, string title, int option)
         {
             return Interaction.MsgBox(prompt, style, title);
         }
@@ -46,41 +46,41 @@ namespace AppState
         /// <summary>
         /// The timed box: shown as the plain message box, which waits for the user.
         /// </summary>
-        internal static void smethod_198(int value1, MsgBoxStyle style, int timeout, frmMain form, string prompt, int value2, string title, int option)
+        internal static void ShowTimedMessage(int value1, MsgBoxStyle style, int timeout, frmMain form, string prompt, int value2, string title, int option)
         {
-            smethod_234(form, prompt, style, title, option);
+            ShowMsgBox(form, prompt, style, title, option);
         }
 
-        internal static void smethod_827(string title, string prompt, int option, MsgBoxStyle style, frmGeminPecStatus form)
+        internal static void ShowPecStatusMessage(string title, string prompt, int option, MsgBoxStyle style, frmGeminPecStatus form)
         {
-            smethod_234(form, prompt, style, title, option);
+            ShowMsgBox(form, prompt, style, title, option);
         }
 
         internal static void ShowMessage(MsgBoxStyle style, string prompt, int option, string title, frmMainVideo form)
         {
-            smethod_234(form, prompt, style, title, option);
+            ShowMsgBox(form, prompt, style, title, option);
         }
 
         internal static void ShowMessageBox(string title, MsgBoxStyle style, string prompt, frmShowUpdates form, int option)
         {
-            smethod_234(form, prompt, style, title, option);
+            ShowMsgBox(form, prompt, style, title, option);
         }
 
         internal static void ShowNotice(string prompt, string title, frmMainVideo form, MsgBoxStyle style)
         {
-            smethod_234(form, prompt, style, title, 0);
+            ShowMsgBox(form, prompt, style, title, 0);
         }
 
         internal static void ErrorMessage(int option, string title, string prompt, App.Interop.frmWizard form, MsgBoxStyle style)
         {
-            smethod_234(form, prompt, style, title, option);
+            ShowMsgBox(form, prompt, style, title, option);
         }
 
         /// <summary>
         /// Writes one line to the program log (ApplicationState.class42_0); nothing while no log
         /// is open.
         /// </summary>
-        internal static void smethod_192(TextWriter log, string source, string message)
+        internal static void WriteLogLine(TextWriter log, string source, string message)
         {
             if (log != null)
             {
@@ -89,15 +89,15 @@ namespace AppState
             }
         }
 
-        internal static void smethod_1211(TextWriter log, string source, string message)
+        internal static void WriteLogEntry(TextWriter log, string source, string message)
         {
-            smethod_192(log, source, message);
+            WriteLogLine(log, source, message);
         }
 
         /// <summary>
         /// Closes the program log.
         /// </summary>
-        internal static void smethod_1220(TextWriter log)
+        internal static void CloseLog(TextWriter log)
         {
             if (log != null)
             {

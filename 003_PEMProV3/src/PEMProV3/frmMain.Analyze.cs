@@ -56,11 +56,11 @@ namespace PEMProV3
             {
                 if (_pbYAxisLabel != null) _pbYAxisLabel.Paint -= OnYAxisLabelPaint;
                 if (_pbYAxisLabel != null) _pbYAxisLabel.Resize -= RefreshYAxisLabel;
-                if (_pbYAxisLabel != null) _pbYAxisLabel.DoubleClick -= method_195;
+                if (_pbYAxisLabel != null) _pbYAxisLabel.DoubleClick -= ResetGraphYOffset;
                 _pbYAxisLabel = value;
                 if (_pbYAxisLabel != null) _pbYAxisLabel.Paint += OnYAxisLabelPaint;
                 if (_pbYAxisLabel != null) _pbYAxisLabel.Resize += RefreshYAxisLabel;
-                if (_pbYAxisLabel != null) _pbYAxisLabel.DoubleClick += method_195;
+                if (_pbYAxisLabel != null) _pbYAxisLabel.DoubleClick += ResetGraphYOffset;
             }
         }
 
@@ -84,13 +84,13 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_lblMatchCycles != null) _lblMatchCycles.DoubleClick -= method_194;
+                if (_lblMatchCycles != null) _lblMatchCycles.DoubleClick -= ShowAllWormCycles;
                 _lblMatchCycles = value;
-                if (_lblMatchCycles != null) _lblMatchCycles.DoubleClick += method_194;
+                if (_lblMatchCycles != null) _lblMatchCycles.DoubleClick += ShowAllWormCycles;
             }
         }
 
-        private void method_26(object sender, EventArgs e)
+        private void mnuLoadFileForAnalysis_Click(object sender, EventArgs e)
         {
             btnLoadFile_Click(RuntimeHelpers.GetObjectValue(sender), e);
         }
@@ -103,7 +103,7 @@ namespace PEMProV3
             if (OpenFileDialog1.ShowDialog(this) == DialogResult.OK)
             {
                 currentFile = OpenFileDialog1.FileName;
-                method_227(true, false);
+                LoadAnalysisFile(true, false);
             }
         }
 
@@ -111,7 +111,7 @@ namespace PEMProV3
         /// Reads currentFile into peLog and shows it. With resetView the Y offsets and the cycle
         /// choice go back to none and all; with quiet a file that can't be read gives no message.
         /// </summary>
-        private void method_227(bool resetView, bool quiet)
+        private void LoadAnalysisFile(bool resetView, bool quiet)
         {
             try
             {
@@ -120,7 +120,7 @@ namespace PEMProV3
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                if (!quiet) AppHelpers.smethod_234(this, "Error loading " + currentFile + ": " + ex.Message, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                if (!quiet) AppHelpers.ShowMsgBox(this, "Error loading " + currentFile + ": " + ex.Message, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 ProjectData.ClearProjectError();
                 return;
             }
@@ -129,7 +129,7 @@ namespace PEMProV3
             lblAnalyzeCamera.Text = peLog.Camera;
             lblAnalyzeScope.Text = peLog.Scope;
             UserComments = peLog.Comments;
-            txtAnaWormPhase.Text = ApplicationState.smethod_4(peLog.Count > 0 ? peLog.WormPhase[0] : 0.0, "0.00");
+            txtAnaWormPhase.Text = ApplicationState.FormatValue(peLog.Count > 0 ? peLog.WormPhase[0] : 0.0, "0.00");
             nudAnalyzeWormPeriod.Enabled = true;
             nudAnalyzeImageScale.Enabled = true;
             nudAnalyzeWormPeriod.Value = peLog.WormPeriod;
@@ -144,10 +144,10 @@ namespace PEMProV3
                 btnOffsetMinus.Enabled = false;
                 btnOffsetPlus.Enabled = true;
                 lblMatchCycles.Text = "All Cycles Visible";
-                method_195(this, EventArgs.Empty);
+                ResetGraphYOffset(this, EventArgs.Empty);
             }
-            AppHelpers.smethod_736(this);
-            AppHelpers.smethod_1139(this);
+            AppHelpers.RecalculateShownPe(this);
+            AppHelpers.AlignAxisLabelsToGraph(this);
             m_Graph.Refresh();
             pbXAxisLabel.Refresh();
             pbYAxisLabel.Refresh();
@@ -183,7 +183,7 @@ namespace PEMProV3
             else
             {
                 if (_frmPickCycles != null) _frmPickCycles.Close();
-                method_194(RuntimeHelpers.GetObjectValue(sender), e);
+                ShowAllWormCycles(RuntimeHelpers.GetObjectValue(sender), e);
             }
         }
 
@@ -195,7 +195,7 @@ namespace PEMProV3
 
         private void RefreshGraph(object sender, EventArgs e)
         {
-            AppHelpers.smethod_736(this);
+            AppHelpers.RecalculateShownPe(this);
             m_Graph.Refresh();
             pbYAxisLabel.Refresh();
         }
@@ -209,7 +209,7 @@ namespace PEMProV3
         {
             if (peShownTime == null || peShownTime.Length == 0)
             {
-                AppHelpers.smethod_234(this, "No PE data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "No PE data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
             SaveFileDialog dialog = new SaveFileDialog();
@@ -247,7 +247,7 @@ namespace PEMProV3
         {
             if (peLog == null || peLog.Count < 2)
             {
-                AppHelpers.smethod_234(this, "No PE data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "No PE data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
             int n = peLog.Count;
@@ -283,8 +283,8 @@ namespace PEMProV3
                 peLog.Dec[i] = my - dx * sin + dy * cos;
             }
             rotationAngle += angle * 180.0 / Math.PI;
-            Console.WriteLine("De-rotated by " + ApplicationState.smethod_4(angle * 180.0 / Math.PI, "0.00") + " degrees");
-            AppHelpers.smethod_736(this);
+            Console.WriteLine("De-rotated by " + ApplicationState.FormatValue(angle * 180.0 / Math.PI, "0.00") + " degrees");
+            AppHelpers.RecalculateShownPe(this);
             m_Graph.Refresh();
             pbYAxisLabel.Refresh();
         }
@@ -297,7 +297,7 @@ namespace PEMProV3
         {
             if (peLog == null || peLog.Count == 0)
             {
-                AppHelpers.smethod_234(this, "No PE data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "No PE data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
             string text = Interaction.InputBox("Declination (degrees):", "Adjust Data for Declination", "0");
@@ -305,7 +305,7 @@ namespace PEMProV3
             if (!double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out dec)) return;
             if (Math.Abs(dec) >= maxAltitude)
             {
-                AppHelpers.smethod_234(this, "The declination must be between -89.999 and 89.999 degrees.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "The declination must be between -89.999 and 89.999 degrees.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
             AdjustForDeclination(dec);
@@ -319,7 +319,7 @@ namespace PEMProV3
             {
                 peLog.Ra[i] = ra0 + (peLog.Ra[i] - ra0) / cos;
             }
-            AppHelpers.smethod_736(this);
+            AppHelpers.RecalculateShownPe(this);
             m_Graph.Refresh();
             pbYAxisLabel.Refresh();
         }
@@ -353,7 +353,7 @@ namespace PEMProV3
 
         private void m_Graph_Paint(object sender, PaintEventArgs e)
         {
-            if (peLog != null && shownCycles != endIndex) AppHelpers.smethod_736(this);
+            if (peLog != null && shownCycles != endIndex) AppHelpers.RecalculateShownPe(this);
             Graphics g = e.Graphics;
             if (DrawSpectrum(g)) return;
             int w = m_Graph.ClientSize.Width, h = m_Graph.ClientSize.Height;
@@ -427,7 +427,7 @@ namespace PEMProV3
             {
                 float x = (float)((t - xMin) / (xMax - xMin) * (m_Graph.ClientSize.Width - 1));
                 g.DrawLine(Pens.Black, x, 0, x, 5);
-                string s = ApplicationState.smethod_4(t, "0");
+                string s = ApplicationState.FormatValue(t, "0");
                 SizeF size = g.MeasureString(s, Font);
                 g.DrawString(s, Font, Brushes.Black, Math.Min(Math.Max(0f, x - size.Width / 2f), w - size.Width), 7f);
             }
@@ -449,7 +449,7 @@ namespace PEMProV3
             for (double y = Math.Ceiling(yMin / step) * step; y <= yMax; y += step)
             {
                 float py = (float)((yMax - y) / (yMax - yMin) * (h - 1));
-                string s = ApplicationState.smethod_4(Math.Abs(y) < step / 1000.0 ? 0.0 : y, step < 1.0 ? "0.0" : "0");
+                string s = ApplicationState.FormatValue(Math.Abs(y) < step / 1000.0 ? 0.0 : y, step < 1.0 ? "0.0" : "0");
                 SizeF size = g.MeasureString(s, Font);
                 g.DrawString(s, Font, Brushes.Black, pbYAxisLabel.ClientSize.Width - size.Width - 6f, Math.Min(Math.Max(0f, py - size.Height / 2f), h - size.Height));
                 g.DrawLine(Pens.Black, pbYAxisLabel.ClientSize.Width - 5, py, pbYAxisLabel.ClientSize.Width, py);
@@ -471,8 +471,8 @@ namespace PEMProV3
             double xMin, xMax, yMin, yMax;
             GetGraphXRange(out xMin, out xMax);
             GetGraphYRange(out yMin, out yMax);
-            lblCursorX.Text = "X: " + ApplicationState.smethod_4(xMin + e.X * (xMax - xMin) / (m_Graph.ClientSize.Width - 1), "0.0") + " s";
-            lblCursorY.Text = "Y: " + ApplicationState.smethod_4(yMax - e.Y * (yMax - yMin) / (m_Graph.ClientSize.Height - 1), "0.00") + (chkXYCentroidInArcSecs.Checked ? " arc-sec" : " pixels");
+            lblCursorX.Text = "X: " + ApplicationState.FormatValue(xMin + e.X * (xMax - xMin) / (m_Graph.ClientSize.Width - 1), "0.0") + " s";
+            lblCursorY.Text = "Y: " + ApplicationState.FormatValue(yMax - e.Y * (yMax - yMin) / (m_Graph.ClientSize.Height - 1), "0.00") + (chkXYCentroidInArcSecs.Checked ? " arc-sec" : " pixels");
             m_Graph.Refresh();
             if (isStatsShown || _dataPopup != null)
             {
@@ -484,7 +484,7 @@ namespace PEMProV3
         /// <summary>
         /// Shows the values of the shown sample nearest the mouse in the data popup.
         /// </summary>
-        private void method_561()
+        private void ShowNearestSampleValues()
         {
             if (point_1.X < 0 || peShownTime == null || peShownTime.Length == 0) return;
             double xMin, xMax;
@@ -499,10 +499,10 @@ namespace PEMProV3
             string units = chkXYCentroidInArcSecs.Checked ? "\"" : " px";
             _dataPopup.SetRows(new string[] { "Time", "Phase", "RA", "Dec" }, new string[]
             {
-                ApplicationState.smethod_4(peShownTime[best], "0.0") + " s",
-                ApplicationState.smethod_4(peShownPhase[best], "0.00"),
-                ApplicationState.smethod_4(peShownRa[best], "0.00") + units,
-                ApplicationState.smethod_4(peShownDec[best], "0.00") + units
+                ApplicationState.FormatValue(peShownTime[best], "0.0") + " s",
+                ApplicationState.FormatValue(peShownPhase[best], "0.00"),
+                ApplicationState.FormatValue(peShownRa[best], "0.00") + units,
+                ApplicationState.FormatValue(peShownDec[best], "0.00") + units
             });
             _dataPopup.Location = m_Graph.PointToScreen(new Point(point_1.X + 16, point_1.Y + 16));
             _dataPopup.Visible = _dataPopup.MakeVisible;

@@ -18,36 +18,36 @@ namespace PEMProV3
         {
             if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
             {
-                AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
             this.tmrCheckConnectAPMount.Stop();
             this.btnApToMount.Enabled = false;
             this.btnApFromMount.Enabled = false;
-            AppHelpers.smethod_585("Please wait..." + Constants.vbCrLf + Constants.vbCrLf + "Writing to mount.");
+            AppHelpers.ShowWaitNotice("Please wait..." + Constants.vbCrLf + Constants.vbCrLf + "Writing to mount.");
             this.calibrationData.Mount = this.cameraState;
-            this.calibrationData.PercentComplete += new CalibrationData.PercentCompleteHandler(this.method_136);
-            Thread thread = new Thread(new ThreadStart(this.method_137));
+            this.calibrationData.PercentComplete += new CalibrationData.PercentCompleteHandler(this.ReportMountWriteProgress);
+            Thread thread = new Thread(new ThreadStart(this.WriteApTableToMount));
             thread.Start();
         }
 
-        private void method_138()
+        private void ApToMountCompleted()
         {
             if (base.InvokeRequired)
             {
-                this.Invoke(new MethodInvoker(this.method_138), new object[0]);
+                this.Invoke(new MethodInvoker(this.ApToMountCompleted), new object[0]);
                 return;
             }
             try
             {
-                this.calibrationData.PercentComplete -= new CalibrationData.PercentCompleteHandler(this.method_136);
+                this.calibrationData.PercentComplete -= new CalibrationData.PercentCompleteHandler(this.ReportMountWriteProgress);
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
             }
-            AppHelpers.smethod_173();
+            AppHelpers.CloseWaitNotice();
             this.btnApToMount.Enabled = true;
             this.btnApFromMount.Enabled = true;
             this.tmrCheckConnectAPMount.Start();
@@ -57,7 +57,7 @@ namespace PEMProV3
         /// <summary>
         /// Lists the table's cells and shows their sum, the residual left after one worm turn.
         /// </summary>
-        private void method_120()
+        private void RefreshApPecTable()
         {
             double sum = 0.0;
             this.lvwApPec.BeginUpdate();
@@ -65,32 +65,32 @@ namespace PEMProV3
             for (int i = 0; i < this.calibrationData.ValidCellCount; i++)
             {
                 double cell = this.calibrationData.Cells[i];
-                this.lvwApPec.Items.Add(ApplicationState.smethod_4(i + 1, "0") + ": " + ApplicationState.smethod_4(cell, "0.0"));
+                this.lvwApPec.Items.Add(ApplicationState.FormatValue(i + 1, "0") + ": " + ApplicationState.FormatValue(cell, "0.0"));
                 sum += cell;
             }
             this.lvwApPec.EndUpdate();
-            this.txtPecSum.Text = ApplicationState.smethod_4(sum, "0.0");
+            this.txtPecSum.Text = ApplicationState.FormatValue(sum, "0.0");
         }
 
         private void ComputePecTable(object sender, EventArgs e)
         {
             if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
             {
-                AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
-            AppHelpers.smethod_874(false, this);
+            AppHelpers.SetApPageEnabled(false, this);
             Array.Reverse(this.calibrationData.Cells);
             this.m_Graph.Refresh();
-            this.method_120();
-            AppHelpers.smethod_874(true, this);
+            this.RefreshApPecTable();
+            AppHelpers.SetApPageEnabled(true, this);
         }
 
         private void btnApToFile1_Click(object sender, EventArgs e)
         {
             if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
             {
-                AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
             this.WritePecTableFile(this.calibrationData.Cells);
@@ -138,7 +138,7 @@ namespace PEMProV3
             this.btnApPeClear.Enabled = true;
             this.btnApRemoveDrift.Enabled = true;
             this.btnApPeReverse.Enabled = true;
-            this.method_120();
+            this.RefreshApPecTable();
             this.m_Graph.Refresh();
         }
 

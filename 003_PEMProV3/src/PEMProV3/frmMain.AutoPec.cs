@@ -8,7 +8,7 @@ namespace PEMProV3
         /// <summary>
         /// Auto PEC's control window closes: while Auto PEC still runs, that is its Stop.
         /// </summary>
-        private void method_586(object sender, FormClosingEventArgs e)
+        private void OnAutoPecControlClosing(object sender, FormClosingEventArgs e)
         {
             if (this.isReady)
             {

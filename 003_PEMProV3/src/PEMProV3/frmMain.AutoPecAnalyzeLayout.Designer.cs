@@ -127,7 +127,7 @@ namespace PEMProV3
             btnWormPeriodCalc.Style = DevComponents.DotNetBar.eDotNetBarStyle.VS2005;
             btnWormPeriodCalc.TabIndex = 72;
             ToolTip1.SetToolTip(btnWormPeriodCalc, "Worm Period Calculator");
-            btnWormPeriodCalc.Click += method_190;
+            btnWormPeriodCalc.Click += ShowWormPeriodCalculator;
             // 
             // chkCameraSwapOddEvenRows
             // 

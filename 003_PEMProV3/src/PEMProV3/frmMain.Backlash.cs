@@ -95,7 +95,7 @@ namespace PEMProV3
             }
         }
 
-        private void method_297(object sender, EventArgs e)
+        private void nudBacklashMoveDuration_ValueChanged(object sender, EventArgs e)
         {
             if (this.settingsLoaded)
             {
@@ -103,7 +103,7 @@ namespace PEMProV3
             }
         }
 
-        private void method_298(object sender, EventArgs e)
+        private void nudBacklashImageDuration_ValueChanged(object sender, EventArgs e)
         {
             if (this.settingsLoaded)
             {
@@ -114,7 +114,7 @@ namespace PEMProV3
         /// <summary>
         /// The Backlash tab.
         /// </summary>
-        private void method_102(object sender, EventArgs e)
+        private void ShowBacklashPage(object sender, EventArgs e)
         {
             this.tabTools.SelectedTabIndex = this.tabTools.Tabs.IndexOf(this.pagBacklash_TabItem1);
         }
@@ -172,11 +172,11 @@ namespace PEMProV3
         /// Start: checks the mount and camera, takes the settings and runs the exerciser on
         /// m_bgwBacklash.
         /// </summary>
-        private void method_284(object sender, EventArgs e)
+        private void btnBacklashStart_Click(object sender, EventArgs e)
         {
             if (!this.IsMountConnected || !this.IsCameraConnected)
             {
-                AppHelpers.smethod_234(this, "Connect the mount and the camera first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Connect the mount and the camera first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 return;
             }
             this.backlashChoice = this.cbxBacklashRaGuideChoice.SelectedIndex;
@@ -266,7 +266,7 @@ namespace PEMProV3
             this.tmrUpdateBacklashImage_Tick(sender, e);
             if (e.Error != null)
             {
-                AppHelpers.smethod_234(this, "Backlash measurement: " + e.Error.Message, MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Backlash measurement: " + e.Error.Message, MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
             }
         }
 
@@ -465,7 +465,7 @@ namespace PEMProV3
         /// <summary>
         /// Opens the histogram of the trail image, or closes it.
         /// </summary>
-        private void method_531(object sender, EventArgs e)
+        private void chkBacklashHistogram_CheckedChanged(object sender, EventArgs e)
         {
             if (this.chkBacklashHistogram.Checked && this.m_frmBacklashHistogram == null)
             {
@@ -484,7 +484,7 @@ namespace PEMProV3
             }
         }
 
-        private void method_287(object sender, EventArgs e)
+        private void pbBacklash_Resize(object sender, EventArgs e)
         {
             this.pbBacklash.Invalidate();
         }
@@ -493,7 +493,7 @@ namespace PEMProV3
         /// The trail image fitted to the box, and the graph of the star along the move under it
         /// (North/plus green, South/minus orange) with the measured backlash.
         /// </summary>
-        private void method_288(object sender, PaintEventArgs e)
+        private void pbBacklash_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
             g.Clear(Color.Black);
@@ -540,7 +540,7 @@ namespace PEMProV3
         /// <summary>
         /// The magnifier shows in its corner while the mouse is over the image.
         /// </summary>
-        private void method_289(object sender, EventArgs e)
+        private void pbBacklash_MouseEnter(object sender, EventArgs e)
         {
             if (!this.chkBacklashEnableMagnifier.Checked || this.backlashImage == null)
             {
@@ -554,7 +554,7 @@ namespace PEMProV3
             this.pbBacklashMagnifier.BringToFront();
         }
 
-        private void method_290(object sender, EventArgs e)
+        private void pbBacklash_MouseLeave(object sender, EventArgs e)
         {
             this.pbBacklashMagnifier.Visible = false;
         }
@@ -562,7 +562,7 @@ namespace PEMProV3
         /// <summary>
         /// The magnifier shows the trail image under the mouse four times larger than on screen.
         /// </summary>
-        private void method_292(object sender, MouseEventArgs e)
+        private void pbBacklash_MouseMove(object sender, MouseEventArgs e)
         {
             if (!this.pbBacklashMagnifier.Visible || this.backlashImage == null || this.backlashImageRect.Width == 0)
             {

@@ -11,7 +11,7 @@ namespace PEMProV3
         /// <summary>
         /// Every PHD2 event other than a guide step is written to the console as it arrives.
         /// </summary>
-        private void method_567(string eventText)
+        private void OnAnyGuiderEvent(string eventText)
         {
             Console.WriteLine(string.Format("Got PHD2 event:: {0}", eventText));
         }

@@ -46,14 +46,14 @@ namespace PEMProV3
         private bool CelestronConnected()
         {
             if (cameraState != null) return true;
-            AppHelpers.smethod_234(this, "Mount not connected.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+            AppHelpers.ShowMsgBox(this, "Mount not connected.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
             return false;
         }
 
         private bool CelestronTableLoaded()
         {
             if (deviceSettings != null) return true;
-            AppHelpers.smethod_234(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+            AppHelpers.ShowMsgBox(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
             return false;
         }
 
@@ -71,10 +71,10 @@ namespace PEMProV3
             }
             for (int i = 0; i < table.Cells.Length; i++)
             {
-                lvwCelestron.Items.Add(new ListViewItem(new string[] { i.ToString(), ApplicationState.smethod_4(table.Cells[i], "0.000") }));
+                lvwCelestron.Items.Add(new ListViewItem(new string[] { i.ToString(), ApplicationState.FormatValue(table.Cells[i], "0.000") }));
             }
             lvwCelestron.EndUpdate();
-            txtCelestronPecResidual.Text = ApplicationState.smethod_4(table.Residual, "0.000");
+            txtCelestronPecResidual.Text = ApplicationState.FormatValue(table.Residual, "0.000");
             foreach (Control button in new Control[] { btnCelestronToFile, btnCelestronSmooth, btnCelestronShiftLeft, btnCelestronShiftRight, btnCelestronInvert, btnCelestronFixDrift, btnCelestronScale })
             {
                 button.Enabled = true;
@@ -154,7 +154,7 @@ namespace PEMProV3
             double[] created = CreatedCurveValues();
             if (created == null)
             {
-                AppHelpers.smethod_234(this, "Please create a PEC curve first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Please create a PEC curve first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
             celestronPeCurve = created;
@@ -227,7 +227,7 @@ namespace PEMProV3
         private void btnCelestronSmooth_Click(object sender, EventArgs e)
         {
             if (!CelestronTableLoaded()) return;
-            AppHelpers.smethod_690(deviceSettings.Table);
+            AppHelpers.SmoothCellsCircular(deviceSettings.Table);
             ShowCelestronTable();
         }
     }

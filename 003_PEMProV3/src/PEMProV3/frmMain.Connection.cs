@@ -215,7 +215,7 @@ namespace PEMProV3
 
         /// <summary>
         /// Connect Scope, or disconnect when connected. The connection runs on a worker
-        /// (getIntValueA -> method_65) and its result comes back in method_68.
+        /// (getIntValueA -> ConnectSelectedMount) and its result comes back in MountConnectCompleted.
         /// </summary>
         private void btnConnectScope_Click(object sender, EventArgs e)
         {
@@ -237,7 +237,7 @@ namespace PEMProV3
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                this.method_68(ex.Message, -2);
+                this.MountConnectCompleted(ex.Message, -2);
                 ProjectData.ClearProjectError();
                 return;
             }
@@ -290,7 +290,7 @@ namespace PEMProV3
                     if (message.StartsWith("PEC,"))
                     {
                         int state = Conversions.ToInteger(Conversion.Val(message.Substring(4)));
-                        this.BeginInvoke(new frmMainSimulator.PecStateChangedHandler(this.method_184), new object[] { state });
+                        this.BeginInvoke(new frmMainSimulator.PecStateChangedHandler(this.ShowPecState), new object[] { state });
                     }
                     else
                     {
@@ -490,7 +490,7 @@ namespace PEMProV3
             if (this.isSimulating)
             {
                 this.SendSimulatorCommand("pec," + mode, false);
-                this.method_184(Array.IndexOf(new string[] { "", "on", "off", "record", "", "update" }, mode));
+                this.ShowPecState(Array.IndexOf(new string[] { "", "on", "off", "record", "", "update" }, mode));
             }
         }
 
@@ -521,7 +521,7 @@ namespace PEMProV3
         /// simulator answers "connect" through udpClient; an ASCOM telescope is created from its
         /// driver id. Either is kept in cameraState, the mount the commands go to.
         /// </summary>
-        private int method_65()
+        private int ConnectSelectedMount()
         {
             string scope = Conversions.ToString(this.Invoke(new Func<string>(() => this.cbxScope.Text)));
             if (Operators.CompareString(scope, SimulatorScopeName, false) == 0)
@@ -542,7 +542,7 @@ namespace PEMProV3
         /// <summary>
         /// The mount connection's result, on the window's thread.
         /// </summary>
-        private void method_68(string message, int code)
+        private void MountConnectCompleted(string message, int code)
         {
             this.btnConnectScope.Enabled = true;
             if (code == 1)
@@ -563,7 +563,7 @@ namespace PEMProV3
             else
             {
                 this.btnConnectScope.Text = "Connect Scope";
-                AppHelpers.smethod_234(this, "Unable to connect to the mount: " + message, MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Unable to connect to the mount: " + message, MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
             }
         }
 
@@ -611,7 +611,7 @@ namespace PEMProV3
 
         /// <summary>
         /// Connect Camera, or disconnect when connected. The connection runs on a worker
-        /// (getIntValueD -> method_73) and its result comes back in method_76.
+        /// (getIntValueD -> ConnectSelectedCamera) and its result comes back in CameraConnectCompleted.
         /// </summary>
         private void btnCameraConnect_Click(object sender, EventArgs e)
         {
@@ -629,7 +629,7 @@ namespace PEMProV3
         /// Connects the camera (runs on a worker): the simulator while it is the mount, else the
         /// camera program chosen in cbxCameraControl. 1 when connected.
         /// </summary>
-        private int method_73()
+        private int ConnectSelectedCamera()
         {
             if (this.isSimulating)
             {
@@ -669,7 +669,7 @@ namespace PEMProV3
         /// The camera connection's result, on the window's thread: applies the saved binning,
         /// subframe, row swap and autoguider-port settings to the connected camera.
         /// </summary>
-        private void method_76(string message, int code)
+        private void CameraConnectCompleted(string message, int code)
         {
             this.btnCameraConnect.Enabled = true;
             if (code == 1)
@@ -686,7 +686,7 @@ namespace PEMProV3
             }
             else
             {
-                AppHelpers.smethod_234(this, "Unable to connect to the camera: " + message, MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Unable to connect to the camera: " + message, MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
             }
         }
 
@@ -862,7 +862,7 @@ namespace PEMProV3
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                AppHelpers.smethod_234(this, "Error in setup dialog: " + ex.Message, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Error in setup dialog: " + ex.Message, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 ProjectData.ClearProjectError();
             }
         }
@@ -871,7 +871,7 @@ namespace PEMProV3
         /// Custom Commands: the mount's start/stop tracking and move commands, edited and tried
         /// in frmCustomCommands and kept for the checked mount profile.
         /// </summary>
-        private void method_526()
+        private void EditCustomCommands()
         {
             this.m_frmBacklashCustomCommands = new frmCustomCommands();
             this.m_frmBacklashCustomCommands.MyParent = this;
@@ -897,7 +897,7 @@ namespace PEMProV3
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                AppHelpers.smethod_234(this, "Error parking the mount: " + ex.Message, MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Error parking the mount: " + ex.Message, MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 ProjectData.ClearProjectError();
             }
         }
@@ -925,7 +925,7 @@ namespace PEMProV3
         /// </summary>
         private void mnuMeadeDsiSettings_Click(object sender, EventArgs e)
         {
-            AppHelpers.smethod_234(this, "No Meade DSI camera is available.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+            AppHelpers.ShowMsgBox(this, "No Meade DSI camera is available.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
         }
 
         // The other asynchronous device operations (status, secondary, guide, focus and

@@ -22,7 +22,7 @@ namespace PEMProV3
 {
 	public sealed partial class frmMain : Form
 	{
-		private void method_118()
+		private void ReadApTableFromMount()
 		{
 			try
 			{
@@ -34,14 +34,14 @@ namespace PEMProV3
 				Exception ex2 = ex;
 				ProjectData.ClearProjectError();
 			}
-			this.method_119();
+			this.FinishApTableRead();
 		}
 
-		private void method_119()
+		private void FinishApTableRead()
 		{
 			if (base.InvokeRequired)
 			{
-				this.Invoke(new MethodInvoker(this.method_119), new object[0]);
+				this.Invoke(new MethodInvoker(this.FinishApTableRead), new object[0]);
 				return;
 			}
 			try
@@ -54,7 +54,7 @@ namespace PEMProV3
 				Exception ex2 = ex;
 				ProjectData.ClearProjectError();
 			}
-			AppHelpers.smethod_173();
+			AppHelpers.CloseWaitNotice();
 			this.btnApFromMount.Text = "From Mount";
 			this.btnApToMount.Enabled = true;
 			this.btnApToFile1.Enabled = true;
@@ -66,107 +66,107 @@ namespace PEMProV3
 			this.btnApPeClear.Enabled = true;
 			this.btnApRemoveDrift.Enabled = true;
 			this.btnApPeReverse.Enabled = true;
-			this.method_120();
+			this.RefreshApPecTable();
 			this.m_Graph.Refresh();
-			AppHelpers.smethod_168(this);
+			AppHelpers.ShowApFirmwareVersion(this);
 		}
 
 		private void btnApPeSmooth_Click(object sender, EventArgs e)
 		{
 			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
 			{
-				AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
-			AppHelpers.smethod_874(false, this);
-			AppHelpers.smethod_794(this.calibrationData);
+			AppHelpers.SetApPageEnabled(false, this);
+			AppHelpers.SmoothCalibrationCells(this.calibrationData);
 			this.m_Graph.Refresh();
-			this.method_120();
-			AppHelpers.smethod_874(true, this);
+			this.RefreshApPecTable();
+			AppHelpers.SetApPageEnabled(true, this);
 		}
 
 		private void btnApPeShiftLeft_Click(object sender, EventArgs e)
 		{
 			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
 			{
-				AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
-			AppHelpers.smethod_874(false, this);
+			AppHelpers.SetApPageEnabled(false, this);
 			this.calibrationData.vmethod_6((int)Math.Round(checked(this.nudApPeShift.Value)));
 			this.m_Graph.Refresh();
-			this.method_120();
-			AppHelpers.smethod_874(true, this);
+			this.RefreshApPecTable();
+			AppHelpers.SetApPageEnabled(true, this);
 		}
 
 		private void btnApPeShiftRight_Click(object sender, EventArgs e)
 		{
 			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
 			{
-				AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
-			AppHelpers.smethod_874(false, this);
+			AppHelpers.SetApPageEnabled(false, this);
 			this.calibrationData.vmethod_5((int)Math.Round(checked(this.nudApPeShift.Value)));
 			this.m_Graph.Refresh();
-			this.method_120();
-			AppHelpers.smethod_874(true, this);
+			this.RefreshApPecTable();
+			AppHelpers.SetApPageEnabled(true, this);
 		}
 
 		private void btnApPeInvert_Click(object sender, EventArgs e)
 		{
 			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
 			{
-				AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
-			AppHelpers.smethod_874(false, this);
+			AppHelpers.SetApPageEnabled(false, this);
 			this.calibrationData.vmethod_7();
 			this.m_Graph.Refresh();
-			this.method_120();
-			AppHelpers.smethod_874(true, this);
+			this.RefreshApPecTable();
+			AppHelpers.SetApPageEnabled(true, this);
 		}
 
 		private void btnApPeScale_Click(object sender, EventArgs e)
 		{
 			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
 			{
-				AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
-			AppHelpers.smethod_874(false, this);
+			AppHelpers.SetApPageEnabled(false, this);
 			this.calibrationData.vmethod_8(this.nudApPeScale.Value);
 			this.m_Graph.Refresh();
-			this.method_120();
-			AppHelpers.smethod_874(true, this);
+			this.RefreshApPecTable();
+			AppHelpers.SetApPageEnabled(true, this);
 		}
 
 		private void btnApPeClear_Click(object sender, EventArgs e)
 		{
 			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
 			{
-				AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
-			AppHelpers.smethod_874(false, this);
+			AppHelpers.SetApPageEnabled(false, this);
 			this.calibrationData.vmethod_9();
 			this.m_Graph.Refresh();
-			this.method_120();
-			AppHelpers.smethod_874(true, this);
+			this.RefreshApPecTable();
+			AppHelpers.SetApPageEnabled(true, this);
 		}
 
 		private void btnApRemoveDrift_Click(object sender, EventArgs e)
 		{
 			if (this.calibrationData.ValidCellCount != this.calibrationData.PEC_CELLS)
 			{
-				AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
-			AppHelpers.smethod_874(false, this);
-			AppHelpers.smethod_479(this.calibrationData);
+			AppHelpers.SetApPageEnabled(false, this);
+			AppHelpers.SubtractMeanFromCells(this.calibrationData);
 			this.m_Graph.Refresh();
-			this.method_120();
-			AppHelpers.smethod_874(true, this);
+			this.RefreshApPecTable();
+			AppHelpers.SetApPageEnabled(true, this);
 		}
 
 		internal frmPopupData _dataPopup
@@ -193,7 +193,7 @@ namespace PEMProV3
 			}
 		}
 
-		private void method_133(object sender, EventArgs e)
+		private void m_Graph_MouseLeave(object sender, EventArgs e)
 		{
 			this.point_1.X = -1;
 			this.point_1.Y = -1;
@@ -208,22 +208,22 @@ namespace PEMProV3
 			this._dataPopup.MakeVisible = false;
 		}
 
-		private void method_136(int percent)
+		private void ReportMountWriteProgress(int percent)
 		{
 			if (base.InvokeRequired)
 			{
-				this.Invoke(new PercentProgressHandler(this.method_136), new object[]
+				this.Invoke(new PercentProgressHandler(this.ReportMountWriteProgress), new object[]
 				{
 					percent
 				});
 				return;
 			}
 			this.m_Graph.Refresh();
-			AppHelpers.smethod_585("Please wait..." + Constants.vbCrLf + Constants.vbCrLf + "Writing to mount. " + Conversions.ToString(percent) + "%");
+			AppHelpers.ShowWaitNotice("Please wait..." + Constants.vbCrLf + Constants.vbCrLf + "Writing to mount. " + Conversions.ToString(percent) + "%");
 			Application.DoEvents();
 		}
 
-		private void method_137()
+		private void WriteApTableToMount()
 		{
 			try
 			{
@@ -235,10 +235,10 @@ namespace PEMProV3
 				Exception ex2 = ex;
 				ProjectData.ClearProjectError();
 			}
-			this.method_138();
+			this.ApToMountCompleted();
 		}
 
-		private void method_140(object sender, EventArgs e)
+		private void AboutMenuItem_Click(object sender, EventArgs e)
 		{
 			About about = new About();
 			about.TopMost = true;
@@ -295,11 +295,11 @@ namespace PEMProV3
 		{
 			if (this.cbxShiftCurve.SelectedIndex < 0 || this.cbxShiftCurve.SelectedIndex > 2)
 			{
-				AppHelpers.smethod_234(this, "No valid curve selected", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "No valid curve selected", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
 			AppHelpers.smethod_918(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex], checked(-(int)Math.Round(this.nudCurveShiftIncrement.Value)));
-			this.tbxCurveOffset.Text = ApplicationState.smethod_4(AppHelpers.smethod_200(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex]), "0");
+			this.tbxCurveOffset.Text = ApplicationState.FormatValue(AppHelpers.smethod_200(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex]), "0");
 			AppHelpers.smethod_209(false, this);
 		}
 
@@ -307,11 +307,11 @@ namespace PEMProV3
 		{
 			if (this.cbxShiftCurve.SelectedIndex < 0 || this.cbxShiftCurve.SelectedIndex > 2)
 			{
-				AppHelpers.smethod_234(this, "No valid curve selected", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "No valid curve selected", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
 			AppHelpers.smethod_918(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex], (int)Math.Round(this.nudCurveShiftIncrement.Value));
-			this.tbxCurveOffset.Text = ApplicationState.smethod_4(AppHelpers.smethod_200(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex]), "0");
+			this.tbxCurveOffset.Text = ApplicationState.FormatValue(AppHelpers.smethod_200(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex]), "0");
 			AppHelpers.smethod_209(false, this);
 		}
 
@@ -389,7 +389,7 @@ namespace PEMProV3
 			AppHelpers.smethod_93();
 		}
 
-		private void method_164(object sender, EventArgs e)
+		private void mnuKeepOnTop_Click(object sender, EventArgs e)
 		{
 			if (this.mnuKeepOnTop.Checked)
 			{
@@ -405,9 +405,9 @@ namespace PEMProV3
 
 		private void btnUseCurveProgramMount_Click(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_736(this);
+			AppHelpers.RecalculateShownPe(this);
 			this.PlaybackTimer.Interval = (int)Math.Round(this.exposureSeconds * 1000.0);
-			AppHelpers.smethod_1322(this, "Program Mount");
+			AppHelpers.SelectTabByText(this, "Program Mount");
 			this.m_Graph.Refresh();
 		}
 
@@ -440,7 +440,7 @@ namespace PEMProV3
 			AppHelpers.smethod_209(false, this);
 		}
 
-		private void method_173(object sender, EventArgs e)
+		private void mnuCalibrateImages_Click(object sender, EventArgs e)
 		{
 			if (this.mnuCalibrateImages.Checked)
 			{
@@ -453,7 +453,7 @@ namespace PEMProV3
 			Interaction.SaveSetting("PEMProV3", "Settings", "CalibrateImages", Conversions.ToString(this.mnuCalibrateImages.Checked));
 		}
 
-		private void method_174(object sender, EventArgs e)
+		private void HelpMenuItem_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -463,7 +463,7 @@ namespace PEMProV3
 			{
 				ProjectData.SetProjectError(ex);
 				Exception ex2 = ex;
-				AppHelpers.smethod_234(this, "Unable to open " + this.helpFileName, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "Unable to open " + this.helpFileName, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -483,7 +483,7 @@ namespace PEMProV3
 			AppHelpers.smethod_330(this);
 		}
 
-		private void method_179(object sender, EventArgs e)
+		private void mnuDisconnectScopeOnDisconnect_Click(object sender, EventArgs e)
 		{
 			if (this.mnuDisconnectScopeOnDisconnect.Checked)
 			{
@@ -496,7 +496,7 @@ namespace PEMProV3
 			Interaction.SaveSetting("PEMProV3", "Settings", "DisconnectScopeOnDisconnect", Conversions.ToString(this.mnuDisconnectScopeOnDisconnect.Checked));
 		}
 
-		private void method_180(object sender, EventArgs e)
+		private void mnuDisconnectCameraOnDisconnect_Click(object sender, EventArgs e)
 		{
 			if (this.mnuDisconnectCameraOnDisconnect.Checked)
 			{
@@ -509,7 +509,7 @@ namespace PEMProV3
 			Interaction.SaveSetting("PEMProV3", "Settings", "DisconnectCameraOnDisconnect", Conversions.ToString(this.mnuDisconnectCameraOnDisconnect.Checked));
 		}
 
-		private void method_181(object sender, EventArgs e)
+		private void mnuDisableFundAutoFind_Click(object sender, EventArgs e)
 		{
 			if (this.mnuDisableFundAutoFind.Checked)
 			{
@@ -546,8 +546,8 @@ namespace PEMProV3
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				FormClosingEventHandler value2 = new FormClosingEventHandler(this.method_183);
-				frmMainSimulator.PecStateChangedHandler value3 = new frmMainSimulator.PecStateChangedHandler(this.method_184);
+				FormClosingEventHandler value2 = new FormClosingEventHandler(this.OnSimulatorClosing);
+				frmMainSimulator.PecStateChangedHandler value3 = new frmMainSimulator.PecStateChangedHandler(this.ShowPecState);
 				frmMainSimulator frmMainSimulator = this.frmMainSimulator_0;
 				if (frmMainSimulator != null)
 				{
@@ -564,7 +564,7 @@ namespace PEMProV3
 			}
 		}
 
-		private void method_183(object sender, FormClosingEventArgs e)
+		private void OnSimulatorClosing(object sender, FormClosingEventArgs e)
 		{
 			// The simulator window is closing: drop it, which also detaches these handlers, and
 			// disconnect from it.
@@ -575,32 +575,32 @@ namespace PEMProV3
 			}
 		}
 
-		private void method_184(int state)
+		private void ShowPecState(int state)
 		{
 			AppHelpers.smethod_1436(this, (MountType)state);
 		}
 
-		private void method_185(object sender, EventArgs e)
+		private void mnuParamountQuickStart_Click(object sender, EventArgs e)
 		{
 			ParamountWizard paramountWizard = new ParamountWizard();
 			if (ApplicationState.paramountWizard_0 == null)
 			{
 				ApplicationState.paramountWizard_0 = new ParamountWizard();
 			}
-			ApplicationState.paramountWizard_0.OnCloseEvent += new ParamountWizard.WizardCloseHandler(this.method_186);
+			ApplicationState.paramountWizard_0.OnCloseEvent += new ParamountWizard.WizardCloseHandler(this.OnParamountWizardClosed);
 			ApplicationState.paramountWizard_0.Show();
 			ApplicationState.paramountWizard_0.WindowState = FormWindowState.Normal;
 		}
 
-		private void method_186()
+		private void OnParamountWizardClosed()
 		{
 			if (base.InvokeRequired)
 			{
-				AppHelpers.smethod_234(this, "Invoke here!", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "Invoke here!", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 			}
-			ApplicationState.paramountWizard_0.OnCloseEvent -= new ParamountWizard.WizardCloseHandler(this.method_186);
-			AppHelpers.smethod_1322(this, "Analyze");
-			this.method_206();
+			ApplicationState.paramountWizard_0.OnCloseEvent -= new ParamountWizard.WizardCloseHandler(this.OnParamountWizardClosed);
+			AppHelpers.SelectTabByText(this, "Analyze");
+			this.ClickCreatePecCurve();
 		}
 
 		internal frmAutoPecControl _frmAutoPecControl
@@ -612,7 +612,7 @@ namespace PEMProV3
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				FormClosingEventHandler value2 = new FormClosingEventHandler(this.method_586);
+				FormClosingEventHandler value2 = new FormClosingEventHandler(this.OnAutoPecControlClosing);
 				frmAutoPecControl frmAutoPecControl = this.frmAutoPecControl_0;
 				if (frmAutoPecControl != null)
 				{
@@ -633,15 +633,15 @@ namespace PEMProV3
 			{
 				this.btnStartAutoPec.Text = "&Start";
 				this.isReady = false;
-				AppHelpers.smethod_991(this);
+				AppHelpers.StopAutoPec(this);
 				return;
 			}
 			this.btnStartAutoPec.Text = "&Stop";
 			this.isReady = true;
-			AppHelpers.smethod_762(this);
+			AppHelpers.StartAutoPec(this);
 		}
 
-		private void method_190(object sender, EventArgs e)
+		private void ShowWormPeriodCalculator(object sender, EventArgs e)
 		{
 			WormPeriodCalculator wormPeriodCalculator = new WormPeriodCalculator();
 			wormPeriodCalculator.ShowDialog();
@@ -666,7 +666,7 @@ namespace PEMProV3
 			}
 		}
 
-		private void method_194(object sender, EventArgs e)
+		private void ShowAllWormCycles(object sender, EventArgs e)
 		{
 			if (this.pointCount <= 0 && this.trialCount <= 0)
 			{
@@ -680,7 +680,7 @@ namespace PEMProV3
 			this.m_Graph.Refresh();
 		}
 
-		private void method_195(object sender, EventArgs e)
+		private void ResetGraphYOffset(object sender, EventArgs e)
 		{
 			this.minValue = 0.0;
 			this.licenseDays = 0.0;
@@ -690,39 +690,39 @@ namespace PEMProV3
 			this.m_Graph.Refresh();
 		}
 
-		private void method_197(int percent)
+		private void ShowPecReadPercent(int percent)
 		{
 			if (!base.InvokeRequired)
 			{
-				AppHelpers.smethod_585("Reading PEC data from mount..." + ApplicationState.smethod_4(percent, "0"));
+				AppHelpers.ShowWaitNotice("Reading PEC data from mount..." + ApplicationState.FormatValue(percent, "0"));
 			}
 		}
 
-		private void method_199(int percent)
+		private void ShowPecWritePercent(int percent)
 		{
 			if (!base.InvokeRequired)
 			{
-				AppHelpers.smethod_585("Writing PEC data to mount..." + ApplicationState.smethod_4(percent, "0"));
+				AppHelpers.ShowWaitNotice("Writing PEC data to mount..." + ApplicationState.FormatValue(percent, "0"));
 			}
 		}
 
-		private void method_203(int cellIndex, double cellValue)
+		private void OnLx200CellChanged(int cellIndex, double cellValue)
 		{
 			if (ApplicationState.lx200PECEdit_0 != null && this.graphData != null)
 			{
 				this.graphData.set_RawCell(cellIndex, cellValue);
-				AppHelpers.smethod_375(this);
+				AppHelpers.FillLx200PecList(this);
 				this.lvwLX200.Items[checked(cellIndex - 1)].EnsureVisible();
 				this.lvwLX200.Items[checked(cellIndex - 1)].Selected = true;
 				this.m_Graph.Refresh();
 			}
 		}
 
-		public void method_206()
+		public void ClickCreatePecCurve()
 		{
 			if (base.InvokeRequired)
 			{
-				this.BeginInvoke(new MethodInvoker(this.method_206));
+				this.BeginInvoke(new MethodInvoker(this.ClickCreatePecCurve));
 				return;
 			}
 			this.btnCreatePECurve.PerformClick();
@@ -732,12 +732,12 @@ namespace PEMProV3
 		{
 			if (this.graphData == null)
 			{
-				AppHelpers.smethod_234(this, "No LX200 PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "No LX200 PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
-			AppHelpers.smethod_690(this.graphData);
-			AppHelpers.smethod_375(this);
-			AppHelpers.smethod_1012(this, -1);
+			AppHelpers.SmoothCellsCircular(this.graphData);
+			AppHelpers.FillLx200PecList(this);
+			AppHelpers.HighlightLx200Cell(this, -1);
 			this.m_Graph.Refresh();
 		}
 
@@ -759,19 +759,19 @@ namespace PEMProV3
 			e.Handled = false;
 		}
 
-		private void method_213(object sender, EventArgs e)
+		private void mnuMountWizard_Click(object sender, EventArgs e)
 		{
 			AppHelpers.smethod_738(this);
 		}
 
-		private void method_214(object sender, EventArgs e)
+		private void mnuSeparateGraph_Click(object sender, EventArgs e)
 		{
 			this.showToolTips = !this.showToolTips;
 			this.mnuSeparateGraph.Checked = !this.showToolTips;
 			AppHelpers.smethod_1041(this, this.mnuSeparateGraph.Checked);
 		}
 
-		private void method_215(object sender, EventArgs e)
+		private void mnuRestoreLastPosition_Click(object sender, EventArgs e)
 		{
 			if (this.mnuRestoreLastPosition.Checked)
 			{
@@ -788,12 +788,12 @@ namespace PEMProV3
 		{
 			if (this.graphData == null)
 			{
-				AppHelpers.smethod_234(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
 			this.graphData.vmethod_10();
-			AppHelpers.smethod_375(this);
-			AppHelpers.smethod_1012(this, -1);
+			AppHelpers.FillLx200PecList(this);
+			AppHelpers.HighlightLx200Cell(this, -1);
 			this.m_Graph.Refresh();
 		}
 
@@ -801,12 +801,12 @@ namespace PEMProV3
 		{
 			if (this.graphData == null)
 			{
-				AppHelpers.smethod_234(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
 			this.graphData.vmethod_9((int)Math.Round(checked(this.nudLX200ShiftValue.Value)));
-			AppHelpers.smethod_375(this);
-			AppHelpers.smethod_1012(this, -1);
+			AppHelpers.FillLx200PecList(this);
+			AppHelpers.HighlightLx200Cell(this, -1);
 			this.m_Graph.Refresh();
 		}
 
@@ -814,12 +814,12 @@ namespace PEMProV3
 		{
 			if (this.graphData == null)
 			{
-				AppHelpers.smethod_234(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
 			this.graphData.vmethod_8((int)Math.Round(checked(this.nudLX200ShiftValue.Value)));
-			AppHelpers.smethod_375(this);
-			AppHelpers.smethod_1012(this, -1);
+			AppHelpers.FillLx200PecList(this);
+			AppHelpers.HighlightLx200Cell(this, -1);
 			this.m_Graph.Refresh();
 		}
 
@@ -827,16 +827,16 @@ namespace PEMProV3
 		{
 			if (this.graphData == null)
 			{
-				AppHelpers.smethod_234(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
 			this.graphData.vmethod_7();
-			AppHelpers.smethod_375(this);
-			AppHelpers.smethod_1012(this, -1);
+			AppHelpers.FillLx200PecList(this);
+			AppHelpers.HighlightLx200Cell(this, -1);
 			this.m_Graph.Refresh();
 		}
 
-		private void method_220(object sender, EventArgs e)
+		private void chkSouthernHemisphere_CheckedChanged(object sender, EventArgs e)
 		{
 			if (this.settingsLoaded)
 			{
@@ -844,7 +844,7 @@ namespace PEMProV3
 			}
 		}
 
-		private void method_221(object sender, EventArgs e)
+		private void mnuAskFilenameAndComments_Click(object sender, EventArgs e)
 		{
 			if (this.settingsLoaded)
 			{
@@ -855,25 +855,25 @@ namespace PEMProV3
 
 		private void btnViewComments_Click(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_234(this, this.UserComments, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+			AppHelpers.ShowMsgBox(this, this.UserComments, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 		}
 
 		private void btnLX200Scale_Click(object sender, EventArgs e)
 		{
 			if (this.graphData == null)
 			{
-				AppHelpers.smethod_234(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+				AppHelpers.ShowMsgBox(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
 			this.graphData.vmethod_11(this.nudLX200ScaleValue.Value);
-			AppHelpers.smethod_375(this);
-			AppHelpers.smethod_1012(this, -1);
+			AppHelpers.FillLx200PecList(this);
+			AppHelpers.HighlightLx200Cell(this, -1);
 			this.m_Graph.Refresh();
 		}
 
 		private void method_228(object sender, EventArgs e)
 		{
-			this.method_227(true, false);
+			this.LoadAnalysisFile(true, false);
 		}
 	}
 }

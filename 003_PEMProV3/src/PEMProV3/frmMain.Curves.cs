@@ -65,7 +65,7 @@ namespace PEMProV3
         /// <summary>
         /// Load Existing Curve: a curve file becomes the created curve.
         /// </summary>
-        private void method_27(object sender, EventArgs e)
+        private void mnuLoadExistingCurve_Click(object sender, EventArgs e)
         {
             OpenFileDialog1.Filter = AppHelpers.CurveFileFilter;
             OpenFileDialog1.InitialDirectory = txtWorkFolder.Text;
@@ -86,7 +86,7 @@ namespace PEMProV3
         /// <summary>
         /// Shows the Refine page.
         /// </summary>
-        private void method_98(object sender, EventArgs e)
+        private void ShowRefinePage(object sender, EventArgs e)
         {
             TabControl.SelectedTabIndex = TabControl.Tabs.IndexOf(RefinePage_TabItem1);
         }
@@ -124,12 +124,12 @@ namespace PEMProV3
             btnRefineFindMinGreenRMS.Enabled = true;
             if (e.Error != null)
             {
-                AppHelpers.smethod_234(this, "Find Min RMS failed: " + e.Error.Message, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Find Min RMS failed: " + e.Error.Message, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
             AppHelpers.smethod_918(calibrationFrames[0], Conversions.ToInteger(e.Result));
             AppHelpers.smethod_209(true, this);
-            tbxCurveOffset.Text = ApplicationState.smethod_4(AppHelpers.smethod_200(calibrationFrames[0]), "0");
+            tbxCurveOffset.Text = ApplicationState.FormatValue(AppHelpers.smethod_200(calibrationFrames[0]), "0");
         }
 
         /// <summary>

@@ -29,11 +29,11 @@ namespace PEMProV3
             {
                 // Sending needs a mountInfo; without one the user is shown a message and nothing
                 // is sent.
-                AppHelpers.smethod_988(mountInfo, frameRetries);
-                method_442();
+                AppHelpers.ClearMountCurve(mountInfo, frameRetries);
+                RefreshEqmodPecTable();
                 m_Graph.Refresh();
             }
-            else AppHelpers.smethod_234(this, "Mount not connected or no PEC data loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+            else AppHelpers.ShowMsgBox(this, "Mount not connected or no PEC data loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
         }
 
         private void PlaceholderHandler1(object sender, EventArgs e)
@@ -42,7 +42,7 @@ namespace PEMProV3
 
         private void InitializeAppState(object sender, EventArgs e)
         {
-            AppHelpers.smethod_1171(this);
+            AppHelpers.ShowEqmodMountInfo(this);
         }
 
         private void SyncEqmodCurveSelection(object sender, EventArgs e)
@@ -80,9 +80,9 @@ namespace PEMProV3
             // steps in this order.
             cbxEqModActiveCurve.SelectedIndex = 2;
             mountInfo[MountInfo.PecField.const_2] = 0;
-            AppHelpers.smethod_1389(this);
-            AppHelpers.smethod_111(this, true);
-            AppHelpers.smethod_597(this);
+            AppHelpers.CopyCreatedCurveToEqmod(this);
+            AppHelpers.SetEqmodPecButtonsEnabled(this, true);
+            AppHelpers.RefreshEqmodActiveCurve(this);
         }
 
         private void AutomaticStopCheckChanged(object sender, EventArgs e)
@@ -97,7 +97,7 @@ namespace PEMProV3
                 try
                 {
                     mountInfo[(MountInfo.PecField)frameRetries] = 0;
-                    AppHelpers.smethod_597(this);
+                    AppHelpers.RefreshEqmodActiveCurve(this);
                 }
                 catch (Exception ex)
                 {
@@ -119,7 +119,7 @@ namespace PEMProV3
                     // integer; for example 10 minus 2.6 gives 7.4, stored as 7. Errors from the
                     // field write are swallowed.
                     obj[(MountInfo.PecField)frameRetries] = (int)Math.Round(obj[(MountInfo.PecField)frameRetries] - nudEqmodPhaseDelta.Value);
-                    AppHelpers.smethod_597(this);
+                    AppHelpers.RefreshEqmodActiveCurve(this);
                 }
                 catch (Exception ex)
                 {
@@ -138,7 +138,7 @@ namespace PEMProV3
                 {
                     MountInfo obj = mountInfo;
                     obj[(MountInfo.PecField)frameRetries] = (int)Math.Round(obj[(MountInfo.PecField)frameRetries] + nudEqmodPhaseDelta.Value);
-                    AppHelpers.smethod_597(this);
+                    AppHelpers.RefreshEqmodActiveCurve(this);
                 }
                 catch (Exception ex)
                 {
@@ -209,7 +209,7 @@ namespace PEMProV3
             mnuOverlapWormCycles.Checked = !mnuOverlapWormCycles.Checked;
             m_Graph.Refresh();
             pbXAxisLabel.Refresh();
-            AppHelpers.smethod_460(this);
+            AppHelpers.SaveOverlapWormCycles(this);
         }
 
         private void PlaceholderHandler2(object sender, EventArgs e)
@@ -218,12 +218,12 @@ namespace PEMProV3
 
         private void EnableTrackingClick(object sender, EventArgs e)
         {
-            AppHelpers.smethod_50(this, true);
+            AppHelpers.SetAllFundamentalsChecked(this, true);
         }
 
         private void DisableTrackingClick(object sender, EventArgs e)
         {
-            AppHelpers.smethod_50(this, false);
+            AppHelpers.SetAllFundamentalsChecked(this, false);
         }
 
         private void FftTimeScaleChanged(object sender, EventArgs e)
@@ -237,12 +237,12 @@ namespace PEMProV3
         {
             // The FFT is recalculated only after settings load, while isConnecting is set and the
             // trace is not locked.
-            if (settingsLoaded & !isTraceLocked & isConnecting) AppHelpers.smethod_180(this);
+            if (settingsLoaded & !isTraceLocked & isConnecting) AppHelpers.UpdateSpectrumView(this);
         }
 
         private void RecalculateFftOnChange(object sender, EventArgs e)
         {
-            if (settingsLoaded) AppHelpers.smethod_180(this);
+            if (settingsLoaded) AppHelpers.UpdateSpectrumView(this);
         }
 
         private void ZoomInClick(object sender, EventArgs e)
@@ -250,21 +250,21 @@ namespace PEMProV3
             // Each zoom in doubles the scale factor; zoom out halves it, and the clamp below keeps
             // it from going under 1, for example 1 halved becomes 0 and is reset to 1.
             trackingRate *= 2;
-            AppHelpers.smethod_1285(this);
-            AppHelpers.smethod_180(this);
+            AppHelpers.UpdateFftScrollBar(this);
+            AppHelpers.UpdateSpectrumView(this);
         }
 
         private void ZoomOutClick(object sender, EventArgs e)
         {
             trackingRate /= 2;
             if (trackingRate < 1) trackingRate = 1;
-            AppHelpers.smethod_1285(this);
-            AppHelpers.smethod_180(this);
+            AppHelpers.UpdateFftScrollBar(this);
+            AppHelpers.UpdateSpectrumView(this);
         }
 
         private void ScrollFftGraph(object sender, ScrollEventArgs e)
         {
-            AppHelpers.smethod_180(this);
+            AppHelpers.UpdateSpectrumView(this);
         }
 
         /// <summary>
@@ -295,12 +295,12 @@ namespace PEMProV3
 
         private void FftAnalyzeClick(object sender, EventArgs e)
         {
-            if (settingsLoaded) AppHelpers.smethod_860(this);
+            if (settingsLoaded) AppHelpers.CalculateSpectrum(this);
         }
 
         private void FftAnalyzeRepeatClick(object sender, EventArgs e)
         {
-            if (settingsLoaded) AppHelpers.smethod_860(this);
+            if (settingsLoaded) AppHelpers.CalculateSpectrum(this);
         }
 
         /// <summary>
@@ -450,7 +450,7 @@ namespace PEMProV3
 
         private void RunCustomCommandsAction(object sender, EventArgs e)
         {
-            method_526();
+            EditCustomCommands();
         }
 
         private void OnCustomCommandsFormClosing(object sender, FormClosingEventArgs e)
@@ -475,7 +475,7 @@ namespace PEMProV3
             {
                 ProjectData.SetProjectError(ex);
                 Exception dne = ex;
-                AppHelpers.smethod_234(this, "Error sending command: " + dne.Message, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Error sending command: " + dne.Message, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 ProjectData.ClearProjectError();
             }
         }
@@ -599,7 +599,7 @@ namespace PEMProV3
             tmrRevoke.Stop();
             AppHelpers.smethod_33(true, this);
             Enabled = false;
-            AppHelpers.smethod_234(this, "There is a problem with Camera Control. PEMPro Error 21676 - Please post this issue to the BelveLix Help forum.", MsgBoxStyle.Critical | MsgBoxStyle.MsgBoxSetForeground, "PEMPro V3", 0);
+            AppHelpers.ShowMsgBox(this, "There is a problem with Camera Control. PEMPro Error 21676 - Please post this issue to the BelveLix Help forum.", MsgBoxStyle.Critical | MsgBoxStyle.MsgBoxSetForeground, "PEMPro V3", 0);
         }
 
         /// <summary>
@@ -638,7 +638,7 @@ namespace PEMProV3
             {
                 string prompt = "Warning: ASCOM Platform 6.3 or later should be installed, but is not.";
                 string title = "";
-                AppHelpers.smethod_198(0, MsgBoxStyle.Critical | MsgBoxStyle.Question | MsgBoxStyle.MsgBoxSetForeground, 5000, this, prompt, 0, title, 0);
+                AppHelpers.ShowTimedMessage(0, MsgBoxStyle.Critical | MsgBoxStyle.Question | MsgBoxStyle.MsgBoxSetForeground, 5000, this, prompt, 0, title, 0);
             }
         }
 
@@ -735,7 +735,7 @@ namespace PEMProV3
         {
             isTrialExpired = false;
             MouseButtons button = e.Button;
-            AppHelpers.smethod_401(e.Y, this, button);
+            AppHelpers.ApplyGraphDrag(e.Y, this, button);
         }
 
         /// <summary>
@@ -766,7 +766,7 @@ namespace PEMProV3
         private void DataPopupTimerTick(object sender, EventArgs e)
         {
             tmrShowData.Stop();
-            method_561();
+            ShowNearestSampleValues();
         }
 
         private void ToggleMouseOverValues(object sender, EventArgs e)
@@ -790,7 +790,7 @@ namespace PEMProV3
             {
                 ProjectData.SetProjectError(ex);
                 System.Exception ex2 = ex;
-                AppHelpers.smethod_1211(ApplicationState.class42_0, "SGPro Config", string.Format("Error in setup dialog: {0}", ex2.Message));
+                AppHelpers.WriteLogEntry(ApplicationState.class42_0, "SGPro Config", string.Format("Error in setup dialog: {0}", ex2.Message));
                 ProjectData.ClearProjectError();
             }
         }
@@ -905,7 +905,7 @@ namespace PEMProV3
 
         private void RunCustomCommandsAlt(object sender, System.EventArgs e)
         {
-            method_526();
+            EditCustomCommands();
         }
 
         private void PlaceholderHandler11(object sender, System.EventArgs e)
@@ -988,7 +988,7 @@ namespace PEMProV3
 
         private void Show3DSpectrumClick(object sender, EventArgs e)
         {
-            AppHelpers.smethod_780(this);
+            AppHelpers.Show3DSpectrum(this);
         }
 
         private void On3DSpectrumClosing(object sender, FormClosingEventArgs e)
@@ -1001,7 +1001,7 @@ namespace PEMProV3
             // Stored as decimal before the FFT and the graph are redrawn, so both use the new
             // multiple.
             scaleDecimal = new decimal(nudWormCycleMultiple.Value);
-            AppHelpers.smethod_180(this);
+            AppHelpers.UpdateSpectrumView(this);
             m_Graph.Refresh();
             pbXAxisLabel.Refresh();
         }
@@ -1046,7 +1046,7 @@ namespace PEMProV3
             {
                 ProjectData.SetProjectError(ex);
                 Exception dne = ex;
-                AppHelpers.smethod_234(this, string.Format("Failed to start {0}: {1}", text, dne.Message), MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, string.Format("Failed to start {0}: {1}", text, dne.Message), MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 ProjectData.ClearProjectError();
             }
         }
@@ -1085,7 +1085,7 @@ namespace PEMProV3
         /// </summary>
         private void OnFindMinRmsProgress(object sender, ProgressChangedEventArgs e)
         {
-            tbxCurveOffset.Text = ApplicationState.smethod_4(AppHelpers.smethod_200(calibrationFrames[0]), "0");
+            tbxCurveOffset.Text = ApplicationState.FormatValue(AppHelpers.smethod_200(calibrationFrames[0]), "0");
             AppHelpers.smethod_209(false, this);
         }
     }

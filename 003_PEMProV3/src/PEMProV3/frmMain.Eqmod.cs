@@ -35,21 +35,21 @@ namespace PEMProV3
         private bool EqmodCurveLoaded()
         {
             if (mountInfo != null && mountInfo.Curves[frameRetries] != null) return true;
-            AppHelpers.smethod_234(this, "Please load PEC data into the Active Curve first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+            AppHelpers.ShowMsgBox(this, "Please load PEC data into the Active Curve first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
             return false;
         }
 
         private bool EqmodMountConnected()
         {
             if (cameraState != null) return true;
-            AppHelpers.smethod_234(this, "Mount not connected.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+            AppHelpers.ShowMsgBox(this, "Mount not connected.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
             return false;
         }
 
         /// <summary>
         /// Lists the active curve's cells and, when asked, uploads the change to the mount at once.
         /// </summary>
-        internal void method_442()
+        internal void RefreshEqmodPecTable()
         {
             lvwEqmod.BeginUpdate();
             lvwEqmod.Items.Clear();
@@ -78,7 +78,7 @@ namespace PEMProV3
             // The table page shows the active curve.
             cbxEqmodViewPEData.SelectedIndex = cbxEqModActiveCurve.SelectedIndex;
             EqmodMount();
-            AppHelpers.smethod_597(this);
+            AppHelpers.RefreshEqmodActiveCurve(this);
         }
 
         private void btnEqModFromMount_Click(object sender, EventArgs e)
@@ -86,9 +86,9 @@ namespace PEMProV3
             if (!EqmodMountConnected()) return;
             EqmodMount().ReadFromMount();
             cbxEqModActiveCurve.SelectedIndex = 0;
-            AppHelpers.smethod_111(this, true);
-            AppHelpers.smethod_597(this);
-            AppHelpers.smethod_1171(this);
+            AppHelpers.SetEqmodPecButtonsEnabled(this, true);
+            AppHelpers.RefreshEqmodActiveCurve(this);
+            AppHelpers.ShowEqmodMountInfo(this);
             btnEqmodDriverLoad.Enabled = true;
             btnEqmodDriverSave.Enabled = true;
             tmrUpdateEqmodMotorIndices.Interval = 1000;
@@ -111,8 +111,8 @@ namespace PEMProV3
                 EqmodMount().ReadFile(dlg.FileName);
             }
             cbxEqModActiveCurve.SelectedIndex = 1;
-            AppHelpers.smethod_111(this, true);
-            AppHelpers.smethod_597(this);
+            AppHelpers.SetEqmodPecButtonsEnabled(this, true);
+            AppHelpers.RefreshEqmodActiveCurve(this);
         }
 
         private void btnEqmodToFile_Click(object sender, EventArgs e)
@@ -131,7 +131,7 @@ namespace PEMProV3
         {
             if (!EqmodCurveLoaded()) return;
             mountInfo.Smooth(frameRetries);
-            method_442();
+            RefreshEqmodPecTable();
             m_Graph.Refresh();
         }
 
@@ -139,7 +139,7 @@ namespace PEMProV3
         {
             if (!EqmodCurveLoaded()) return;
             mountInfo.Scale(frameRetries, nudEqmodScaleValue.Value);
-            method_442();
+            RefreshEqmodPecTable();
             m_Graph.Refresh();
         }
 
@@ -147,7 +147,7 @@ namespace PEMProV3
         {
             if (!EqmodCurveLoaded()) return;
             mountInfo.Invert(frameRetries);
-            method_442();
+            RefreshEqmodPecTable();
             m_Graph.Refresh();
         }
 
@@ -155,7 +155,7 @@ namespace PEMProV3
         {
             if (!EqmodCurveLoaded()) return;
             mountInfo.Reverse(frameRetries);
-            method_442();
+            RefreshEqmodPecTable();
             m_Graph.Refresh();
         }
 
@@ -168,9 +168,9 @@ namespace PEMProV3
                 dlg.Filter = "EQMOD PEC files (*.txt)|*.txt|All files (*.*)|*.*";
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
                 if (EqmodMount().Command("PECLOAD," + dlg.FileName) != "OK")
-                    AppHelpers.smethod_234(this, "EQMOD could not load " + dlg.FileName, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                    AppHelpers.ShowMsgBox(this, "EQMOD could not load " + dlg.FileName, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
             }
-            AppHelpers.smethod_1171(this);
+            AppHelpers.ShowEqmodMountInfo(this);
         }
 
         private void btnEqmodDriverSave_Click(object sender, EventArgs e)
@@ -182,22 +182,22 @@ namespace PEMProV3
                 dlg.Filter = "EQMOD PEC files (*.txt)|*.txt|All files (*.*)|*.*";
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
                 if (EqmodMount().Command("PECSAVE," + dlg.FileName) != "OK")
-                    AppHelpers.smethod_234(this, "EQMOD could not save " + dlg.FileName, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                    AppHelpers.ShowMsgBox(this, "EQMOD could not save " + dlg.FileName, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
             }
-            AppHelpers.smethod_1171(this);
+            AppHelpers.ShowEqmodMountInfo(this);
         }
 
         private void btnEqmodCreateRefinementCurve_Click(object sender, EventArgs e)
         {
             if (mountInfo == null || mountInfo.Curves[0] == null || mountInfo.Curves[2] == null)
             {
-                AppHelpers.smethod_234(this, "Please load the mount's curve and the PEMPro created curve first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Please load the mount's curve and the PEMPro created curve first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
             mountInfo.CreateRefinement(chkEqmodRefinementInvertMountData.Checked, chkEqmodRefinementInvertPEMProData.Checked);
             cbxEqModActiveCurve.SelectedIndex = 3;
-            AppHelpers.smethod_111(this, true);
-            AppHelpers.smethod_597(this);
+            AppHelpers.SetEqmodPecButtonsEnabled(this, true);
+            AppHelpers.RefreshEqmodActiveCurve(this);
         }
 
         private void UpdateEqmodMotorIndicesTick(object sender, EventArgs e)
@@ -214,13 +214,13 @@ namespace PEMProV3
 
         private void tabEqmod_TabIndexChanged(object sender, EventArgs e)
         {
-            AppHelpers.smethod_1171(this);
+            AppHelpers.ShowEqmodMountInfo(this);
             m_Graph.Refresh();
         }
 
         private void EqmodStripPecFilenameCheckedChanged(object sender, EventArgs e)
         {
-            AppHelpers.smethod_1171(this);
+            AppHelpers.ShowEqmodMountInfo(this);
         }
 
         private void EqmodPlotChanged()

@@ -829,9 +829,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_AboutMenuItem != null) _AboutMenuItem.Click -= method_140;
+                if (_AboutMenuItem != null) _AboutMenuItem.Click -= AboutMenuItem_Click;
                 _AboutMenuItem = value;
-                if (_AboutMenuItem != null) _AboutMenuItem.Click += method_140;
+                if (_AboutMenuItem != null) _AboutMenuItem.Click += AboutMenuItem_Click;
             }
         }
 
@@ -913,9 +913,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_mnuKeepOnTop != null) _mnuKeepOnTop.Click -= method_164;
+                if (_mnuKeepOnTop != null) _mnuKeepOnTop.Click -= mnuKeepOnTop_Click;
                 _mnuKeepOnTop = value;
-                if (_mnuKeepOnTop != null) _mnuKeepOnTop.Click += method_164;
+                if (_mnuKeepOnTop != null) _mnuKeepOnTop.Click += mnuKeepOnTop_Click;
             }
         }
 
@@ -925,9 +925,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_mnuCalibrateImages != null) _mnuCalibrateImages.Click -= method_173;
+                if (_mnuCalibrateImages != null) _mnuCalibrateImages.Click -= mnuCalibrateImages_Click;
                 _mnuCalibrateImages = value;
-                if (_mnuCalibrateImages != null) _mnuCalibrateImages.Click += method_173;
+                if (_mnuCalibrateImages != null) _mnuCalibrateImages.Click += mnuCalibrateImages_Click;
             }
         }
 
@@ -937,9 +937,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_HelpMenuItem != null) _HelpMenuItem.Click -= method_174;
+                if (_HelpMenuItem != null) _HelpMenuItem.Click -= HelpMenuItem_Click;
                 _HelpMenuItem = value;
-                if (_HelpMenuItem != null) _HelpMenuItem.Click += method_174;
+                if (_HelpMenuItem != null) _HelpMenuItem.Click += HelpMenuItem_Click;
             }
         }
 
@@ -949,9 +949,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_mnuDisconnectScopeOnDisconnect != null) _mnuDisconnectScopeOnDisconnect.Click -= method_179;
+                if (_mnuDisconnectScopeOnDisconnect != null) _mnuDisconnectScopeOnDisconnect.Click -= mnuDisconnectScopeOnDisconnect_Click;
                 _mnuDisconnectScopeOnDisconnect = value;
-                if (_mnuDisconnectScopeOnDisconnect != null) _mnuDisconnectScopeOnDisconnect.Click += method_179;
+                if (_mnuDisconnectScopeOnDisconnect != null) _mnuDisconnectScopeOnDisconnect.Click += mnuDisconnectScopeOnDisconnect_Click;
             }
         }
 
@@ -961,9 +961,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_mnuDisconnectCameraOnDisconnect != null) _mnuDisconnectCameraOnDisconnect.Click -= method_180;
+                if (_mnuDisconnectCameraOnDisconnect != null) _mnuDisconnectCameraOnDisconnect.Click -= mnuDisconnectCameraOnDisconnect_Click;
                 _mnuDisconnectCameraOnDisconnect = value;
-                if (_mnuDisconnectCameraOnDisconnect != null) _mnuDisconnectCameraOnDisconnect.Click += method_180;
+                if (_mnuDisconnectCameraOnDisconnect != null) _mnuDisconnectCameraOnDisconnect.Click += mnuDisconnectCameraOnDisconnect_Click;
             }
         }
 
@@ -973,9 +973,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_mnuDisableFundAutoFind != null) _mnuDisableFundAutoFind.Click -= method_181;
+                if (_mnuDisableFundAutoFind != null) _mnuDisableFundAutoFind.Click -= mnuDisableFundAutoFind_Click;
                 _mnuDisableFundAutoFind = value;
-                if (_mnuDisableFundAutoFind != null) _mnuDisableFundAutoFind.Click += method_181;
+                if (_mnuDisableFundAutoFind != null) _mnuDisableFundAutoFind.Click += mnuDisableFundAutoFind_Click;
             }
         }
 
@@ -985,9 +985,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_mnuParamountQuickStart != null) _mnuParamountQuickStart.Click -= method_185;
+                if (_mnuParamountQuickStart != null) _mnuParamountQuickStart.Click -= mnuParamountQuickStart_Click;
                 _mnuParamountQuickStart = value;
-                if (_mnuParamountQuickStart != null) _mnuParamountQuickStart.Click += method_185;
+                if (_mnuParamountQuickStart != null) _mnuParamountQuickStart.Click += mnuParamountQuickStart_Click;
             }
         }
 
@@ -997,9 +997,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_mnuWormPeriodCalculator != null) _mnuWormPeriodCalculator.Click -= method_190;
+                if (_mnuWormPeriodCalculator != null) _mnuWormPeriodCalculator.Click -= ShowWormPeriodCalculator;
                 _mnuWormPeriodCalculator = value;
-                if (_mnuWormPeriodCalculator != null) _mnuWormPeriodCalculator.Click += method_190;
+                if (_mnuWormPeriodCalculator != null) _mnuWormPeriodCalculator.Click += ShowWormPeriodCalculator;
             }
         }
 
@@ -1009,9 +1009,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_mnuMountWizard != null) _mnuMountWizard.Click -= method_213;
+                if (_mnuMountWizard != null) _mnuMountWizard.Click -= mnuMountWizard_Click;
                 _mnuMountWizard = value;
-                if (_mnuMountWizard != null) _mnuMountWizard.Click += method_213;
+                if (_mnuMountWizard != null) _mnuMountWizard.Click += mnuMountWizard_Click;
             }
         }
 
@@ -1021,9 +1021,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_mnuSeparateGraph != null) _mnuSeparateGraph.Click -= method_214;
+                if (_mnuSeparateGraph != null) _mnuSeparateGraph.Click -= mnuSeparateGraph_Click;
                 _mnuSeparateGraph = value;
-                if (_mnuSeparateGraph != null) _mnuSeparateGraph.Click += method_214;
+                if (_mnuSeparateGraph != null) _mnuSeparateGraph.Click += mnuSeparateGraph_Click;
             }
         }
 
@@ -1033,9 +1033,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_mnuRestoreLastPosition != null) _mnuRestoreLastPosition.Click -= method_215;
+                if (_mnuRestoreLastPosition != null) _mnuRestoreLastPosition.Click -= mnuRestoreLastPosition_Click;
                 _mnuRestoreLastPosition = value;
-                if (_mnuRestoreLastPosition != null) _mnuRestoreLastPosition.Click += method_215;
+                if (_mnuRestoreLastPosition != null) _mnuRestoreLastPosition.Click += mnuRestoreLastPosition_Click;
             }
         }
 
@@ -1045,9 +1045,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_mnuAskFilenameAndComments != null) _mnuAskFilenameAndComments.Click -= method_221;
+                if (_mnuAskFilenameAndComments != null) _mnuAskFilenameAndComments.Click -= mnuAskFilenameAndComments_Click;
                 _mnuAskFilenameAndComments = value;
-                if (_mnuAskFilenameAndComments != null) _mnuAskFilenameAndComments.Click += method_221;
+                if (_mnuAskFilenameAndComments != null) _mnuAskFilenameAndComments.Click += mnuAskFilenameAndComments_Click;
             }
         }
 
@@ -1059,7 +1059,7 @@ namespace PEMProV3
             {
                 if (_m_Graph != null) _m_Graph.MouseDown -= MouseDownGraph;
                 if (_m_Graph != null) _m_Graph.MouseUp -= MouseUpGraph;
-                if (_m_Graph != null) _m_Graph.MouseLeave -= method_133;
+                if (_m_Graph != null) _m_Graph.MouseLeave -= m_Graph_MouseLeave;
                 if (_m_Graph != null) _m_Graph.Paint -= m_Graph_Paint;
                 if (_m_Graph != null) _m_Graph.MouseMove -= m_Graph_MouseMove;
                 if (_m_Graph != null) _m_Graph.Layout -= OnGraphLayoutUpdated;
@@ -1069,7 +1069,7 @@ namespace PEMProV3
                 _m_Graph = value;
                 if (_m_Graph != null) _m_Graph.MouseDown += MouseDownGraph;
                 if (_m_Graph != null) _m_Graph.MouseUp += MouseUpGraph;
-                if (_m_Graph != null) _m_Graph.MouseLeave += method_133;
+                if (_m_Graph != null) _m_Graph.MouseLeave += m_Graph_MouseLeave;
                 if (_m_Graph != null) _m_Graph.Paint += m_Graph_Paint;
                 if (_m_Graph != null) _m_Graph.MouseMove += m_Graph_MouseMove;
                 if (_m_Graph != null) _m_Graph.Layout += OnGraphLayoutUpdated;
@@ -1157,9 +1157,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_chkSouthernHemisphere != null) _chkSouthernHemisphere.CheckedChanged -= method_220;
+                if (_chkSouthernHemisphere != null) _chkSouthernHemisphere.CheckedChanged -= chkSouthernHemisphere_CheckedChanged;
                 _chkSouthernHemisphere = value;
-                if (_chkSouthernHemisphere != null) _chkSouthernHemisphere.CheckedChanged += method_220;
+                if (_chkSouthernHemisphere != null) _chkSouthernHemisphere.CheckedChanged += chkSouthernHemisphere_CheckedChanged;
             }
         }
 

@@ -146,9 +146,9 @@ namespace PEMProV3
         /// <summary>
         /// Writes the message to the program log.
         /// </summary>
-        private void method_314(string message)
+        private void WriteProgramLog(string message)
         {
-            AppHelpers.smethod_192(ApplicationState.class42_0, "frmMain", message);
+            AppHelpers.WriteLogLine(ApplicationState.class42_0, "frmMain", message);
         }
 
         /// <summary>

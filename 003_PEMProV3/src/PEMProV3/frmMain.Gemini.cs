@@ -27,7 +27,7 @@ namespace PEMProV3
         private bool GeminiConnected()
         {
             if (cameraState != null) return true;
-            AppHelpers.smethod_234(this, "Mount not connected.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+            AppHelpers.ShowMsgBox(this, "Mount not connected.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
             return false;
         }
 
@@ -163,7 +163,7 @@ namespace PEMProV3
             double[] created = CreatedCurveValues();
             if (created == null)
             {
-                AppHelpers.smethod_234(this, "Please create a PEC curve first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Please create a PEC curve first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
             geminiPeCurve = created;

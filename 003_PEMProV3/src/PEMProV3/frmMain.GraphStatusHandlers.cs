@@ -61,7 +61,7 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                ns18.CameraDevice.CameraCloseHandler value2 = new ns18.CameraDevice.CameraCloseHandler(this.method_507);
+                ns18.CameraDevice.CameraCloseHandler value2 = new ns18.CameraDevice.CameraCloseHandler(this.OnVideoCameraClosed);
                 ns18.CameraDevice @class = this.class80_0;
                 if (@class != null)
                 {
@@ -86,7 +86,7 @@ namespace PEMProV3
             set
             {
                 ns7.CustomCommandSource.GuiderEventHandler value2 = new ns7.CustomCommandSource.GuiderEventHandler(this.OnGuiderEvent);
-                ns7.CustomCommandSource.AnyGuiderEventHandler value3 = new ns7.CustomCommandSource.AnyGuiderEventHandler(this.method_567);
+                ns7.CustomCommandSource.AnyGuiderEventHandler value3 = new ns7.CustomCommandSource.AnyGuiderEventHandler(this.OnAnyGuiderEvent);
                 ns7.CustomCommandSource @class = this.class14_0;
                 if (@class != null)
                 {
@@ -113,7 +113,7 @@ namespace PEMProV3
             set
             {
                 ns16.PulsarDevice.DownloadProgressChangedHandler value2 = new ns16.PulsarDevice.DownloadProgressChangedHandler(this.UpdateDownloadProgress);
-                ns16.PulsarDevice.DownloadProgressLogHandler value3 = new ns16.PulsarDevice.DownloadProgressLogHandler(this.method_512);
+                ns16.PulsarDevice.DownloadProgressLogHandler value3 = new ns16.PulsarDevice.DownloadProgressLogHandler(this.LogPulsarMessage);
                 ns16.PulsarDevice @class = this.class55_0;
                 if (@class != null)
                 {
@@ -135,11 +135,11 @@ namespace PEMProV3
             // Runs before the logging steps so it still runs if they throw. Only those later calls
             // are inside the try block.
             AppHelpers.smethod_69(this.pawPage, this, PawPageNumbers.PEMPro);
-            this.method_314("PEMPro V3 Closing.");
+            this.WriteProgramLog("PEMPro V3 Closing.");
             try
             {
-                AppHelpers.smethod_192(ApplicationState.class42_0, "FormClosing", "PEMPro V3 Closing");
-                AppHelpers.smethod_1220(ApplicationState.class42_0);
+                AppHelpers.WriteLogLine(ApplicationState.class42_0, "FormClosing", "PEMPro V3 Closing");
+                AppHelpers.CloseLog(ApplicationState.class42_0);
             }
             catch (Exception ex)
             {
@@ -166,7 +166,7 @@ namespace PEMProV3
             bool returnValue;
             // The dialog result is assigned into returnValue and tested in the same expression.
             // Only an explicit Yes opens the wizard; No or closing the box does nothing.
-            if (returnValue = AppHelpers.smethod_234(this, "No Telescope or mount is defined. Would you like to open the Mount Quick Setup Wizard?\r\n\r\nIf you click 'No' you can later configure a mount from the Setup page or the Wizards menu.", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "PEMPro V3", 0) == MsgBoxResult.Yes)
+            if (returnValue = AppHelpers.ShowMsgBox(this, "No Telescope or mount is defined. Would you like to open the Mount Quick Setup Wizard?\r\n\r\nIf you click 'No' you can later configure a mount from the Setup page or the Wizards menu.", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "PEMPro V3", 0) == MsgBoxResult.Yes)
             {
                 AppHelpers.smethod_738(this);
                 AppHelpers.smethod_178(this);
@@ -187,10 +187,10 @@ namespace PEMProV3
             if (returnValue = this.settingsLoaded)
             {
                 this.trackingRate = 1;
-                AppHelpers.smethod_1285(this);
-                AppHelpers.smethod_24(0, this);
-                AppHelpers.smethod_353(this);
-                AppHelpers.smethod_180(this);
+                AppHelpers.UpdateFftScrollBar(this);
+                AppHelpers.SwapPeLogRaDec(0, this);
+                AppHelpers.UpdateRecordingDisplay(this);
+                AppHelpers.UpdateSpectrumView(this);
             }
             this.m_Graph.Refresh();
         }
@@ -203,25 +203,25 @@ namespace PEMProV3
         private void OnXYCentroidInArcSecsChanged(object sender, System.EventArgs e)
         {
             Interaction.SaveSetting("PEMProV3", "Settings", "XYInArcSecs", Conversions.ToString(this.chkXYCentroidInArcSecs.Checked));
-            AppHelpers.smethod_861(this);
-            AppHelpers.smethod_669(this);
+            AppHelpers.ShowAnalyzeDrift(this);
+            AppHelpers.BuildShownPe(this);
             this.m_Graph.Refresh();
-            AppHelpers.smethod_1139(this);
+            AppHelpers.AlignAxisLabelsToGraph(this);
         }
 
         private void OnXDriftChanged(object sender, System.EventArgs e)
         {
             Interaction.SaveSetting("PEMProV3", "Settings", "AdjustForXDrift", Conversions.ToString(this.chkXDrift.Checked));
-            AppHelpers.smethod_591(this);
-            AppHelpers.smethod_669(this);
+            AppHelpers.CalculateDrift(this);
+            AppHelpers.BuildShownPe(this);
             this.m_Graph.Refresh();
         }
 
         private void OnYDriftChanged(object sender, System.EventArgs e)
         {
             Interaction.SaveSetting("PEMProV3", "Settings", "AdjustForYDrift", Conversions.ToString(this.chkYDrift.Checked));
-            AppHelpers.smethod_591(this);
-            AppHelpers.smethod_669(this);
+            AppHelpers.CalculateDrift(this);
+            AppHelpers.BuildShownPe(this);
             this.m_Graph.Refresh();
         }
 
@@ -234,7 +234,7 @@ namespace PEMProV3
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                AppHelpers.smethod_234(this, "Error opening Explorer: " + ex.Message, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Error opening Explorer: " + ex.Message, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 ProjectData.ClearProjectError();
             }
         }
@@ -243,39 +243,39 @@ namespace PEMProV3
         {
             // One-shot: the drift update runs once per timer start.
             this.tmrUpdateDrift.Stop();
-            AppHelpers.smethod_861(this);
+            AppHelpers.ShowAnalyzeDrift(this);
         }
 
         private void OnItemCheck(object sender, ItemCheckEventArgs e)
         {
-            AppHelpers.smethod_591(this);
+            AppHelpers.CalculateDrift(this);
         }
 
         private void OnGraphScaleChanged(object sender, System.EventArgs e)
         {
-            AppHelpers.smethod_682(this);
-            AppHelpers.smethod_803(this);
+            AppHelpers.ApplyAnalyzeCheckBoxes(this);
+            AppHelpers.RecalculateShownPeAndYAxis(this);
             this.m_Graph.Refresh();
         }
 
         private void OnGraphOffsetChanged(object sender, System.EventArgs e)
         {
-            AppHelpers.smethod_682(this);
-            AppHelpers.smethod_803(this);
+            AppHelpers.ApplyAnalyzeCheckBoxes(this);
+            AppHelpers.RecalculateShownPeAndYAxis(this);
             this.m_Graph.Refresh();
         }
 
         private void OnGraphAndLabelsChanged(object sender, System.EventArgs e)
         {
-            AppHelpers.smethod_682(this);
-            AppHelpers.smethod_803(this);
+            AppHelpers.ApplyAnalyzeCheckBoxes(this);
+            AppHelpers.RecalculateShownPeAndYAxis(this);
             this.m_Graph.Refresh();
-            AppHelpers.smethod_1139(this);
+            AppHelpers.AlignAxisLabelsToGraph(this);
         }
 
         private void OnFormLayoutUpdated(object sender, LayoutEventArgs e)
         {
-            AppHelpers.smethod_1139(this);
+            AppHelpers.AlignAxisLabelsToGraph(this);
             this.m_Graph.Refresh();
             this.pbXAxisLabel.Refresh();
             this.pbYAxisLabel.Refresh();
@@ -283,7 +283,7 @@ namespace PEMProV3
 
         private void OnGraphLayoutUpdated(object sender, LayoutEventArgs e)
         {
-            AppHelpers.smethod_1139(this);
+            AppHelpers.AlignAxisLabelsToGraph(this);
             this.m_Graph.Refresh();
             this.pbXAxisLabel.Refresh();
             this.pbYAxisLabel.Refresh();
@@ -291,7 +291,7 @@ namespace PEMProV3
 
         private void OnPlotLayoutUpdated(object sender, LayoutEventArgs e)
         {
-            AppHelpers.smethod_1139(this);
+            AppHelpers.AlignAxisLabelsToGraph(this);
             this.m_Graph.Refresh();
             this.pbXAxisLabel.Refresh();
             this.pbYAxisLabel.Refresh();
@@ -299,7 +299,7 @@ namespace PEMProV3
 
         private void OnAxisLayoutUpdated(object sender, LayoutEventArgs e)
         {
-            AppHelpers.smethod_1139(this);
+            AppHelpers.AlignAxisLabelsToGraph(this);
             this.m_Graph.Refresh();
             this.pbXAxisLabel.Refresh();
             this.pbYAxisLabel.Refresh();
@@ -307,7 +307,7 @@ namespace PEMProV3
 
         private void OnChartLayoutUpdated(object sender, LayoutEventArgs e)
         {
-            AppHelpers.smethod_1139(this);
+            AppHelpers.AlignAxisLabelsToGraph(this);
             this.m_Graph.Refresh();
             this.pbXAxisLabel.Refresh();
             this.pbYAxisLabel.Refresh();
@@ -315,7 +315,7 @@ namespace PEMProV3
 
         private void OnMainLayoutUpdated(object sender, LayoutEventArgs e)
         {
-            AppHelpers.smethod_1139(this);
+            AppHelpers.AlignAxisLabelsToGraph(this);
             this.m_Graph.Refresh();
             this.pbXAxisLabel.Refresh();
             this.pbYAxisLabel.Refresh();
@@ -323,7 +323,7 @@ namespace PEMProV3
 
         private void OnStatusLayoutUpdated(object sender, LayoutEventArgs e)
         {
-            AppHelpers.smethod_1139(this);
+            AppHelpers.AlignAxisLabelsToGraph(this);
             this.m_Graph.Refresh();
             this.pbXAxisLabel.Refresh();
             this.pbYAxisLabel.Refresh();
@@ -331,7 +331,7 @@ namespace PEMProV3
 
         private void OnToolbarLayoutUpdated(object sender, LayoutEventArgs e)
         {
-            AppHelpers.smethod_1139(this);
+            AppHelpers.AlignAxisLabelsToGraph(this);
             this.m_Graph.Refresh();
             this.pbXAxisLabel.Refresh();
             this.pbYAxisLabel.Refresh();
@@ -339,7 +339,7 @@ namespace PEMProV3
 
         private void OnSidebarLayoutUpdated(object sender, LayoutEventArgs e)
         {
-            AppHelpers.smethod_1139(this);
+            AppHelpers.AlignAxisLabelsToGraph(this);
             this.m_Graph.Refresh();
             this.pbXAxisLabel.Refresh();
             this.pbYAxisLabel.Refresh();
@@ -347,7 +347,7 @@ namespace PEMProV3
 
         private void OnTabLayoutUpdated(object sender, LayoutEventArgs e)
         {
-            AppHelpers.smethod_1139(this);
+            AppHelpers.AlignAxisLabelsToGraph(this);
             this.m_Graph.Refresh();
             this.pbXAxisLabel.Refresh();
             this.pbYAxisLabel.Refresh();
@@ -355,7 +355,7 @@ namespace PEMProV3
 
         private void OnPanelLayoutUpdated(object sender, LayoutEventArgs e)
         {
-            AppHelpers.smethod_1139(this);
+            AppHelpers.AlignAxisLabelsToGraph(this);
             this.m_Graph.Refresh();
             this.pbXAxisLabel.Refresh();
             this.pbYAxisLabel.Refresh();
@@ -363,7 +363,7 @@ namespace PEMProV3
 
         private void OnViewLayoutUpdated(object sender, LayoutEventArgs e)
         {
-            AppHelpers.smethod_1139(this);
+            AppHelpers.AlignAxisLabelsToGraph(this);
             this.m_Graph.Refresh();
             this.pbXAxisLabel.Refresh();
             this.pbYAxisLabel.Refresh();
@@ -418,19 +418,19 @@ namespace PEMProV3
             if (returnValue = e.KeyChar == '\r')
             {
                 e.Handled = true;
-                this.method_47(RuntimeHelpers.GetObjectValue(sender), e);
+                this.MoveToNextControl(RuntimeHelpers.GetObjectValue(sender), e);
             }
         }
 
         private void OnSubFrameSizeChanged(object sender, System.EventArgs e)
         {
-            Interaction.SaveSetting("PEMProV3", "Settings", "CCDSubFrameSize", ApplicationState.smethod_4(this.cbxSubFrame.SelectedIndex, "0"));
+            Interaction.SaveSetting("PEMProV3", "Settings", "CCDSubFrameSize", ApplicationState.FormatValue(this.cbxSubFrame.SelectedIndex, "0"));
             AppHelpers.smethod_936(this);
         }
 
         private void OnBinningChanged(object sender, System.EventArgs e)
         {
-            Interaction.SaveSetting("PEMProV3", "Settings", "CCDBinning", ApplicationState.smethod_4(this.cbxBinning.SelectedIndex, "0"));
+            Interaction.SaveSetting("PEMProV3", "Settings", "CCDBinning", ApplicationState.FormatValue(this.cbxBinning.SelectedIndex, "0"));
             AppHelpers.smethod_176(this);
         }
 
@@ -443,7 +443,7 @@ namespace PEMProV3
         {
             // Each click lowers the offset by exactly one unit; there is no lower bound here.
             this.double_23 -= 1.0;
-            AppHelpers.smethod_735(this);
+            AppHelpers.ShowPlaybackCountdown(this);
         }
 
         public void OnStatusOperationCompleted(IAsyncResult asyncResult)
@@ -543,13 +543,13 @@ namespace PEMProV3
             bool returnValue;
             if (returnValue = this.InvokeRequired)
             {
-                MountResultCallback method = new MountResultCallback(this.method_68);
+                MountResultCallback method = new MountResultCallback(this.MountConnectCompleted);
                 object[] args = new object[]{message, code};
                 this.BeginInvoke(method, args);
             }
             else
             {
-                this.method_68(message, code);
+                this.MountConnectCompleted(message, code);
             }
         }
 
@@ -610,13 +610,13 @@ namespace PEMProV3
             bool returnValue;
             if (returnValue = this.InvokeRequired)
             {
-                CameraResultCallback method = new CameraResultCallback(this.method_76);
+                CameraResultCallback method = new CameraResultCallback(this.CameraConnectCompleted);
                 object[] args = new object[]{message, code};
                 this.BeginInvoke(method, args);
             }
             else
             {
-                this.method_76(message, code);
+                this.CameraConnectCompleted(message, code);
             }
         }
 
@@ -701,7 +701,7 @@ namespace PEMProV3
 
         private void OnGraphRefreshClick(object sender, System.EventArgs e)
         {
-            AppHelpers.smethod_736(this);
+            AppHelpers.RecalculateShownPe(this);
             this.m_Graph.Refresh();
         }
 
@@ -789,22 +789,22 @@ namespace PEMProV3
 
         private void OnWizardButtonClick(object sender, System.EventArgs e)
         {
-            this.method_95(RuntimeHelpers.GetObjectValue(sender), e);
+            this.SaveImageScale(RuntimeHelpers.GetObjectValue(sender), e);
         }
 
         private void OnRefineButtonClick(object sender, System.EventArgs e)
         {
-            this.method_98(RuntimeHelpers.GetObjectValue(sender), e);
+            this.ShowRefinePage(RuntimeHelpers.GetObjectValue(sender), e);
         }
 
         private void OnFftButtonClick(object sender, System.EventArgs e)
         {
-            this.method_99(RuntimeHelpers.GetObjectValue(sender), e);
+            this.SaveExposureDelay(RuntimeHelpers.GetObjectValue(sender), e);
         }
 
         private void OnBacklashButtonClick(object sender, System.EventArgs e)
         {
-            this.method_102(RuntimeHelpers.GetObjectValue(sender), e);
+            this.ShowBacklashPage(RuntimeHelpers.GetObjectValue(sender), e);
         }
 
         private void OnAnalyzeWormPeriodChanged(object sender, System.EventArgs e)
@@ -814,14 +814,14 @@ namespace PEMProV3
                 // The worm-period control's value is stored in this field as it stands, then the
                 // axis scaling and both graph and X-axis label are redrawn.
                 this.defaultFocalLength = this.nudAnalyzeWormPeriod.Value;
-                AppHelpers.smethod_803(this);
+                AppHelpers.RecalculateShownPeAndYAxis(this);
                 this.m_Graph.Refresh();
                 this.pbXAxisLabel.Refresh();
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                AppHelpers.smethod_234(this, "Error changing AnalyzeWormNumericUpDown", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Error changing AnalyzeWormNumericUpDown", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 ProjectData.ClearProjectError();
             }
         }
@@ -833,13 +833,13 @@ namespace PEMProV3
                 // Both fields receive the same control value.
                 this.gainFactor = this.nudAnalyzeImageScale.Value;
                 this.scaleFactor = this.nudAnalyzeImageScale.Value;
-                AppHelpers.smethod_803(this);
+                AppHelpers.RecalculateShownPeAndYAxis(this);
                 this.m_Graph.Refresh();
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                AppHelpers.smethod_234(this, "Error changing AnalyzeImageScaleNumericUpDown", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Error changing AnalyzeImageScaleNumericUpDown", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 ProjectData.ClearProjectError();
             }
         }
@@ -883,11 +883,11 @@ namespace PEMProV3
             // starts the test, any other text stops it.
             if (returnValue = Operators.CompareString(this.StartTestPulsesButton.Text, "Start Test Pulses", false) == 0)
             {
-                AppHelpers.smethod_59(true, this);
+                AppHelpers.SetTestPulsesRunning(true, this);
             }
             else
             {
-                AppHelpers.smethod_59(false, this);
+                AppHelpers.SetTestPulsesRunning(false, this);
             }
         }
 
@@ -915,7 +915,7 @@ namespace PEMProV3
             if (returnValue = (Operators.CompareString(this.btnApFromMount.Text, "From Mount", false) == 0))
             {
                 this.btnApFromMount.Text = "Stop Reading";
-                AppHelpers.smethod_585(string.Format("Please wait...{0}{1}Reading from mount.", "\r\n", "\r\n"));
+                AppHelpers.ShowWaitNotice(string.Format("Please wait...{0}{1}Reading from mount.", "\r\n", "\r\n"));
                 this.btnApToMount.Enabled = false;
                 this.btnApToFile1.Enabled = false;
                 // The list is cleared before reading so entries from an earlier read are not mixed
@@ -928,7 +928,7 @@ namespace PEMProV3
                 this.calibrationData.PercentComplete += new ns9.CalibrationData.PercentCompleteHandler(this.ReportMountReadProgress);
                 // The read runs on a new thread, which is a foreground thread by default and keeps
                 // the process alive until it ends.
-                Thread thread = new Thread(new ThreadStart(this.method_118));
+                Thread thread = new Thread(new ThreadStart(this.ReadApTableFromMount));
                 thread.Start();
             }
             else
@@ -965,7 +965,7 @@ namespace PEMProV3
             else
             {
                 this.m_Graph.Refresh();
-                AppHelpers.smethod_585(string.Format("Please wait...{0}{1}Reading from mount. ", "\r\n", "\r\n") + percent.ToString() + "%");
+                AppHelpers.ShowWaitNotice(string.Format("Please wait...{0}{1}Reading from mount. ", "\r\n", "\r\n") + percent.ToString() + "%");
                 // DoEvents lets the form repaint and handle input, such as the stop click, while
                 // this update runs.
                 Application.DoEvents();

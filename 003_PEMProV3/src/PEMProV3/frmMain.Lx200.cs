@@ -32,7 +32,7 @@ namespace PEMProV3
         private bool Lx200Connected()
         {
             if (cameraState != null) return true;
-            AppHelpers.smethod_234(this, "Mount not connected.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+            AppHelpers.ShowMsgBox(this, "Mount not connected.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
             return false;
         }
 
@@ -44,7 +44,7 @@ namespace PEMProV3
                 data.Cells[i] = Conversion.Val(SendLx200Command(":V" + Lx200Table() + i.ToString("0000") + "#"));
             }
             graphData = data;
-            AppHelpers.smethod_375(this);
+            AppHelpers.FillLx200PecList(this);
             tmrLX200.Interval = 1000;
             tmrLX200.Start();
             m_Graph.Refresh();
@@ -61,7 +61,7 @@ namespace PEMProV3
             if (!Lx200Connected()) return;
             if (graphData == null)
             {
-                AppHelpers.smethod_234(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
             for (int i = 0; i < graphData.Cells.Length; i++)
@@ -81,7 +81,7 @@ namespace PEMProV3
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
                 graphData = GraphData.ReadFile(dlg.FileName);
             }
-            AppHelpers.smethod_375(this);
+            AppHelpers.FillLx200PecList(this);
             m_Graph.Refresh();
         }
 
@@ -102,12 +102,12 @@ namespace PEMProV3
             double[] created = CreatedCurveValues();
             if (created == null)
             {
-                AppHelpers.smethod_234(this, "Please create a PEC curve first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Please create a PEC curve first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
             graphData = GraphData.FromCurve(created, Lx200PecCells, 0.0, 1.0);
-            AppHelpers.smethod_375(this);
-            AppHelpers.smethod_1012(this, -1);
+            AppHelpers.FillLx200PecList(this);
+            AppHelpers.HighlightLx200Cell(this, -1);
             m_Graph.Refresh();
         }
 
@@ -115,12 +115,12 @@ namespace PEMProV3
         {
             if (graphData == null)
             {
-                AppHelpers.smethod_234(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
             graphData.Reverse();
-            AppHelpers.smethod_375(this);
-            AppHelpers.smethod_1012(this, -1);
+            AppHelpers.FillLx200PecList(this);
+            AppHelpers.HighlightLx200Cell(this, -1);
             m_Graph.Refresh();
         }
 
@@ -136,7 +136,7 @@ namespace PEMProV3
             if (ApplicationState.lx200PECEdit_0 == null)
             {
                 ApplicationState.lx200PECEdit_0 = new LX200PECEdit();
-                ApplicationState.lx200PECEdit_0.CellChangedEvent += method_203;
+                ApplicationState.lx200PECEdit_0.CellChangedEvent += OnLx200CellChanged;
                 ApplicationState.lx200PECEdit_0.Show(this);
             }
             int cell = lvwLX200.SelectedIndices[0] + 1;
@@ -152,10 +152,10 @@ namespace PEMProV3
             if (cameraState == null || graphData == null)
             {
                 tmrLX200.Stop();
-                AppHelpers.smethod_1012(this, -1);
+                AppHelpers.HighlightLx200Cell(this, -1);
                 return;
             }
-            AppHelpers.smethod_1012(this, (int)Math.Round(Conversion.Val(SendLx200Command(":VS#"))));
+            AppHelpers.HighlightLx200Cell(this, (int)Math.Round(Conversion.Val(SendLx200Command(":VS#"))));
         }
     }
 }

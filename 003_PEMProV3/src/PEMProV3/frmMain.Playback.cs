@@ -58,12 +58,12 @@ namespace PEMProV3
             }
             if (!this.IsMountConnected)
             {
-                AppHelpers.smethod_234(this, "Connect the mount first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Connect the mount first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 return;
             }
             if (this.playbackCurve == null || this.playbackCurve.GetPeCount() == 0)
             {
-                AppHelpers.smethod_234(this, "No PEC curve to play. Create or choose a curve first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "No PEC curve to play. Create or choose a curve first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 return;
             }
             this.playbackRate = Conversions.ToDouble(NewLateBinding.LateGet(this.cameraState, null, "GuideRateRightAscension", new object[0], null, null, null)) * 3600.0;
@@ -83,7 +83,7 @@ namespace PEMProV3
             this.btnStartPlayback.Text = "Stop Playback";
             this.lblMountPE.Text = "Programming the mount: one worm cycle of guide pulses.";
             this.double_23 = Math.Ceiling(this.nudWormPeriod.Value);
-            AppHelpers.smethod_735(this);
+            AppHelpers.ShowPlaybackCountdown(this);
             this.CountdownTimer.Interval = 1000;
             this.CountdownTimer.Start();
             this.PlaybackTimer.Start();
@@ -105,10 +105,10 @@ namespace PEMProV3
                 this.RelayPulse(relay, ms);
                 this.playbackValue += Math.Sign(value - this.playbackValue) * ms * this.playbackRate / 1000.0;
             }
-            this.txtUdpPhase.Text = ApplicationState.smethod_4(phase, "0.0");
-            ListViewItem item = this.PlaybackListView.Items.Add(ApplicationState.smethod_4(elapsed, "0.0"));
-            item.SubItems.Add(ApplicationState.smethod_4(phase, "0.00"));
-            item.SubItems.Add(ApplicationState.smethod_4(value, "0.00"));
+            this.txtUdpPhase.Text = ApplicationState.FormatValue(phase, "0.0");
+            ListViewItem item = this.PlaybackListView.Items.Add(ApplicationState.FormatValue(elapsed, "0.0"));
+            item.SubItems.Add(ApplicationState.FormatValue(phase, "0.00"));
+            item.SubItems.Add(ApplicationState.FormatValue(value, "0.00"));
             item.SubItems.Add(Conversions.ToString(ms));
             item.SubItems.Add(ms > 0 ? relay : "");
             item.EnsureVisible();
@@ -124,7 +124,7 @@ namespace PEMProV3
             this.CountdownTimer.Stop();
             this.isPlayingBack = false;
             this.double_23 = 0.0;
-            AppHelpers.smethod_735(this);
+            AppHelpers.ShowPlaybackCountdown(this);
             this.btnStartPlayback.Text = "Start Playback";
             this.lblMountPE.Text = status;
         }
@@ -149,7 +149,7 @@ namespace PEMProV3
             }
             this.playbackCurve = wave;
             this.PlaybackTimer.Interval = checked((int)Math.Round(this.exposureSeconds * 1000.0));
-            AppHelpers.smethod_1322(this, "Program Mount");
+            AppHelpers.SelectTabByText(this, "Program Mount");
             this.btnStartPlayback_Click(this.btnStartPlayback, EventArgs.Empty);
         }
     }

@@ -442,7 +442,7 @@ namespace PEMProV3
         {
             if (this.cameraState == null)
             {
-                AppHelpers.smethod_234(this, "Please connect to the mount first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Please connect to the mount first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 return;
             }
             try
@@ -458,7 +458,7 @@ namespace PEMProV3
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                AppHelpers.smethod_234(this, "Unable to read the site from the mount: " + ex.Message, MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Unable to read the site from the mount: " + ex.Message, MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 ProjectData.ClearProjectError();
             }
         }
@@ -537,7 +537,7 @@ namespace PEMProV3
             double x = 0.0, y = 0.0;
             if (!this.IsCameraConnected || !this.GetStarPosition(ref x, ref y))
             {
-                AppHelpers.smethod_234(this, "No image: please connect the camera (and mount).", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "No image: please connect the camera (and mount).", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 return false;
             }
             star = new PointF((float)x, (float)y);
@@ -629,7 +629,7 @@ namespace PEMProV3
         {
             if (this.cameraState == null || !this.IsCameraConnected)
             {
-                AppHelpers.smethod_234(this, "Please connect the mount and the camera first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Please connect the mount and the camera first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 return;
             }
             this.pawFindNorthClicked = 0;
@@ -807,7 +807,7 @@ namespace PEMProV3
         {
             if (this.cameraState == null)
             {
-                AppHelpers.smethod_234(this, "Please connect to the mount first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Please connect to the mount first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 return;
             }
             double degrees = this.nudPawSetupSlew.Value, dec = this.nudPawSetupSlewDec.Value;
@@ -833,7 +833,7 @@ namespace PEMProV3
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                AppHelpers.smethod_234(this, "Unable to slew: " + ex.Message, MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Unable to slew: " + ex.Message, MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 ProjectData.ClearProjectError();
                 return;
             }
@@ -865,7 +865,7 @@ namespace PEMProV3
         {
             if (this.cameraState == null)
             {
-                AppHelpers.smethod_234(this, "Please connect to the mount first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Please connect to the mount first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 return;
             }
             this.pawRepeatDirection = direction;
@@ -971,7 +971,7 @@ namespace PEMProV3
         {
             if (this.cameraState == null || !this.IsCameraConnected)
             {
-                AppHelpers.smethod_234(this, "Please connect the mount and the camera first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Please connect the mount and the camera first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 return;
             }
             bool altitude = sender == this.btnPawStartMeasuringAlt;

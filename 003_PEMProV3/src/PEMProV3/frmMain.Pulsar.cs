@@ -43,14 +43,14 @@ namespace PEMProV3
             {
                 return;
             }
-            AppHelpers.smethod_585("Please wait..." + Constants.vbCrLf + Constants.vbCrLf + "Writing to Pulsar.");
+            AppHelpers.ShowWaitNotice("Please wait..." + Constants.vbCrLf + Constants.vbCrLf + "Writing to Pulsar.");
             try
             {
                 this.m_Pulsar.Upload(this.cameraState);
             }
             finally
             {
-                AppHelpers.smethod_173();
+                AppHelpers.CloseWaitNotice();
             }
         }
 
@@ -158,11 +158,11 @@ namespace PEMProV3
         /// <summary>
         /// The controller's commands and answers go to the program log while logging is ticked.
         /// </summary>
-        private void method_512(string message)
+        private void LogPulsarMessage(string message)
         {
             if (this.chkPulsarEnableUploadDownloadLogging.Checked)
             {
-                this.method_314("Pulsar: " + message);
+                this.WriteProgramLog("Pulsar: " + message);
             }
         }
 
@@ -170,7 +170,7 @@ namespace PEMProV3
         {
             if (this.m_Pulsar == null || this.m_Pulsar.PecTable.Length == 0)
             {
-                AppHelpers.smethod_234(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Please load PEC data first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return false;
             }
             return true;
@@ -197,7 +197,7 @@ namespace PEMProV3
             this.lvwPulsar.Items.Clear();
             for (int i = 0; i < this.m_Pulsar.PecTable.Length; i++)
             {
-                this.lvwPulsar.Items.Add(ApplicationState.smethod_4(i + 1, "0") + ": " + ApplicationState.smethod_4(this.m_Pulsar.PecTable[i], "0.0"));
+                this.lvwPulsar.Items.Add(ApplicationState.FormatValue(i + 1, "0") + ": " + ApplicationState.FormatValue(this.m_Pulsar.PecTable[i], "0.0"));
             }
             this.lvwPulsar.EndUpdate();
             this.m_Graph.Refresh();

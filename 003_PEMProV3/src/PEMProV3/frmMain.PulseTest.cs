@@ -63,7 +63,7 @@ namespace PEMProV3
 
         private void mnuShowPulseTest_Click(object sender, EventArgs e)
         {
-            AppHelpers.smethod_1322(this, "Pulse Test");
+            AppHelpers.SelectTabByText(this, "Pulse Test");
         }
 
         private void OnPulse1EnableCheckedChanged(object sender, EventArgs e)
@@ -111,7 +111,7 @@ namespace PEMProV3
                 this.pulseTestIndex = 0;
                 if (!this.PulseTestLoopContinouslyCheckBox.Checked || !(enabled[0].Checked || enabled[1].Checked || enabled[2].Checked))
                 {
-                    AppHelpers.smethod_59(false, this);
+                    AppHelpers.SetTestPulsesRunning(false, this);
                 }
                 return;
             }
@@ -125,14 +125,14 @@ namespace PEMProV3
             item.SubItems.Add(Conversions.ToString(i + 1));
             item.SubItems.Add(Conversions.ToString(duration));
             item.SubItems.Add(relay);
-            item.SubItems.Add(ApplicationState.smethod_4(duration * this.pulseTestRate / 1000.0, "0.00"));
+            item.SubItems.Add(ApplicationState.FormatValue(duration * this.pulseTestRate / 1000.0, "0.00"));
             double x = 0.0, y = 0.0;
             if (this.IsCameraConnected && this.GetStarPosition(ref x, ref y))
             {
                 // The star's move on the camera axis of the pulsed one (cbxRaAxis names RA's).
                 double move = (this.sampleCount == 1) != dec ? y - this.pulseTestY : x - this.pulseTestX;
-                item.SubItems.Add(ApplicationState.smethod_4(x, "0.00") + ", " + ApplicationState.smethod_4(y, "0.00"));
-                item.SubItems.Add(ApplicationState.smethod_4(move * this.nudImageScale.Value, "0.00"));
+                item.SubItems.Add(ApplicationState.FormatValue(x, "0.00") + ", " + ApplicationState.FormatValue(y, "0.00"));
+                item.SubItems.Add(ApplicationState.FormatValue(move * this.nudImageScale.Value, "0.00"));
                 this.pulseTestX = x;
                 this.pulseTestY = y;
             }

@@ -82,7 +82,7 @@ namespace PEMProV3
             if (!found)
             {
                 this.btnStart.Enabled = true;
-                AppHelpers.smethod_234(this, "No suitable star was found. Check the camera, the exposure time and the Min/Max Star Brightness.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "No suitable star was found. Check the camera, the exposure time and the Min/Max Star Brightness.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 return;
             }
             this.peLog = new PeLog();
@@ -103,7 +103,7 @@ namespace PEMProV3
             this.btnStart.Text = "Stop";
             this.btnStart.Enabled = true;
             this.lblAutomaticStopCountdown.Text = "";
-            AppHelpers.smethod_353(this);
+            AppHelpers.UpdateRecordingDisplay(this);
             this.nudExposureDelay_ValueChanged(this.nudExposureDelay, EventArgs.Empty);
             this.PecRecordingTimer.Start();
             this.tmrAutomaticStop.Start();
@@ -133,7 +133,7 @@ namespace PEMProV3
                 this.dropCount++;
             }
             this.isExposing = false;
-            AppHelpers.smethod_353(this);
+            AppHelpers.UpdateRecordingDisplay(this);
             this.PecRecordingTimer.Start();
         }
 
@@ -201,7 +201,7 @@ namespace PEMProV3
                 this.peShownTime = null;
                 this.currentFile = "";
                 this.UserComments = "";
-                AppHelpers.smethod_353(this);
+                AppHelpers.UpdateRecordingDisplay(this);
                 return;
             }
             this.peLog.Comments = this.UserComments;
@@ -212,10 +212,10 @@ namespace PEMProV3
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                AppHelpers.smethod_234(this, "Error writing " + this.currentFile + ": " + ex.Message, MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Error writing " + this.currentFile + ": " + ex.Message, MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 ProjectData.ClearProjectError();
             }
-            this.method_227(false, true);
+            this.LoadAnalysisFile(false, true);
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace PEMProV3
         /// <summary>
         /// Leaving the exposure delay saves it.
         /// </summary>
-        private void method_99(object sender, EventArgs e)
+        private void SaveExposureDelay(object sender, EventArgs e)
         {
             Interaction.SaveSetting("PEMProV3", "Settings", "ExposureDelay", Conversions.ToString(this.nudExposureDelay.Value));
         }
@@ -245,14 +245,14 @@ namespace PEMProV3
                 this.peLog.ImageScale = this.nudImageScale.Value;
                 this.scaleFactor = this.peLog.ImageScale;
                 this.gainFactor = this.peLog.ImageScale;
-                AppHelpers.smethod_353(this);
+                AppHelpers.UpdateRecordingDisplay(this);
             }
         }
 
         /// <summary>
         /// Leaving the image scale saves it.
         /// </summary>
-        private void method_95(object sender, EventArgs e)
+        private void SaveImageScale(object sender, EventArgs e)
         {
             Interaction.SaveSetting("PEMProV3", "Settings", "ImageScale", Conversions.ToString(this.nudImageScale.Value));
         }
@@ -260,7 +260,7 @@ namespace PEMProV3
         /// <summary>
         /// Enter in a value box moves on from it, so that it takes the value as leaving it does.
         /// </summary>
-        private void method_47(object sender, KeyPressEventArgs e)
+        private void MoveToNextControl(object sender, KeyPressEventArgs e)
         {
             this.SelectNextControl((Control)sender, true, true, true, true);
         }
@@ -271,7 +271,7 @@ namespace PEMProV3
         private void OnWormPhaseDoubleClick(object sender, EventArgs e)
         {
             this.btnSyncWorm_Click(RuntimeHelpers.GetObjectValue(sender), e);
-            AppHelpers.smethod_353(this);
+            AppHelpers.UpdateRecordingDisplay(this);
         }
     }
 }

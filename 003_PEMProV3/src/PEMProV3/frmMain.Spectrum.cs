@@ -14,7 +14,7 @@ namespace PEMProV3
     /// <summary>
     /// The Frequency Spectrum page. While it is the page shown, the graph shows the FFT of the
     /// shown PE's RA: amplitude against period (time scale Linear) or frequency (1/time), with
-    /// the zoom (trackingRate), scroll bar, worm cycles (scaleDecimal) and lines smethod_180
+    /// the zoom (trackingRate), scroll bar, worm cycles (scaleDecimal) and lines UpdateSpectrumView
     /// works out.
     /// </summary>
     public sealed partial class frmMain
@@ -51,7 +51,7 @@ namespace PEMProV3
         {
             Interaction.SaveSetting("PEMProV3", "Settings", "FFTMountType", Conversions.ToString(cbxFFTMountType.SelectedItem));
             FillFundamentals();
-            if (settingsLoaded) AppHelpers.smethod_180(this);
+            if (settingsLoaded) AppHelpers.UpdateSpectrumView(this);
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace PEMProV3
                 BeginInvoke((MethodInvoker)delegate
                 {
                     fftQueued = false;
-                    AppHelpers.smethod_860(this);
+                    AppHelpers.CalculateSpectrum(this);
                 });
             }
             int w = m_Graph.ClientSize.Width, h = m_Graph.ClientSize.Height;
@@ -265,7 +265,7 @@ namespace PEMProV3
             {
                 float x = (float)((t - fftViewMin) / (fftViewMax - fftViewMin) * (m_Graph.ClientSize.Width - 1));
                 g.DrawLine(Pens.Black, x, 0, x, 5);
-                string s = ApplicationState.smethod_4(t, trackingIndex == 1 ? "0.0000" : "0");
+                string s = ApplicationState.FormatValue(t, trackingIndex == 1 ? "0.0000" : "0");
                 SizeF size = g.MeasureString(s, Font);
                 g.DrawString(s, Font, Brushes.Black, Math.Min(Math.Max(0f, x - size.Width / 2f), w - size.Width), 7f);
             }
@@ -283,7 +283,7 @@ namespace PEMProV3
             for (double y = 0.0; y <= yMax; y += step)
             {
                 float py = (float)((yMax - y) / yMax * (h - 1));
-                string s = ApplicationState.smethod_4(y, step < 1.0 ? "0.00" : "0");
+                string s = ApplicationState.FormatValue(y, step < 1.0 ? "0.00" : "0");
                 SizeF size = g.MeasureString(s, Font);
                 g.DrawString(s, Font, Brushes.Black, pbYAxisLabel.ClientSize.Width - size.Width - 6f, Math.Min(Math.Max(0f, py - size.Height / 2f), h - size.Height));
                 g.DrawLine(Pens.Black, pbYAxisLabel.ClientSize.Width - 5, py, pbYAxisLabel.ClientSize.Width, py);

@@ -95,17 +95,17 @@ namespace PEMProV3
             }
         }
 
-        private void method_639(object sender, EventArgs e)
+        private void nudMosaicImageDuration_ValueChanged(object sender, EventArgs e)
         {
             this.SaveStarFinderSetting("ImageDuration", this.nudMosaicImageDuration.Value);
         }
 
-        private void method_640(object sender, EventArgs e)
+        private void nudMosaicMaxImages_ValueChanged(object sender, EventArgs e)
         {
             this.SaveStarFinderSetting("MaxImages", this.nudMosaicMaxImages.Value);
         }
 
-        private void method_641(object sender, EventArgs e)
+        private void nudMosaicOverlapPercent_ValueChanged(object sender, EventArgs e)
         {
             this.SaveStarFinderSetting("Overlap", this.nudMosaicOverlapPercent.Value);
         }
@@ -363,14 +363,14 @@ namespace PEMProV3
             {
                 return true;
             }
-            AppHelpers.smethod_234(this, "Connect the mount and the camera first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+            AppHelpers.ShowMsgBox(this, "Connect the mount and the camera first.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
             return false;
         }
 
         /// <summary>
         /// Start: the spiral is centred where the mount points now; tmrMosaic takes the steps.
         /// </summary>
-        private void method_421(object sender, EventArgs e)
+        private void btnStartMosaic_Click(object sender, EventArgs e)
         {
             if (this.isMosaicActive || !this.CanUseMosaic())
             {
@@ -454,7 +454,7 @@ namespace PEMProV3
         /// <summary>
         /// Snapshot: one image where the mount points, shown on its own.
         /// </summary>
-        private void method_433(object sender, EventArgs e)
+        private void btnMosaicSingleImage_Click(object sender, EventArgs e)
         {
             if (this.isMosaicActive || !this.CanUseMosaic())
             {
@@ -468,7 +468,7 @@ namespace PEMProV3
             }
         }
 
-        private void method_644(object sender, EventArgs e)
+        private void btnMosaicClear_Click(object sender, EventArgs e)
         {
             this.mosaicTiles.Clear();
             this.mosaicSnapshot = null;
@@ -490,22 +490,22 @@ namespace PEMProV3
             this.MoveMosaicMount(east * field.Width * part, north * field.Height * part);
         }
 
-        private void method_645(object sender, EventArgs e)
+        private void btnMosaicMoveScopeEast_Click(object sender, EventArgs e)
         {
             this.MoveMosaicByButton(1, 0);
         }
 
-        private void method_646(object sender, EventArgs e)
+        private void btnMosaicMoveScopeSouth_Click(object sender, EventArgs e)
         {
             this.MoveMosaicByButton(0, -1);
         }
 
-        private void method_647(object sender, EventArgs e)
+        private void btnMosaicMoveScopeNorth_Click(object sender, EventArgs e)
         {
             this.MoveMosaicByButton(0, 1);
         }
 
-        private void method_648(object sender, EventArgs e)
+        private void btnMosaicMoveScopeWest_Click(object sender, EventArgs e)
         {
             this.MoveMosaicByButton(-1, 0);
         }
@@ -523,7 +523,7 @@ namespace PEMProV3
             MosaicTile tile = this.TakeMosaicTile();
             if (tile == null || !tile.HasStar)
             {
-                AppHelpers.smethod_234(this, "No star in the image to measure with.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "No star in the image to measure with.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "PEMPro V3", 0);
                 return;
             }
             this.mosaicCalibrationStar = new PointF((float)tile.StarX, (float)tile.StarY);
@@ -652,7 +652,7 @@ namespace PEMProV3
         /// The mosaic fitted to the box: each image where the mount was, its frame, the star
         /// found (red circle) and where the mount points now (cross); or the last snapshot.
         /// </summary>
-        private void method_634(object sender, PaintEventArgs e)
+        private void pbMosaic_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
             int width = this.pbMosaic.ClientSize.Width, height = this.pbMosaic.ClientSize.Height;
@@ -726,7 +726,7 @@ namespace PEMProV3
         /// <summary>
         /// Double click: the mount moves so that the point clicked is in the middle.
         /// </summary>
-        private void method_635(object sender, MouseEventArgs e)
+        private void pbMosaic_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             if (this.mosaicTiles.Count == 0 || this.btnMosaicDisplaySnapShot.Checked || this.isMosaicActive || !this.CanUseMosaic())
             {
@@ -738,7 +738,7 @@ namespace PEMProV3
             this.pbMosaic.Invalidate();
         }
 
-        private void method_636(object sender, MouseEventArgs e)
+        private void pbMosaic_MouseMove(object sender, MouseEventArgs e)
         {
             if (this.mosaicTiles.Count == 0 || this.btnMosaicDisplaySnapShot.Checked || this.isMosaicActive)
             {

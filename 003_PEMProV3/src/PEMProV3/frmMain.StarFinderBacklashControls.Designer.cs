@@ -70,9 +70,9 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.Windows.Forms.PaintEventHandler value2 = new global::System.Windows.Forms.PaintEventHandler(this.method_634);
-                global::System.Windows.Forms.MouseEventHandler value3 = new global::System.Windows.Forms.MouseEventHandler(this.method_635);
-                global::System.Windows.Forms.MouseEventHandler value4 = new global::System.Windows.Forms.MouseEventHandler(this.method_636);
+                global::System.Windows.Forms.PaintEventHandler value2 = new global::System.Windows.Forms.PaintEventHandler(this.pbMosaic_Paint);
+                global::System.Windows.Forms.MouseEventHandler value3 = new global::System.Windows.Forms.MouseEventHandler(this.pbMosaic_MouseDoubleClick);
+                global::System.Windows.Forms.MouseEventHandler value4 = new global::System.Windows.Forms.MouseEventHandler(this.pbMosaic_MouseMove);
                 global::System.EventHandler value5 = new global::System.EventHandler(this.RefreshMosaicPreview);
                 global::System.Windows.Forms.PictureBox pictureBox = this.pictureBox_5;
                 if (pictureBox != null)
@@ -116,7 +116,7 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.method_644);
+                global::System.EventHandler value2 = new global::System.EventHandler(this.btnMosaicClear_Click);
                 global::DevComponents.DotNetBar.ButtonX buttonX = this.buttonX_92;
                 if (buttonX != null)
                 {
@@ -140,7 +140,7 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.method_421);
+                global::System.EventHandler value2 = new global::System.EventHandler(this.btnStartMosaic_Click);
                 global::DevComponents.DotNetBar.ButtonX buttonX = this.buttonX_93;
                 if (buttonX != null)
                 {
@@ -164,8 +164,8 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.method_640);
-                global::System.EventHandler value3 = new global::System.EventHandler(this.method_640);
+                global::System.EventHandler value2 = new global::System.EventHandler(this.nudMosaicMaxImages_ValueChanged);
+                global::System.EventHandler value3 = new global::System.EventHandler(this.nudMosaicMaxImages_ValueChanged);
                 global::DevComponents.Editors.DoubleInput doubleInput = this.doubleInput_29;
                 if (doubleInput != null)
                 {
@@ -204,8 +204,8 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.method_639);
-                global::System.EventHandler value3 = new global::System.EventHandler(this.method_639);
+                global::System.EventHandler value2 = new global::System.EventHandler(this.nudMosaicImageDuration_ValueChanged);
+                global::System.EventHandler value3 = new global::System.EventHandler(this.nudMosaicImageDuration_ValueChanged);
                 global::DevComponents.Editors.DoubleInput doubleInput = this.doubleInput_30;
                 if (doubleInput != null)
                 {
@@ -257,8 +257,8 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.method_641);
-                global::System.EventHandler value3 = new global::System.EventHandler(this.method_641);
+                global::System.EventHandler value2 = new global::System.EventHandler(this.nudMosaicOverlapPercent_ValueChanged);
+                global::System.EventHandler value3 = new global::System.EventHandler(this.nudMosaicOverlapPercent_ValueChanged);
                 global::DevComponents.Editors.DoubleInput doubleInput = this.doubleInput_31;
                 if (doubleInput != null)
                 {
@@ -347,7 +347,7 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.method_433);
+                global::System.EventHandler value2 = new global::System.EventHandler(this.btnMosaicSingleImage_Click);
                 global::DevComponents.DotNetBar.ButtonX buttonX = this.buttonX_94;
                 if (buttonX != null)
                 {
@@ -384,7 +384,7 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.method_648);
+                global::System.EventHandler value2 = new global::System.EventHandler(this.btnMosaicMoveScopeWest_Click);
                 global::DevComponents.DotNetBar.ButtonX buttonX = this.buttonX_95;
                 if (buttonX != null)
                 {
@@ -408,7 +408,7 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.method_646);
+                global::System.EventHandler value2 = new global::System.EventHandler(this.btnMosaicMoveScopeSouth_Click);
                 global::DevComponents.DotNetBar.ButtonX buttonX = this.buttonX_96;
                 if (buttonX != null)
                 {
@@ -432,7 +432,7 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.method_645);
+                global::System.EventHandler value2 = new global::System.EventHandler(this.btnMosaicMoveScopeEast_Click);
                 global::DevComponents.DotNetBar.ButtonX buttonX = this.buttonX_97;
                 if (buttonX != null)
                 {
@@ -456,7 +456,7 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.method_647);
+                global::System.EventHandler value2 = new global::System.EventHandler(this.btnMosaicMoveScopeNorth_Click);
                 global::DevComponents.DotNetBar.ButtonX buttonX = this.buttonX_98;
                 if (buttonX != null)
                 {
@@ -558,7 +558,7 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.method_531);
+                EventHandler value2 = new EventHandler(this.chkBacklashHistogram_CheckedChanged);
                 CheckBoxX checkBoxX = this.checkBoxX_25;
                 if (checkBoxX != null)
                 {
@@ -746,7 +746,7 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.method_284);
+                global::System.EventHandler value2 = new global::System.EventHandler(this.btnBacklashStart_Click);
                 global::DevComponents.DotNetBar.ButtonX buttonX = this.buttonX_103;
                 if (buttonX != null)
                 {
@@ -783,7 +783,7 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.method_298);
+                global::System.EventHandler value2 = new global::System.EventHandler(this.nudBacklashImageDuration_ValueChanged);
                 global::DevComponents.Editors.DoubleInput doubleInput = this.doubleInput_32;
                 if (doubleInput != null)
                 {
@@ -820,7 +820,7 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.method_297);
+                global::System.EventHandler value2 = new global::System.EventHandler(this.nudBacklashMoveDuration_ValueChanged);
                 global::DevComponents.Editors.DoubleInput doubleInput = this.doubleInput_33;
                 if (doubleInput != null)
                 {
@@ -870,11 +870,11 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.method_287);
-                PaintEventHandler value3 = new PaintEventHandler(this.method_288);
-                EventHandler value4 = new EventHandler(this.method_289);
-                EventHandler value5 = new EventHandler(this.method_290);
-                MouseEventHandler value6 = new MouseEventHandler(this.method_292);
+                EventHandler value2 = new EventHandler(this.pbBacklash_Resize);
+                PaintEventHandler value3 = new PaintEventHandler(this.pbBacklash_Paint);
+                EventHandler value4 = new EventHandler(this.pbBacklash_MouseEnter);
+                EventHandler value5 = new EventHandler(this.pbBacklash_MouseLeave);
+                MouseEventHandler value6 = new MouseEventHandler(this.pbBacklash_MouseMove);
                 PictureBox pictureBox = this.pictureBox_6;
                 if (pictureBox != null)
                 {
@@ -932,7 +932,7 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.method_26);
+                global::System.EventHandler value2 = new global::System.EventHandler(this.mnuLoadFileForAnalysis_Click);
                 global::System.Windows.Forms.MenuItem menuItem = this.menuItem_27;
                 if (menuItem != null)
                 {
@@ -956,7 +956,7 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.method_27);
+                global::System.EventHandler value2 = new global::System.EventHandler(this.mnuLoadExistingCurve_Click);
                 global::System.Windows.Forms.MenuItem menuItem = this.menuItem_28;
                 if (menuItem != null)
                 {

@@ -21,7 +21,7 @@ namespace PEMProV3
         /// <summary>
         /// The video window was closed: the camera is disconnected as by the disconnect timer.
         /// </summary>
-        private void method_507()
+        private void OnVideoCameraClosed()
         {
             this.tmrDisconnectCamera.Start();
         }

@@ -48,7 +48,7 @@ namespace PEMProV3
 			// Each delegate and AsyncCallback is created once and kept in a field. Later begin or
 			// invoke calls can then reuse the same instance and do not need a new one for every
 			// operation.
-			this.getIntValueA = new frmMain.GetIntValueA(this.method_65);
+			this.getIntValueA = new frmMain.GetIntValueA(this.ConnectSelectedMount);
 			this.asyncCallback25 = new AsyncCallback(this.OnMountOperationCompleted);
 			this.getIntValueG = new frmMain.GetIntValueG(this.method_61);
 			this.asyncCallback31 = new AsyncCallback(this.OnSecondaryOperationCompleted);
@@ -56,7 +56,7 @@ namespace PEMProV3
 			this.asyncCallback26 = new AsyncCallback(this.OnGuideOperationCompleted);
 			this.getIntValueC = new frmMain.GetIntValueC(this.method_81);
 			this.asyncCallback27 = new AsyncCallback(this.OnCalibrationOperationCompleted);
-			this.getIntValueD = new frmMain.GetIntValueD(this.method_73);
+			this.getIntValueD = new frmMain.GetIntValueD(this.ConnectSelectedCamera);
 			this.asyncCallback28 = new AsyncCallback(this.OnCameraOperationCompleted);
 			this.getIntValueF = new frmMain.GetIntValueF(this.method_77);
 			this.getIntValueE = new frmMain.GetIntValueE(this.method_57);

@@ -30,7 +30,7 @@ namespace ns21
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        AppHelpers.smethod_234(this, "Unable to write " + zipName + ": " + ex.Message, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+        AppHelpers.ShowMsgBox(this, "Unable to write " + zipName + ": " + ex.Message, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
         ProjectData.ClearProjectError();
       }
     }
@@ -50,7 +50,7 @@ namespace ns21
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        AppHelpers.smethod_234(this, "Unable to open " + Conversions.ToString(item.Tag) + ": " + ex.Message, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+        AppHelpers.ShowMsgBox(this, "Unable to open " + Conversions.ToString(item.Tag) + ": " + ex.Message, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
         ProjectData.ClearProjectError();
       }
     }

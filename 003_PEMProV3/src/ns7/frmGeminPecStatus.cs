@@ -553,7 +553,7 @@ namespace ns7
                 // is refreshed from a partial value.
                 this.pecStatus = this.pecController.PecStatus;
                 this.lblDecimalPEcStatus.Text = this.pecStatus.ToString();
-                AppHelpers.smethod_1089(this);
+                AppHelpers.ShowPecStatusBits(this);
             }
             catch (Exception ex)
             {
@@ -561,7 +561,7 @@ namespace ns7
                 Exception exception = ex;
                 string con = "Error Getting PEC Status: " + exception.Message;
                 string cap = "PEMPro V3";
-                AppHelpers.smethod_827(cap, con, 0, MsgBoxStyle.OkOnly, this);
+                AppHelpers.ShowPecStatusMessage(cap, con, 0, MsgBoxStyle.OkOnly, this);
                 ProjectData.ClearProjectError();
             }
             // This is set after the try/catch, so checkbox events count as user edits from here
@@ -605,7 +605,7 @@ namespace ns7
                 Exception exception = ex;
                 string con = "Error setting PEC Status: " + exception.Message;
                 string cap = "PEMPro V3";
-                AppHelpers.smethod_827(cap, con, 0, MsgBoxStyle.OkOnly, this);
+                AppHelpers.ShowPecStatusMessage(cap, con, 0, MsgBoxStyle.OkOnly, this);
                 ProjectData.ClearProjectError();
             }
         }
@@ -628,7 +628,7 @@ namespace ns7
                 // Set is disabled before the form is refreshed from the new value, since nothing
                 // is pending once the value has just been read.
                 this.btnSet.Enabled = false;
-                AppHelpers.smethod_1089(this);
+                AppHelpers.ShowPecStatusBits(this);
             }
             catch (Exception ex)
             {
@@ -636,7 +636,7 @@ namespace ns7
                 Exception exception = ex;
                 string con = "Error Getting PEC Status: " + exception.Message;
                 string cap = "PEMPro V3";
-                AppHelpers.smethod_827(cap, con, 0, MsgBoxStyle.OkOnly, this);
+                AppHelpers.ShowPecStatusMessage(cap, con, 0, MsgBoxStyle.OkOnly, this);
                 ProjectData.ClearProjectError();
             }
         }

@@ -91,7 +91,7 @@ namespace ns24
             AppHelpers.MakePecCurve(MainForm, Curve, Cells);
             double min, max, rms;
             AppHelpers.CurveFigures(Curve, out min, out max, out rms);
-            lblFigures.Text = "Peak-to-peak " + ApplicationState.smethod_4(max - min, "0.00") + " arc-sec, RMS " + ApplicationState.smethod_4(rms, "0.00") + " arc-sec, worm period " + ApplicationState.smethod_4(Curve.dWormPeriod, "0.0") + " s";
+            lblFigures.Text = "Peak-to-peak " + ApplicationState.FormatValue(max - min, "0.00") + " arc-sec, RMS " + ApplicationState.FormatValue(rms, "0.00") + " arc-sec, worm period " + ApplicationState.FormatValue(Curve.dWormPeriod, "0.0") + " s";
             pbCurve.Refresh();
         }
 

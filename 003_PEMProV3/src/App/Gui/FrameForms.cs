@@ -129,7 +129,7 @@ namespace ns13
 
 namespace ns15
 {
-    // Only MyForms names this window; the timed box is shown as the message box (smethod_198).
+    // Only MyForms names this window; the timed box is shown as the message box (ShowTimedMessage).
     public class TimedMsgBox : Form { }
 }
 

@@ -11,7 +11,7 @@ namespace Frames.Control
 {
     /// <summary>
     /// Paramount quick PEC: records the periodic error on the connected mount, then hands over to
-    /// Analyze, which creates the PEC curve (frmMain.method_186 on OnCloseEvent).
+    /// Analyze, which creates the PEC curve (frmMain.OnParamountWizardClosed on OnCloseEvent).
     /// </summary>
     public class ParamountWizard : Form
     {
@@ -65,10 +65,10 @@ namespace Frames.Control
             }
             if (!connected)
             {
-                AppHelpers.smethod_234(this, "Please connect to your Paramount first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
+                AppHelpers.ShowMsgBox(this, "Please connect to your Paramount first.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
-            AppHelpers.smethod_1322(main, "Acquire Data");
+            AppHelpers.SelectTabByText(main, "Acquire Data");
             main.btnStart.PerformClick();
             if (Operators.CompareString(this.btnRecord.Text, "Start Recording", false) == 0)
             {

@@ -10,7 +10,7 @@ namespace AutoPec
     /// <summary>
     /// Shown while Auto PEC runs: records the PE, makes the curve, programs the mount, verifies
     /// with PEC on, one step after another on tmrAutoPec (AppHelpers.AutoPecStep). Stop, or
-    /// closing it, ends Auto PEC (frmMain.method_586).
+    /// closing it, ends Auto PEC (frmMain.OnAutoPecControlClosing).
     /// </summary>
     public class frmAutoPecControl : Form
     {

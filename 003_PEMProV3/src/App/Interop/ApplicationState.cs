@@ -54,7 +54,7 @@ namespace App.Interop
         /// <summary>
         /// A number in the given format, as the forms show it.
         /// </summary>
-        internal static string smethod_4(double value, string format)
+        internal static string FormatValue(double value, string format)
         {
             return value.ToString(format);
         }
