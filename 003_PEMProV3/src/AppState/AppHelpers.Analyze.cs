@@ -18,9 +18,9 @@ namespace AppState
         {
             double yMin, yMax;
             form.GetGraphYRange(out yMin, out yMax);
-            double delta = (y - form.licenseLevel) * (yMax - yMin) / Math.Max(1, form.m_Graph.ClientSize.Height - 1);
-            if (button == MouseButtons.Left) form.minValue = form.licenseDays + delta;
-            form.maxValue = form.licenseOffset + delta;
+            double delta = (y - form.dragStartY) * (yMax - yMin) / Math.Max(1, form.m_Graph.ClientSize.Height - 1);
+            if (button == MouseButtons.Left) form.minValue = form.dragStartMin + delta;
+            form.maxValue = form.dragStartMax + delta;
             form.pbYAxisLabel.Refresh();
             form.m_Graph.Refresh();
         }

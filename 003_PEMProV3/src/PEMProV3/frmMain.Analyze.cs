@@ -386,9 +386,9 @@ namespace PEMProV3
                 DrawFrequencyOverlay(g, px, py);
             }
             DrawCurves(g, w, py);
-            if (isTrialExpired && point_1.Y >= 0)
+            if (isDraggingGraph && point_1.Y >= 0)
             {
-                g.DrawLine(Pens.Green, 0, licenseLevel, w, licenseLevel);
+                g.DrawLine(Pens.Green, 0, dragStartY, w, dragStartY);
                 g.DrawLine(Pens.Green, 0, point_1.Y, w, point_1.Y);
             }
             else if (point_1.X >= 0)

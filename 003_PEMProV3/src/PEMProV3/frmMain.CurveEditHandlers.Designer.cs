@@ -683,9 +683,9 @@ namespace PEMProV3
 		private void ResetGraphYOffset(object sender, EventArgs e)
 		{
 			this.minValue = 0.0;
-			this.licenseDays = 0.0;
+			this.dragStartMin = 0.0;
 			this.maxValue = 0.0;
-			this.licenseOffset = 0.0;
+			this.dragStartMax = 0.0;
 			this.pbYAxisLabel.Refresh();
 			this.m_Graph.Refresh();
 		}

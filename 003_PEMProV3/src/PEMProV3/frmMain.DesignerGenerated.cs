@@ -724,16 +724,16 @@ namespace PEMProV3
         {
             // The press position and the current min and max values are recorded for the matching
             // mouse-up, which passes the release position and button on.
-            isTrialExpired = true;
-            licenseLevel = e.Y;
-            licenseDays = minValue;
-            licenseOffset = maxValue;
+            isDraggingGraph = true;
+            dragStartY = e.Y;
+            dragStartMin = minValue;
+            dragStartMax = maxValue;
             m_Graph.Refresh();
         }
 
         private void MouseUpGraph(object sender, MouseEventArgs e)
         {
-            isTrialExpired = false;
+            isDraggingGraph = false;
             MouseButtons button = e.Button;
             AppHelpers.ApplyGraphDrag(e.Y, this, button);
         }

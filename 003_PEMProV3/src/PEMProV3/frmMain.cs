@@ -484,10 +484,10 @@ namespace PEMProV3
 			// This has the same year rule as trialStart, with a fixed month of 6 and day of 1.
 			this.trialEnd = new DateTime(AppHelpers.smethod_919() + 11, 6, 1);
 			this._frmPickCycles = null;
-			this.isTrialExpired = false;
-			this.licenseLevel = 0;
-			this.licenseDays = 0.0;
-			this.licenseOffset = 0.0;
+			this.isDraggingGraph = false;
+			this.dragStartY = 0;
+			this.dragStartMin = 0.0;
+			this.dragStartMax = 0.0;
 			this.statsFirst = new StatsTracker();
 			this.statsSecond = new StatsTracker();
 			this.statsThird = new StatsTracker();
@@ -1321,13 +1321,13 @@ namespace PEMProV3
 
 		private DateTime trialEnd;
 
-		private bool isTrialExpired;
+		private bool isDraggingGraph;
 
-		internal int licenseLevel;
+		internal int dragStartY;
 
-		internal double licenseDays;
+		internal double dragStartMin;
 
-		internal double licenseOffset;
+		internal double dragStartMax;
 
 		private StatsTracker statsFirst;
 
