@@ -39,7 +39,7 @@ namespace ns11
         /// <summary>
         /// Connects to the server and checks that its camera is connected.
         /// </summary>
-        public void vmethod_4()
+        public void CheckCameraConnected()
         {
             JsonObject status = Send("SgGetDeviceStatus?Device=Camera", null);
             m_sCameraState = status["State"];
@@ -52,7 +52,7 @@ namespace ns11
         /// <summary>
         /// The options dialog: server host and port.
         /// </summary>
-        public void vmethod_1()
+        public void ShowOptionsDialog()
         {
             frmSGProOptions form = new frmSGProOptions();
             form.Host = m_sHost;

@@ -40,7 +40,7 @@ namespace ns9
         /// <summary>
         /// Reads the table from the mount; a southern mount's worm runs the table backwards.
         /// </summary>
-        public void vmethod_0()
+        public void ReadPeTableFromMount()
         {
             AbortOperation = false;
             double[] cells = new double[PEC_CELLS];
@@ -64,7 +64,7 @@ namespace ns9
         /// <summary>
         /// Writes the table to the mount, each cell rounded to the mount's whole units.
         /// </summary>
-        public void vmethod_1()
+        public void WritePeTableToMount()
         {
             AbortOperation = false;
             double[] cells = (double[])Cells.Clone();
@@ -87,7 +87,7 @@ namespace ns9
         /// Shifts the table right by the given number of cells; the cells that fall off the end come
         /// back at the start, as the worm turns round.
         /// </summary>
-        public void vmethod_5(int cells)
+        public void ShiftCellsRight(int cells)
         {
             Rotate(Cells, cells);
         }
@@ -95,22 +95,22 @@ namespace ns9
         /// <summary>
         /// Shifts the table left by the given number of cells.
         /// </summary>
-        public void vmethod_6(int cells)
+        public void ShiftCellsLeft(int cells)
         {
             Rotate(Cells, -cells);
         }
 
-        public void vmethod_7()
+        public void InvertCells()
         {
             Scale(Cells, -1.0);
         }
 
-        public void vmethod_8(double scale)
+        public void ScaleCells(double scale)
         {
             Scale(Cells, scale);
         }
 
-        public void vmethod_9()
+        public void ClearCells()
         {
             Array.Clear(Cells, 0, Cells.Length);
         }

@@ -150,7 +150,7 @@ namespace AppState
         /// </summary>
         internal static void ShowPlaybackCountdown(frmMain form)
         {
-            form.CountdownTextBox.Text = ApplicationState.FormatValue(form.double_23, "0");
+            form.CountdownTextBox.Text = ApplicationState.FormatValue(form.playbackSecondsLeft, "0");
             form.m_Graph.Refresh();
         }
 

@@ -36,7 +36,7 @@ namespace PEMProV3
         /// <summary>
         /// Clears the table.
         /// </summary>
-        public void vmethod_7()
+        public void ClearCells()
         {
             Array.Clear(Cells, 0, Cells.Length);
         }
@@ -45,7 +45,7 @@ namespace PEMProV3
         /// Shifts the table to the right (later in the worm turn) by the given cells; cells leaving the end come
         /// back at the start.
         /// </summary>
-        public void vmethod_8(int cells)
+        public void ShiftCellsRight(int cells)
         {
             int n = Cells.Length;
             double[] shifted = new double[n];
@@ -56,23 +56,23 @@ namespace PEMProV3
         /// <summary>
         /// Shifts the table to the left by the given cells.
         /// </summary>
-        public void vmethod_9(int cells)
+        public void ShiftCellsLeft(int cells)
         {
-            vmethod_8(-cells);
+            ShiftCellsRight(-cells);
         }
 
         /// <summary>
         /// Inverts the table.
         /// </summary>
-        public void vmethod_10()
+        public void InvertCells()
         {
-            vmethod_11(-1.0);
+            ScaleCells(-1.0);
         }
 
         /// <summary>
         /// Scales every cell by the given factor.
         /// </summary>
-        public void vmethod_11(double scale)
+        public void ScaleCells(double scale)
         {
             for (int i = 0; i < Cells.Length; i++) Cells[i] *= scale;
         }

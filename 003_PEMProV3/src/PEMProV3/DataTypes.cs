@@ -9,7 +9,7 @@ namespace PEMProV3
 
     public enum MountType
     {
-        const_0
+        PecStateUnknown
     }
 
     /// <summary>
@@ -35,7 +35,7 @@ namespace PEMProV3
     {
         public enum PecField
         {
-            const_2 = 2
+            CreatedCurve = 2
         }
     }
 

@@ -386,15 +386,15 @@ namespace PEMProV3
                 DrawFrequencyOverlay(g, px, py);
             }
             DrawCurves(g, w, py);
-            if (isDraggingGraph && point_1.Y >= 0)
+            if (isDraggingGraph && graphCursorPoint.Y >= 0)
             {
                 g.DrawLine(Pens.Green, 0, dragStartY, w, dragStartY);
-                g.DrawLine(Pens.Green, 0, point_1.Y, w, point_1.Y);
+                g.DrawLine(Pens.Green, 0, graphCursorPoint.Y, w, graphCursorPoint.Y);
             }
-            else if (point_1.X >= 0)
+            else if (graphCursorPoint.X >= 0)
             {
-                g.DrawLine(Pens.DarkGray, point_1.X, 0, point_1.X, h);
-                g.DrawLine(Pens.DarkGray, 0, point_1.Y, w, point_1.Y);
+                g.DrawLine(Pens.DarkGray, graphCursorPoint.X, 0, graphCursorPoint.X, h);
+                g.DrawLine(Pens.DarkGray, 0, graphCursorPoint.Y, w, graphCursorPoint.Y);
             }
         }
 
@@ -467,7 +467,7 @@ namespace PEMProV3
 
         private void m_Graph_MouseMove(object sender, MouseEventArgs e)
         {
-            point_1 = e.Location;
+            graphCursorPoint = e.Location;
             double xMin, xMax, yMin, yMax;
             GetGraphXRange(out xMin, out xMax);
             GetGraphYRange(out yMin, out yMax);
@@ -486,10 +486,10 @@ namespace PEMProV3
         /// </summary>
         private void ShowNearestSampleValues()
         {
-            if (point_1.X < 0 || peShownTime == null || peShownTime.Length == 0) return;
+            if (graphCursorPoint.X < 0 || peShownTime == null || peShownTime.Length == 0) return;
             double xMin, xMax;
             GetGraphXRange(out xMin, out xMax);
-            double x = xMin + point_1.X * (xMax - xMin) / (m_Graph.ClientSize.Width - 1);
+            double x = xMin + graphCursorPoint.X * (xMax - xMin) / (m_Graph.ClientSize.Width - 1);
             int best = 0;
             for (int i = 1; i < peShownTime.Length; i++)
             {
@@ -504,7 +504,7 @@ namespace PEMProV3
                 ApplicationState.FormatValue(peShownRa[best], "0.00") + units,
                 ApplicationState.FormatValue(peShownDec[best], "0.00") + units
             });
-            _dataPopup.Location = m_Graph.PointToScreen(new Point(point_1.X + 16, point_1.Y + 16));
+            _dataPopup.Location = m_Graph.PointToScreen(new Point(graphCursorPoint.X + 16, graphCursorPoint.Y + 16));
             _dataPopup.Visible = _dataPopup.MakeVisible;
         }
     }

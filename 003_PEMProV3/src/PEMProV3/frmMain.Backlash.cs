@@ -392,7 +392,7 @@ namespace PEMProV3
             }
             this.backlashTrail = trail;
             Bitmap old = this.backlashImage;
-            this.backlashImage = StretchedBitmap(trail, this.double_102, this.double_103);
+            this.backlashImage = StretchedBitmap(trail, this.backlashLow, this.backlashHigh);
             if (old != null)
             {
                 old.Dispose();
@@ -474,7 +474,7 @@ namespace PEMProV3
                 double[,] trail = this.backlashTrail ?? new double[1, 1];
                 double[] values = new double[trail.Length];
                 Buffer.BlockCopy(trail, 0, values, 0, values.Length * sizeof(double));
-                this.m_frmBacklashHistogram.ShowHistogram(values, this.double_102, this.double_103);
+                this.m_frmBacklashHistogram.ShowHistogram(values, this.backlashLow, this.backlashHigh);
             }
             else if (!this.chkBacklashHistogram.Checked && this.m_frmBacklashHistogram != null)
             {

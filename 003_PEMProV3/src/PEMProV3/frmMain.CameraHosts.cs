@@ -32,7 +32,7 @@ namespace PEMProV3
         internal void ConnectSGProCamera()
         {
             CalibrationSource source = new CalibrationSource(Conversions.ToInteger(Interaction.GetSetting("PEMProV3", "Settings", "SGProPort", "59590")), Interaction.GetSetting("PEMProV3", "Settings", "SGProHost", "localhost"));
-            source.vmethod_4();
+            source.CheckCameraConnected();
             mountSettings = source;
         }
 

@@ -175,7 +175,7 @@ namespace PEMProV3
         {
             if (!CelestronConnected()) return;
             DeviceSettings device = CelestronDevice();
-            device.Table.vmethod_7();
+            device.Table.ClearCells();
             device.WriteTable();
             device.ReadTable();
             celestronPeCurve = null;
@@ -199,28 +199,28 @@ namespace PEMProV3
         private void btnCelestronInvert_Click(object sender, EventArgs e)
         {
             if (!CelestronTableLoaded()) return;
-            deviceSettings.Table.vmethod_10();
+            deviceSettings.Table.InvertCells();
             ShowCelestronTable();
         }
 
         private void btnCelestronScale_Click(object sender, EventArgs e)
         {
             if (!CelestronTableLoaded()) return;
-            deviceSettings.Table.vmethod_11(nudCelestronScale.Value);
+            deviceSettings.Table.ScaleCells(nudCelestronScale.Value);
             ShowCelestronTable();
         }
 
         private void btnCelestronShiftLeft_Click(object sender, EventArgs e)
         {
             if (!CelestronTableLoaded()) return;
-            deviceSettings.Table.vmethod_9((int)Math.Round(nudCelestronShift.Value));
+            deviceSettings.Table.ShiftCellsLeft((int)Math.Round(nudCelestronShift.Value));
             ShowCelestronTable();
         }
 
         private void btnCelestronShiftRight_Click(object sender, EventArgs e)
         {
             if (!CelestronTableLoaded()) return;
-            deviceSettings.Table.vmethod_8((int)Math.Round(nudCelestronShift.Value));
+            deviceSettings.Table.ShiftCellsRight((int)Math.Round(nudCelestronShift.Value));
             ShowCelestronTable();
         }
 

@@ -26,7 +26,7 @@ namespace PEMProV3
 		{
 			try
 			{
-				this.calibrationData.vmethod_0();
+				this.calibrationData.ReadPeTableFromMount();
 			}
 			catch (Exception ex)
 			{
@@ -93,7 +93,7 @@ namespace PEMProV3
 				return;
 			}
 			AppHelpers.SetApPageEnabled(false, this);
-			this.calibrationData.vmethod_6((int)Math.Round(checked(this.nudApPeShift.Value)));
+			this.calibrationData.ShiftCellsLeft((int)Math.Round(checked(this.nudApPeShift.Value)));
 			this.m_Graph.Refresh();
 			this.RefreshApPecTable();
 			AppHelpers.SetApPageEnabled(true, this);
@@ -107,7 +107,7 @@ namespace PEMProV3
 				return;
 			}
 			AppHelpers.SetApPageEnabled(false, this);
-			this.calibrationData.vmethod_5((int)Math.Round(checked(this.nudApPeShift.Value)));
+			this.calibrationData.ShiftCellsRight((int)Math.Round(checked(this.nudApPeShift.Value)));
 			this.m_Graph.Refresh();
 			this.RefreshApPecTable();
 			AppHelpers.SetApPageEnabled(true, this);
@@ -121,7 +121,7 @@ namespace PEMProV3
 				return;
 			}
 			AppHelpers.SetApPageEnabled(false, this);
-			this.calibrationData.vmethod_7();
+			this.calibrationData.InvertCells();
 			this.m_Graph.Refresh();
 			this.RefreshApPecTable();
 			AppHelpers.SetApPageEnabled(true, this);
@@ -135,7 +135,7 @@ namespace PEMProV3
 				return;
 			}
 			AppHelpers.SetApPageEnabled(false, this);
-			this.calibrationData.vmethod_8(this.nudApPeScale.Value);
+			this.calibrationData.ScaleCells(this.nudApPeScale.Value);
 			this.m_Graph.Refresh();
 			this.RefreshApPecTable();
 			AppHelpers.SetApPageEnabled(true, this);
@@ -149,7 +149,7 @@ namespace PEMProV3
 				return;
 			}
 			AppHelpers.SetApPageEnabled(false, this);
-			this.calibrationData.vmethod_9();
+			this.calibrationData.ClearCells();
 			this.m_Graph.Refresh();
 			this.RefreshApPecTable();
 			AppHelpers.SetApPageEnabled(true, this);
@@ -173,19 +173,19 @@ namespace PEMProV3
 		{
 			get
 			{
-				return this.frmPopupData_0;
+				return this.m_frmDataPopup;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			private set
 			{
 				FormClosingEventHandler value2 = new FormClosingEventHandler(this.OnDataPopupClosing);
-				frmPopupData frmPopupData = this.frmPopupData_0;
+				frmPopupData frmPopupData = this.m_frmDataPopup;
 				if (frmPopupData != null)
 				{
 					frmPopupData.FormClosing -= value2;
 				}
-				this.frmPopupData_0 = value;
-				frmPopupData = this.frmPopupData_0;
+				this.m_frmDataPopup = value;
+				frmPopupData = this.m_frmDataPopup;
 				if (frmPopupData != null)
 				{
 					frmPopupData.FormClosing += value2;
@@ -195,8 +195,8 @@ namespace PEMProV3
 
 		private void m_Graph_MouseLeave(object sender, EventArgs e)
 		{
-			this.point_1.X = -1;
-			this.point_1.Y = -1;
+			this.graphCursorPoint.X = -1;
+			this.graphCursorPoint.Y = -1;
 			this.lblCursorX.Text = "";
 			this.lblCursorY.Text = "";
 			this.m_Graph.Refresh();
@@ -227,7 +227,7 @@ namespace PEMProV3
 		{
 			try
 			{
-				this.calibrationData.vmethod_1();
+				this.calibrationData.WritePeTableToMount();
 			}
 			catch (Exception ex)
 			{
@@ -535,27 +535,27 @@ namespace PEMProV3
 			Interaction.SaveSetting("PEMProV3", "Settings", "SaveCapturedImages", Conversions.ToString(this.mnuSaveCapturedImages.Checked));
 		}
 
-		private frmMainSimulator frmMainSimulator_0;
+		private frmMainSimulator _m_frmPecSim;
 
 		internal frmMainSimulator m_frmPecSim
 		{
 			get
 			{
-				return this.frmMainSimulator_0;
+				return this._m_frmPecSim;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				FormClosingEventHandler value2 = new FormClosingEventHandler(this.OnSimulatorClosing);
 				frmMainSimulator.PecStateChangedHandler value3 = new frmMainSimulator.PecStateChangedHandler(this.ShowPecState);
-				frmMainSimulator frmMainSimulator = this.frmMainSimulator_0;
+				frmMainSimulator frmMainSimulator = this._m_frmPecSim;
 				if (frmMainSimulator != null)
 				{
 					frmMainSimulator.FormClosing -= value2;
 					frmMainSimulator.PecStateChangedEvent -= value3;
 				}
-				this.frmMainSimulator_0 = value;
-				frmMainSimulator = this.frmMainSimulator_0;
+				this._m_frmPecSim = value;
+				frmMainSimulator = this._m_frmPecSim;
 				if (frmMainSimulator != null)
 				{
 					frmMainSimulator.FormClosing += value2;
@@ -583,13 +583,13 @@ namespace PEMProV3
 		private void mnuParamountQuickStart_Click(object sender, EventArgs e)
 		{
 			ParamountWizard paramountWizard = new ParamountWizard();
-			if (ApplicationState.paramountWizard_0 == null)
+			if (ApplicationState.ActiveParamountWizard == null)
 			{
-				ApplicationState.paramountWizard_0 = new ParamountWizard();
+				ApplicationState.ActiveParamountWizard = new ParamountWizard();
 			}
-			ApplicationState.paramountWizard_0.OnCloseEvent += new ParamountWizard.WizardCloseHandler(this.OnParamountWizardClosed);
-			ApplicationState.paramountWizard_0.Show();
-			ApplicationState.paramountWizard_0.WindowState = FormWindowState.Normal;
+			ApplicationState.ActiveParamountWizard.OnCloseEvent += new ParamountWizard.WizardCloseHandler(this.OnParamountWizardClosed);
+			ApplicationState.ActiveParamountWizard.Show();
+			ApplicationState.ActiveParamountWizard.WindowState = FormWindowState.Normal;
 		}
 
 		private void OnParamountWizardClosed()
@@ -598,7 +598,7 @@ namespace PEMProV3
 			{
 				AppHelpers.ShowMsgBox(this, "Invoke here!", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 			}
-			ApplicationState.paramountWizard_0.OnCloseEvent -= new ParamountWizard.WizardCloseHandler(this.OnParamountWizardClosed);
+			ApplicationState.ActiveParamountWizard.OnCloseEvent -= new ParamountWizard.WizardCloseHandler(this.OnParamountWizardClosed);
 			AppHelpers.SelectTabByText(this, "Analyze");
 			this.ClickCreatePecCurve();
 		}
@@ -607,19 +607,19 @@ namespace PEMProV3
 		{
 			get
 			{
-				return this.frmAutoPecControl_0;
+				return this.m_frmAutoPecControl;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				FormClosingEventHandler value2 = new FormClosingEventHandler(this.OnAutoPecControlClosing);
-				frmAutoPecControl frmAutoPecControl = this.frmAutoPecControl_0;
+				frmAutoPecControl frmAutoPecControl = this.m_frmAutoPecControl;
 				if (frmAutoPecControl != null)
 				{
 					frmAutoPecControl.FormClosing -= value2;
 				}
-				this.frmAutoPecControl_0 = value;
-				frmAutoPecControl = this.frmAutoPecControl_0;
+				this.m_frmAutoPecControl = value;
+				frmAutoPecControl = this.m_frmAutoPecControl;
 				if (frmAutoPecControl != null)
 				{
 					frmAutoPecControl.FormClosing += value2;
@@ -791,7 +791,7 @@ namespace PEMProV3
 				AppHelpers.ShowMsgBox(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
-			this.graphData.vmethod_10();
+			this.graphData.InvertCells();
 			AppHelpers.FillLx200PecList(this);
 			AppHelpers.HighlightLx200Cell(this, -1);
 			this.m_Graph.Refresh();
@@ -804,7 +804,7 @@ namespace PEMProV3
 				AppHelpers.ShowMsgBox(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
-			this.graphData.vmethod_9((int)Math.Round(checked(this.nudLX200ShiftValue.Value)));
+			this.graphData.ShiftCellsLeft((int)Math.Round(checked(this.nudLX200ShiftValue.Value)));
 			AppHelpers.FillLx200PecList(this);
 			AppHelpers.HighlightLx200Cell(this, -1);
 			this.m_Graph.Refresh();
@@ -817,7 +817,7 @@ namespace PEMProV3
 				AppHelpers.ShowMsgBox(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
-			this.graphData.vmethod_8((int)Math.Round(checked(this.nudLX200ShiftValue.Value)));
+			this.graphData.ShiftCellsRight((int)Math.Round(checked(this.nudLX200ShiftValue.Value)));
 			AppHelpers.FillLx200PecList(this);
 			AppHelpers.HighlightLx200Cell(this, -1);
 			this.m_Graph.Refresh();
@@ -830,7 +830,7 @@ namespace PEMProV3
 				AppHelpers.ShowMsgBox(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
-			this.graphData.vmethod_7();
+			this.graphData.ClearCells();
 			AppHelpers.FillLx200PecList(this);
 			AppHelpers.HighlightLx200Cell(this, -1);
 			this.m_Graph.Refresh();
@@ -865,7 +865,7 @@ namespace PEMProV3
 				AppHelpers.ShowMsgBox(this, "No PEC data is loaded.", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
-			this.graphData.vmethod_11(this.nudLX200ScaleValue.Value);
+			this.graphData.ScaleCells(this.nudLX200ScaleValue.Value);
 			AppHelpers.FillLx200PecList(this);
 			AppHelpers.HighlightLx200Cell(this, -1);
 			this.m_Graph.Refresh();

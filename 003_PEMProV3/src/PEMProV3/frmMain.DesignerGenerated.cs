@@ -79,7 +79,7 @@ namespace PEMProV3
             // Makes the third curve active, clears the selected PEC field, then runs the refresh
             // steps in this order.
             cbxEqModActiveCurve.SelectedIndex = 2;
-            mountInfo[MountInfo.PecField.const_2] = 0;
+            mountInfo[MountInfo.PecField.CreatedCurve] = 0;
             AppHelpers.CopyCreatedCurveToEqmod(this);
             AppHelpers.SetEqmodPecButtonsEnabled(this, true);
             AppHelpers.RefreshEqmodActiveCurve(this);
@@ -347,7 +347,7 @@ namespace PEMProV3
         /// </summary>
         private frmOkCancel m_PulsarProgressForm
         {
-            get => frmOkCancel_0;
+            get => _m_PulsarProgressForm;
             // Synchronized locks on the form instance, so concurrent assignments cannot interleave
             // the unhook and rehook steps.
             [MethodImpl(MethodImplOptions.Synchronized)]
@@ -356,10 +356,10 @@ namespace PEMProV3
                 // A fresh delegate is created on each set, but delegate equality compares target
                 // and method, so the -= below still removes the handler added by an earlier set.
                 FormClosingEventHandler obj = new FormClosingEventHandler(OnProgressFormClosing);
-                var form = frmOkCancel_0;
+                var form = _m_PulsarProgressForm;
                 if (form != null) form.FormClosing -= obj;
-                frmOkCancel_0 = value;
-                form = frmOkCancel_0;
+                _m_PulsarProgressForm = value;
+                form = _m_PulsarProgressForm;
                 if (form != null) form.FormClosing += obj;
             }
         }
@@ -426,20 +426,20 @@ namespace PEMProV3
         /// </summary>
         private frmCustomCommands m_frmBacklashCustomCommands
         {
-            get => frmCustomCommands_0;
+            get => _m_frmBacklashCustomCommands;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 FormClosingEventHandler obj = new FormClosingEventHandler(OnCustomCommandsFormClosing);
                 frmCustomCommands.SendCommandHandler obj2 = new frmCustomCommands.SendCommandHandler(SendCustomCommand);
-                var form = frmCustomCommands_0;
+                var form = _m_frmBacklashCustomCommands;
                 if (form != null)
                 {
                     form.FormClosing -= obj;
                     form.SendCommand -= obj2;
                 }
-                frmCustomCommands_0 = value;
-                form = frmCustomCommands_0;
+                _m_frmBacklashCustomCommands = value;
+                form = _m_frmBacklashCustomCommands;
                 if (form != null)
                 {
                     form.FormClosing += obj;
@@ -486,20 +486,20 @@ namespace PEMProV3
         /// </summary>
         private frmHistogram m_frmBacklashHistogram
         {
-            get => frmHistogram_0;
+            get => _m_frmBacklashHistogram;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 frmHistogram.ClosingHandler obj = new frmHistogram.ClosingHandler(OnHistogramClosing);
                 frmHistogram.MarkersChangedHandler obj2 = new frmHistogram.MarkersChangedHandler(OnHistogramMarkersChanged);
-                var form = frmHistogram_0;
+                var form = _m_frmBacklashHistogram;
                 if (form != null)
                 {
                     form.ClosingEvent -= obj;
                     form.MarkersChangedEvent -= obj2;
                 }
-                frmHistogram_0 = value;
-                form = frmHistogram_0;
+                _m_frmBacklashHistogram = value;
+                form = _m_frmBacklashHistogram;
                 if (form != null)
                 {
                     form.ClosingEvent += obj;
@@ -531,8 +531,8 @@ namespace PEMProV3
         /// </summary>
         private void OnHistogramMarkersChanged(double lowMarker, double highMarker)
         {
-            double_102 = lowMarker;
-            double_103 = highMarker;
+            backlashLow = lowMarker;
+            backlashHigh = highMarker;
             tmrHistorySnapshotRefresh.Start();
         }
 
@@ -674,20 +674,20 @@ namespace PEMProV3
         /// </summary>
         internal frmPickCycles _frmPickCycles
         {
-            get => frmPickCycles_0;
+            get => m_frmPickCycles;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 FormClosingEventHandler obj = new FormClosingEventHandler(OnPickCyclesFormClosing);
                 frmPickCycles.CycleListChangedHandler obj2 = new frmPickCycles.CycleListChangedHandler(OnCycleListChanged);
-                frmPickCycles form = frmPickCycles_0;
+                frmPickCycles form = m_frmPickCycles;
                 if (form != null)
                 {
                     form.FormClosing -= obj;
                     form.CycleListChangedEvent -= obj2;
                 }
-                frmPickCycles_0 = value;
-                form = frmPickCycles_0;
+                m_frmPickCycles = value;
+                form = m_frmPickCycles;
                 if (form != null)
                 {
                     form.FormClosing += obj;
@@ -783,8 +783,8 @@ namespace PEMProV3
                 CalibrationSource source = mountSettings;
                 // With no configured source, a default on localhost port 59590 is used.
                 if (source == null) source = new CalibrationSource(59590, "localhost");
-                source.vmethod_4();
-                source.vmethod_1();
+                source.CheckCameraConnected();
+                source.ShowOptionsDialog();
             }
             catch (System.Exception ex)
             {
@@ -1008,15 +1008,15 @@ namespace PEMProV3
 
         private frmLogZipper _frmLogZipper
         {
-            get => frmLogZipper_0;
+            get => m_frmLogZipper;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 FormClosingEventHandler obj = new FormClosingEventHandler(OnLogZipperClosing);
-                var form = frmLogZipper_0;
+                var form = m_frmLogZipper;
                 if (form != null) form.FormClosing -= obj;
-                frmLogZipper_0 = value;
-                form = frmLogZipper_0;
+                m_frmLogZipper = value;
+                form = m_frmLogZipper;
                 if (form != null) form.FormClosing += obj;
             }
         }

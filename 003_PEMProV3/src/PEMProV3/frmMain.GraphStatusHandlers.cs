@@ -18,19 +18,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.checkBoxX_77;
+                return this._chkCameraSwapOddEvenRows;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 EventHandler value2 = new EventHandler(this.OnSwapOddEvenRowsChanged);
-                CheckBoxX checkBoxX = this.checkBoxX_77;
+                CheckBoxX checkBoxX = this._chkCameraSwapOddEvenRows;
                 if (checkBoxX != null)
                 {
                     checkBoxX.CheckedChanged -= value2;
                 }
-                this.checkBoxX_77 = value;
-                checkBoxX = this.checkBoxX_77;
+                this._chkCameraSwapOddEvenRows = value;
+                checkBoxX = this._chkCameraSwapOddEvenRows;
                 if (checkBoxX != null)
                 {
                     checkBoxX.CheckedChanged += value2;
@@ -442,7 +442,7 @@ namespace PEMProV3
         private void OnDecrementOffsetClick(object sender, System.EventArgs e)
         {
             // Each click lowers the offset by exactly one unit; there is no lower bound here.
-            this.double_23 -= 1.0;
+            this.playbackSecondsLeft -= 1.0;
             AppHelpers.ShowPlaybackCountdown(this);
         }
 

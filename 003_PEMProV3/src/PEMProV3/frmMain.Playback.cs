@@ -82,7 +82,7 @@ namespace PEMProV3
             this.isPlayingBack = true;
             this.btnStartPlayback.Text = "Stop Playback";
             this.lblMountPE.Text = "Programming the mount: one worm cycle of guide pulses.";
-            this.double_23 = Math.Ceiling(this.nudWormPeriod.Value);
+            this.playbackSecondsLeft = Math.Ceiling(this.nudWormPeriod.Value);
             AppHelpers.ShowPlaybackCountdown(this);
             this.CountdownTimer.Interval = 1000;
             this.CountdownTimer.Start();
@@ -123,7 +123,7 @@ namespace PEMProV3
             this.PlaybackTimer.Stop();
             this.CountdownTimer.Stop();
             this.isPlayingBack = false;
-            this.double_23 = 0.0;
+            this.playbackSecondsLeft = 0.0;
             AppHelpers.ShowPlaybackCountdown(this);
             this.btnStartPlayback.Text = "Start Playback";
             this.lblMountPE.Text = status;

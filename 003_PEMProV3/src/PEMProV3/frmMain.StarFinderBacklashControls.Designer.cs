@@ -13,12 +13,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_81;
+                return this._Label61;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_81 = value;
+                this._Label61 = value;
             }
         }
 
@@ -26,12 +26,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_82;
+                return this._Label63;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_82 = value;
+                this._Label63 = value;
             }
         }
 
@@ -39,12 +39,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_83;
+                return this._Label60;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_83 = value;
+                this._Label60 = value;
             }
         }
 
@@ -52,12 +52,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_84;
+                return this._lblMosaicStatus;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_84 = value;
+                this._lblMosaicStatus = value;
             }
         }
 
@@ -65,7 +65,7 @@ namespace PEMProV3
         {
             get
             {
-                return this.pictureBox_5;
+                return this._pbMosaic;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -74,7 +74,7 @@ namespace PEMProV3
                 global::System.Windows.Forms.MouseEventHandler value3 = new global::System.Windows.Forms.MouseEventHandler(this.pbMosaic_MouseDoubleClick);
                 global::System.Windows.Forms.MouseEventHandler value4 = new global::System.Windows.Forms.MouseEventHandler(this.pbMosaic_MouseMove);
                 global::System.EventHandler value5 = new global::System.EventHandler(this.RefreshMosaicPreview);
-                global::System.Windows.Forms.PictureBox pictureBox = this.pictureBox_5;
+                global::System.Windows.Forms.PictureBox pictureBox = this._pbMosaic;
                 if (pictureBox != null)
                 {
                     pictureBox.Paint -= value2;
@@ -82,8 +82,8 @@ namespace PEMProV3
                     pictureBox.MouseMove -= value4;
                     pictureBox.Resize -= value5;
                 }
-                this.pictureBox_5 = value;
-                pictureBox = this.pictureBox_5;
+                this._pbMosaic = value;
+                pictureBox = this._pbMosaic;
                 if (pictureBox != null)
                 {
                     pictureBox.Paint += value2;
@@ -98,12 +98,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.groupBox_16;
+                return this._GroupBox15;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.groupBox_16 = value;
+                this._GroupBox15 = value;
             }
         }
 
@@ -111,19 +111,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.buttonX_92;
+                return this._btnMosaicClear;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.btnMosaicClear_Click);
-                global::DevComponents.DotNetBar.ButtonX buttonX = this.buttonX_92;
+                global::DevComponents.DotNetBar.ButtonX buttonX = this._btnMosaicClear;
                 if (buttonX != null)
                 {
                     buttonX.Click -= value2;
                 }
-                this.buttonX_92 = value;
-                buttonX = this.buttonX_92;
+                this._btnMosaicClear = value;
+                buttonX = this._btnMosaicClear;
                 if (buttonX != null)
                 {
                     buttonX.Click += value2;
@@ -135,19 +135,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.buttonX_93;
+                return this._btnStartMosaic;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.btnStartMosaic_Click);
-                global::DevComponents.DotNetBar.ButtonX buttonX = this.buttonX_93;
+                global::DevComponents.DotNetBar.ButtonX buttonX = this._btnStartMosaic;
                 if (buttonX != null)
                 {
                     buttonX.Click -= value2;
                 }
-                this.buttonX_93 = value;
-                buttonX = this.buttonX_93;
+                this._btnStartMosaic = value;
+                buttonX = this._btnStartMosaic;
                 if (buttonX != null)
                 {
                     buttonX.Click += value2;
@@ -159,21 +159,21 @@ namespace PEMProV3
         {
             get
             {
-                return this.doubleInput_29;
+                return this._nudMosaicMaxImages;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.nudMosaicMaxImages_ValueChanged);
                 global::System.EventHandler value3 = new global::System.EventHandler(this.nudMosaicMaxImages_ValueChanged);
-                global::DevComponents.Editors.DoubleInput doubleInput = this.doubleInput_29;
+                global::DevComponents.Editors.DoubleInput doubleInput = this._nudMosaicMaxImages;
                 if (doubleInput != null)
                 {
                     doubleInput.ValueChanged -= value2;
                     doubleInput.Leave -= value3;
                 }
-                this.doubleInput_29 = value;
-                doubleInput = this.doubleInput_29;
+                this._nudMosaicMaxImages = value;
+                doubleInput = this._nudMosaicMaxImages;
                 if (doubleInput != null)
                 {
                     doubleInput.ValueChanged += value2;
@@ -186,12 +186,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_85;
+                return this._Label50;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_85 = value;
+                this._Label50 = value;
             }
         }
 
@@ -199,21 +199,21 @@ namespace PEMProV3
         {
             get
             {
-                return this.doubleInput_30;
+                return this._nudMosaicImageDuration;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.nudMosaicImageDuration_ValueChanged);
                 global::System.EventHandler value3 = new global::System.EventHandler(this.nudMosaicImageDuration_ValueChanged);
-                global::DevComponents.Editors.DoubleInput doubleInput = this.doubleInput_30;
+                global::DevComponents.Editors.DoubleInput doubleInput = this._nudMosaicImageDuration;
                 if (doubleInput != null)
                 {
                     doubleInput.ValueChanged -= value2;
                     doubleInput.Leave -= value3;
                 }
-                this.doubleInput_30 = value;
-                doubleInput = this.doubleInput_30;
+                this._nudMosaicImageDuration = value;
+                doubleInput = this._nudMosaicImageDuration;
                 if (doubleInput != null)
                 {
                     doubleInput.ValueChanged += value2;
@@ -226,12 +226,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_86;
+                return this._Label51;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_86 = value;
+                this._Label51 = value;
             }
         }
 
@@ -239,12 +239,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_87;
+                return this._Label52;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_87 = value;
+                this._Label52 = value;
             }
         }
 
@@ -252,21 +252,21 @@ namespace PEMProV3
         {
             get
             {
-                return this.doubleInput_31;
+                return this._nudMosaicOverlapPercent;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.nudMosaicOverlapPercent_ValueChanged);
                 global::System.EventHandler value3 = new global::System.EventHandler(this.nudMosaicOverlapPercent_ValueChanged);
-                global::DevComponents.Editors.DoubleInput doubleInput = this.doubleInput_31;
+                global::DevComponents.Editors.DoubleInput doubleInput = this._nudMosaicOverlapPercent;
                 if (doubleInput != null)
                 {
                     doubleInput.ValueChanged -= value2;
                     doubleInput.Leave -= value3;
                 }
-                this.doubleInput_31 = value;
-                doubleInput = this.doubleInput_31;
+                this._nudMosaicOverlapPercent = value;
+                doubleInput = this._nudMosaicOverlapPercent;
                 if (doubleInput != null)
                 {
                     doubleInput.ValueChanged += value2;
@@ -279,12 +279,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_88;
+                return this._Label53;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_88 = value;
+                this._Label53 = value;
             }
         }
 
@@ -292,12 +292,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_89;
+                return this._Label54;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_89 = value;
+                this._Label54 = value;
             }
         }
 
@@ -305,12 +305,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.groupBox_17;
+                return this._GroupBox16;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.groupBox_17 = value;
+                this._GroupBox16 = value;
             }
         }
 
@@ -318,19 +318,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.comboBoxEx_13;
+                return this._cbxMosaicMoveDistance;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.SaveMosaicMoveDistance);
-                global::DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx = this.comboBoxEx_13;
+                global::DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx = this._cbxMosaicMoveDistance;
                 if (comboBoxEx != null)
                 {
                     comboBoxEx.SelectedIndexChanged -= value2;
                 }
-                this.comboBoxEx_13 = value;
-                comboBoxEx = this.comboBoxEx_13;
+                this._cbxMosaicMoveDistance = value;
+                comboBoxEx = this._cbxMosaicMoveDistance;
                 if (comboBoxEx != null)
                 {
                     comboBoxEx.SelectedIndexChanged += value2;
@@ -342,19 +342,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.buttonX_94;
+                return this._btnMosaicSingleImage;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.btnMosaicSingleImage_Click);
-                global::DevComponents.DotNetBar.ButtonX buttonX = this.buttonX_94;
+                global::DevComponents.DotNetBar.ButtonX buttonX = this._btnMosaicSingleImage;
                 if (buttonX != null)
                 {
                     buttonX.Click -= value2;
                 }
-                this.buttonX_94 = value;
-                buttonX = this.buttonX_94;
+                this._btnMosaicSingleImage = value;
+                buttonX = this._btnMosaicSingleImage;
                 if (buttonX != null)
                 {
                     buttonX.Click += value2;
@@ -366,12 +366,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_90;
+                return this._Label55;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_90 = value;
+                this._Label55 = value;
             }
         }
 
@@ -379,19 +379,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.buttonX_95;
+                return this._btnMosaicMoveScopeWest;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.btnMosaicMoveScopeWest_Click);
-                global::DevComponents.DotNetBar.ButtonX buttonX = this.buttonX_95;
+                global::DevComponents.DotNetBar.ButtonX buttonX = this._btnMosaicMoveScopeWest;
                 if (buttonX != null)
                 {
                     buttonX.Click -= value2;
                 }
-                this.buttonX_95 = value;
-                buttonX = this.buttonX_95;
+                this._btnMosaicMoveScopeWest = value;
+                buttonX = this._btnMosaicMoveScopeWest;
                 if (buttonX != null)
                 {
                     buttonX.Click += value2;
@@ -403,19 +403,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.buttonX_96;
+                return this._btnMosaicMoveScopeSouth;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.btnMosaicMoveScopeSouth_Click);
-                global::DevComponents.DotNetBar.ButtonX buttonX = this.buttonX_96;
+                global::DevComponents.DotNetBar.ButtonX buttonX = this._btnMosaicMoveScopeSouth;
                 if (buttonX != null)
                 {
                     buttonX.Click -= value2;
                 }
-                this.buttonX_96 = value;
-                buttonX = this.buttonX_96;
+                this._btnMosaicMoveScopeSouth = value;
+                buttonX = this._btnMosaicMoveScopeSouth;
                 if (buttonX != null)
                 {
                     buttonX.Click += value2;
@@ -427,19 +427,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.buttonX_97;
+                return this._btnMosaicMoveScopeEast;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.btnMosaicMoveScopeEast_Click);
-                global::DevComponents.DotNetBar.ButtonX buttonX = this.buttonX_97;
+                global::DevComponents.DotNetBar.ButtonX buttonX = this._btnMosaicMoveScopeEast;
                 if (buttonX != null)
                 {
                     buttonX.Click -= value2;
                 }
-                this.buttonX_97 = value;
-                buttonX = this.buttonX_97;
+                this._btnMosaicMoveScopeEast = value;
+                buttonX = this._btnMosaicMoveScopeEast;
                 if (buttonX != null)
                 {
                     buttonX.Click += value2;
@@ -451,19 +451,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.buttonX_98;
+                return this._btnMosaicMoveScopeNorth;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.btnMosaicMoveScopeNorth_Click);
-                global::DevComponents.DotNetBar.ButtonX buttonX = this.buttonX_98;
+                global::DevComponents.DotNetBar.ButtonX buttonX = this._btnMosaicMoveScopeNorth;
                 if (buttonX != null)
                 {
                     buttonX.Click -= value2;
                 }
-                this.buttonX_98 = value;
-                buttonX = this.buttonX_98;
+                this._btnMosaicMoveScopeNorth = value;
+                buttonX = this._btnMosaicMoveScopeNorth;
                 if (buttonX != null)
                 {
                     buttonX.Click += value2;
@@ -475,12 +475,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_91;
+                return this._lblMosaicDecTelescope;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_91 = value;
+                this._lblMosaicDecTelescope = value;
             }
         }
 
@@ -488,12 +488,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_92;
+                return this._lblMosaicRaTelescope;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_92 = value;
+                this._lblMosaicRaTelescope = value;
             }
         }
 
@@ -501,12 +501,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_93;
+                return this._Label56;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_93 = value;
+                this._Label56 = value;
             }
         }
 
@@ -514,12 +514,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_94;
+                return this._Label57;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_94 = value;
+                this._Label57 = value;
             }
         }
 
@@ -527,12 +527,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_95;
+                return this._Label59;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_95 = value;
+                this._Label59 = value;
             }
         }
 
@@ -540,12 +540,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.tabControlPanel_13;
+                return this._pagBacklash;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.tabControlPanel_13 = value;
+                this._pagBacklash = value;
             }
         }
 
@@ -553,19 +553,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.checkBoxX_25;
+                return this._chkBacklashHistogram;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 EventHandler value2 = new EventHandler(this.chkBacklashHistogram_CheckedChanged);
-                CheckBoxX checkBoxX = this.checkBoxX_25;
+                CheckBoxX checkBoxX = this._chkBacklashHistogram;
                 if (checkBoxX != null)
                 {
                     checkBoxX.CheckedChanged -= value2;
                 }
-                this.checkBoxX_25 = value;
-                checkBoxX = this.checkBoxX_25;
+                this._chkBacklashHistogram = value;
+                checkBoxX = this._chkBacklashHistogram;
                 if (checkBoxX != null)
                 {
                     checkBoxX.CheckedChanged += value2;
@@ -577,12 +577,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.groupBox_18;
+                return this._GroupBox23;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.groupBox_18 = value;
+                this._GroupBox23 = value;
             }
         }
 
@@ -590,12 +590,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_96;
+                return this._lblBacklashCorrection;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_96 = value;
+                this._lblBacklashCorrection = value;
             }
         }
 
@@ -603,12 +603,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.trackBar_3;
+                return this._tbBacklashCorrection;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.trackBar_3 = value;
+                this._tbBacklashCorrection = value;
             }
         }
 
@@ -616,12 +616,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_97;
+                return this._lblBacklashSim;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_97 = value;
+                this._lblBacklashSim = value;
             }
         }
 
@@ -629,12 +629,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.trackBar_4;
+                return this._tbBacklashSim;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.trackBar_4 = value;
+                this._tbBacklashSim = value;
             }
         }
 
@@ -642,12 +642,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_98;
+                return this._Label72;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_98 = value;
+                this._Label72 = value;
             }
         }
 
@@ -655,14 +655,14 @@ namespace PEMProV3
         {
             get
             {
-                return this.buttonX_99;
+                return this._btnBacklashWest;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (this.buttonX_99 != null) this.buttonX_99.Click -= this.btnBacklashMove_Click;
-                this.buttonX_99 = value;
-                if (this.buttonX_99 != null) this.buttonX_99.Click += this.btnBacklashMove_Click;
+                if (this._btnBacklashWest != null) this._btnBacklashWest.Click -= this.btnBacklashMove_Click;
+                this._btnBacklashWest = value;
+                if (this._btnBacklashWest != null) this._btnBacklashWest.Click += this.btnBacklashMove_Click;
             }
         }
 
@@ -670,14 +670,14 @@ namespace PEMProV3
         {
             get
             {
-                return this.buttonX_100;
+                return this._btnBacklashSouth;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (this.buttonX_100 != null) this.buttonX_100.Click -= this.btnBacklashMove_Click;
-                this.buttonX_100 = value;
-                if (this.buttonX_100 != null) this.buttonX_100.Click += this.btnBacklashMove_Click;
+                if (this._btnBacklashSouth != null) this._btnBacklashSouth.Click -= this.btnBacklashMove_Click;
+                this._btnBacklashSouth = value;
+                if (this._btnBacklashSouth != null) this._btnBacklashSouth.Click += this.btnBacklashMove_Click;
             }
         }
 
@@ -685,14 +685,14 @@ namespace PEMProV3
         {
             get
             {
-                return this.buttonX_101;
+                return this._btnBacklashEast;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (this.buttonX_101 != null) this.buttonX_101.Click -= this.btnBacklashMove_Click;
-                this.buttonX_101 = value;
-                if (this.buttonX_101 != null) this.buttonX_101.Click += this.btnBacklashMove_Click;
+                if (this._btnBacklashEast != null) this._btnBacklashEast.Click -= this.btnBacklashMove_Click;
+                this._btnBacklashEast = value;
+                if (this._btnBacklashEast != null) this._btnBacklashEast.Click += this.btnBacklashMove_Click;
             }
         }
 
@@ -700,14 +700,14 @@ namespace PEMProV3
         {
             get
             {
-                return this.buttonX_102;
+                return this._btnBacklashNorth;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (this.buttonX_102 != null) this.buttonX_102.Click -= this.btnBacklashMove_Click;
-                this.buttonX_102 = value;
-                if (this.buttonX_102 != null) this.buttonX_102.Click += this.btnBacklashMove_Click;
+                if (this._btnBacklashNorth != null) this._btnBacklashNorth.Click -= this.btnBacklashMove_Click;
+                this._btnBacklashNorth = value;
+                if (this._btnBacklashNorth != null) this._btnBacklashNorth.Click += this.btnBacklashMove_Click;
             }
         }
 
@@ -715,12 +715,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_99;
+                return this._lblBacklashPA;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_99 = value;
+                this._lblBacklashPA = value;
             }
         }
 
@@ -728,12 +728,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.trackBar_5;
+                return this._tbBacklashImageAngle;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.trackBar_5 = value;
+                this._tbBacklashImageAngle = value;
             }
         }
 
@@ -741,19 +741,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.buttonX_103;
+                return this._btnBacklashStart;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.btnBacklashStart_Click);
-                global::DevComponents.DotNetBar.ButtonX buttonX = this.buttonX_103;
+                global::DevComponents.DotNetBar.ButtonX buttonX = this._btnBacklashStart;
                 if (buttonX != null)
                 {
                     buttonX.Click -= value2;
                 }
-                this.buttonX_103 = value;
-                buttonX = this.buttonX_103;
+                this._btnBacklashStart = value;
+                buttonX = this._btnBacklashStart;
                 if (buttonX != null)
                 {
                     buttonX.Click += value2;
@@ -765,12 +765,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_100;
+                return this._Label67;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_100 = value;
+                this._Label67 = value;
             }
         }
 
@@ -778,19 +778,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.doubleInput_32;
+                return this._nudBacklashImageDuration;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.nudBacklashImageDuration_ValueChanged);
-                global::DevComponents.Editors.DoubleInput doubleInput = this.doubleInput_32;
+                global::DevComponents.Editors.DoubleInput doubleInput = this._nudBacklashImageDuration;
                 if (doubleInput != null)
                 {
                     doubleInput.ValueChanged -= value2;
                 }
-                this.doubleInput_32 = value;
-                doubleInput = this.doubleInput_32;
+                this._nudBacklashImageDuration = value;
+                doubleInput = this._nudBacklashImageDuration;
                 if (doubleInput != null)
                 {
                     doubleInput.ValueChanged += value2;
@@ -802,12 +802,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.labelX_101;
+                return this._Label66;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.labelX_101 = value;
+                this._Label66 = value;
             }
         }
 
@@ -815,19 +815,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.doubleInput_33;
+                return this._nudBacklashMoveDuration;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.nudBacklashMoveDuration_ValueChanged);
-                global::DevComponents.Editors.DoubleInput doubleInput = this.doubleInput_33;
+                global::DevComponents.Editors.DoubleInput doubleInput = this._nudBacklashMoveDuration;
                 if (doubleInput != null)
                 {
                     doubleInput.ValueChanged -= value2;
                 }
-                this.doubleInput_33 = value;
-                doubleInput = this.doubleInput_33;
+                this._nudBacklashMoveDuration = value;
+                doubleInput = this._nudBacklashMoveDuration;
                 if (doubleInput != null)
                 {
                     doubleInput.ValueChanged += value2;
@@ -839,12 +839,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.vscrollBar_0;
+                return this._VScrollBar1;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.vscrollBar_0 = value;
+                this._VScrollBar1 = value;
             }
         }
 
@@ -852,12 +852,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.hscrollBar_0;
+                return this._HScrollBar1;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.hscrollBar_0 = value;
+                this._HScrollBar1 = value;
             }
         }
 
@@ -865,7 +865,7 @@ namespace PEMProV3
         {
             get
             {
-                return this.pictureBox_6;
+                return this._pbBacklash;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
@@ -875,7 +875,7 @@ namespace PEMProV3
                 EventHandler value4 = new EventHandler(this.pbBacklash_MouseEnter);
                 EventHandler value5 = new EventHandler(this.pbBacklash_MouseLeave);
                 MouseEventHandler value6 = new MouseEventHandler(this.pbBacklash_MouseMove);
-                PictureBox pictureBox = this.pictureBox_6;
+                PictureBox pictureBox = this._pbBacklash;
                 if (pictureBox != null)
                 {
                     pictureBox.Resize -= value2;
@@ -884,8 +884,8 @@ namespace PEMProV3
                     pictureBox.MouseLeave -= value5;
                     pictureBox.MouseMove -= value6;
                 }
-                this.pictureBox_6 = value;
-                pictureBox = this.pictureBox_6;
+                this._pbBacklash = value;
+                pictureBox = this._pbBacklash;
                 if (pictureBox != null)
                 {
                     pictureBox.Resize += value2;
@@ -901,12 +901,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.mainMenu_0;
+                return this._mainMenu;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.mainMenu_0 = value;
+                this._mainMenu = value;
             }
         }
 
@@ -914,12 +914,12 @@ namespace PEMProV3
         {
             get
             {
-                return this.menuItem_26;
+                return this._mnuFile;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                this.menuItem_26 = value;
+                this._mnuFile = value;
             }
         }
 
@@ -927,19 +927,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.menuItem_27;
+                return this._mnuLoadFileForAnalysis;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.mnuLoadFileForAnalysis_Click);
-                global::System.Windows.Forms.MenuItem menuItem = this.menuItem_27;
+                global::System.Windows.Forms.MenuItem menuItem = this._mnuLoadFileForAnalysis;
                 if (menuItem != null)
                 {
                     menuItem.Click -= value2;
                 }
-                this.menuItem_27 = value;
-                menuItem = this.menuItem_27;
+                this._mnuLoadFileForAnalysis = value;
+                menuItem = this._mnuLoadFileForAnalysis;
                 if (menuItem != null)
                 {
                     menuItem.Click += value2;
@@ -951,19 +951,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.menuItem_28;
+                return this._mnuLoadExistingCurve;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.mnuLoadExistingCurve_Click);
-                global::System.Windows.Forms.MenuItem menuItem = this.menuItem_28;
+                global::System.Windows.Forms.MenuItem menuItem = this._mnuLoadExistingCurve;
                 if (menuItem != null)
                 {
                     menuItem.Click -= value2;
                 }
-                this.menuItem_28 = value;
-                menuItem = this.menuItem_28;
+                this._mnuLoadExistingCurve = value;
+                menuItem = this._mnuLoadExistingCurve;
                 if (menuItem != null)
                 {
                     menuItem.Click += value2;
@@ -975,19 +975,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.menuItem_29;
+                return this._mnuCreatePECurve;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 global::System.EventHandler value2 = new global::System.EventHandler(this.OnRedrawButtonClick);
-                global::System.Windows.Forms.MenuItem menuItem = this.menuItem_29;
+                global::System.Windows.Forms.MenuItem menuItem = this._mnuCreatePECurve;
                 if (menuItem != null)
                 {
                     menuItem.Click -= value2;
                 }
-                this.menuItem_29 = value;
-                menuItem = this.menuItem_29;
+                this._mnuCreatePECurve = value;
+                menuItem = this._mnuCreatePECurve;
                 if (menuItem != null)
                 {
                     menuItem.Click += value2;

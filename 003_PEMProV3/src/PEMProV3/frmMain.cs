@@ -180,7 +180,7 @@ namespace PEMProV3
 			// until one is stored, so the first reading is never mistaken for a repeat.
 			this.lastAngle = -1.0;
 			this.calibrationData = new CalibrationData();
-			this.mountType = MountType.const_0;
+			this.mountType = MountType.PecStateUnknown;
 			this.primaryCommand = new CalibrationFrame();
 			this.isAutoSaving = false;
 			this.maxPoints = 1250;

@@ -89,7 +89,7 @@ namespace Frames.Control
         private void ParamountWizard_FormClosed(object sender, FormClosedEventArgs e)
         {
             this.OnCloseEvent?.Invoke();
-            ApplicationState.paramountWizard_0 = null;
+            ApplicationState.ActiveParamountWizard = null;
         }
     }
 }

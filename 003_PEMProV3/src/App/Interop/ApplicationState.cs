@@ -36,7 +36,7 @@ namespace App.Interop
 
         internal static string BelveLixWebSiteUrl;
 
-        internal static ParamountWizard paramountWizard_0;
+        internal static ParamountWizard ActiveParamountWizard;
 
         internal static LX200PECEdit lx200PECEdit_0;
 
