@@ -801,20 +801,20 @@ namespace PEMProV3
         /// </summary>
         private frmPHD2Helper _frmPhd2Helper
         {
-            get => frmPHD2Helper_0;
+            get => m_frmPhd2Helper;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 FormClosingEventHandler obj = new FormClosingEventHandler(OnPhd2HelperClosing);
                 frmPHD2Helper.IsPhd2ConnectedHandler obj2 = new frmPHD2Helper.IsPhd2ConnectedHandler(GetPhd2Connected);
-                var form = frmPHD2Helper_0;
+                var form = m_frmPhd2Helper;
                 if (form != null)
                 {
                     form.FormClosing -= obj;
                     form.IsPHD2Connected -= obj2;
                 }
-                frmPHD2Helper_0 = value;
-                form = frmPHD2Helper_0;
+                m_frmPhd2Helper = value;
+                form = m_frmPhd2Helper;
                 if (form != null)
                 {
                     form.FormClosing += obj;
@@ -973,15 +973,15 @@ namespace PEMProV3
 
         internal frm3DSpectrum _frm3DSpectrum
         {
-            get => frm3DSpectrum_0;
+            get => m_frm3DSpectrum;
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 FormClosingEventHandler obj = new FormClosingEventHandler(On3DSpectrumClosing);
-                var form = frm3DSpectrum_0;
+                var form = m_frm3DSpectrum;
                 if (form != null) form.FormClosing -= obj;
-                frm3DSpectrum_0 = value;
-                form = frm3DSpectrum_0;
+                m_frm3DSpectrum = value;
+                form = m_frm3DSpectrum;
                 if (form != null) form.FormClosing += obj;
             }
         }

@@ -602,9 +602,9 @@ namespace PEMProV3
         private DevComponents.DotNetBar.TabControl _tabEqmod;
         private ComboItem _ComboItem1;
         private RichTextBoxEx _rtbAutoPEC;
-        private ns16.PulsarDevice class55_0;
-        private ns18.CameraDevice class80_0;
-        private ns7.CustomCommandSource class14_0;
+        private ns16.PulsarDevice _m_Pulsar;
+        private ns18.CameraDevice _m_VideoCam;
+        private ns7.CustomCommandSource _Phd2Camera;
         private VScrollBar _VScrollBar1;
         private MainMenu _mainMenu;
         private C1.Win.C1Ribbon.C1StatusBar _C1StatusBar1;
@@ -619,8 +619,8 @@ namespace PEMProV3
         private ns7.frmCustomCommands _m_frmBacklashCustomCommands;
         private ns18.frmHistogram _m_frmBacklashHistogram;
         private ns28.frmPickCycles m_frmPickCycles;
-        private ResourceAccessors.frmPHD2Helper frmPHD2Helper_0;
-        private ns1.frm3DSpectrum frm3DSpectrum_0;
+        private ResourceAccessors.frmPHD2Helper m_frmPhd2Helper;
+        private ns1.frm3DSpectrum m_frm3DSpectrum;
         private ns21.frmLogZipper m_frmLogZipper;
 
         internal LabelX Label8;

@@ -56,19 +56,19 @@ namespace PEMProV3
         {
             get
             {
-                return this.class80_0;
+                return this._m_VideoCam;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 ns18.CameraDevice.CameraCloseHandler value2 = new ns18.CameraDevice.CameraCloseHandler(this.OnVideoCameraClosed);
-                ns18.CameraDevice @class = this.class80_0;
+                ns18.CameraDevice @class = this._m_VideoCam;
                 if (@class != null)
                 {
                     @class.Close -= value2;
                 }
-                this.class80_0 = value;
-                @class = this.class80_0;
+                this._m_VideoCam = value;
+                @class = this._m_VideoCam;
                 if (@class != null)
                 {
                     @class.Close += value2;
@@ -80,21 +80,21 @@ namespace PEMProV3
         {
             get
             {
-                return this.class14_0;
+                return this._Phd2Camera;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 ns7.CustomCommandSource.GuiderEventHandler value2 = new ns7.CustomCommandSource.GuiderEventHandler(this.OnGuiderEvent);
                 ns7.CustomCommandSource.AnyGuiderEventHandler value3 = new ns7.CustomCommandSource.AnyGuiderEventHandler(this.OnAnyGuiderEvent);
-                ns7.CustomCommandSource @class = this.class14_0;
+                ns7.CustomCommandSource @class = this._Phd2Camera;
                 if (@class != null)
                 {
                     @class.GuiderEvent -= value2;
                     @class.AnyEvent -= value3;
                 }
-                this.class14_0 = value;
-                @class = this.class14_0;
+                this._Phd2Camera = value;
+                @class = this._Phd2Camera;
                 if (@class != null)
                 {
                     @class.GuiderEvent += value2;
@@ -107,21 +107,21 @@ namespace PEMProV3
         {
             get
             {
-                return this.class55_0;
+                return this._m_Pulsar;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
                 ns16.PulsarDevice.DownloadProgressChangedHandler value2 = new ns16.PulsarDevice.DownloadProgressChangedHandler(this.UpdateDownloadProgress);
                 ns16.PulsarDevice.DownloadProgressLogHandler value3 = new ns16.PulsarDevice.DownloadProgressLogHandler(this.LogPulsarMessage);
-                ns16.PulsarDevice @class = this.class55_0;
+                ns16.PulsarDevice @class = this._m_Pulsar;
                 if (@class != null)
                 {
                     @class.DownloadProgressChangedEvent -= value2;
                     @class.DownloadProgressLogMessage -= value3;
                 }
-                this.class55_0 = value;
-                @class = this.class55_0;
+                this._m_Pulsar = value;
+                @class = this._m_Pulsar;
                 if (@class != null)
                 {
                     @class.DownloadProgressChangedEvent += value2;
