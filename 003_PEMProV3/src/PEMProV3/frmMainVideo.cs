@@ -416,9 +416,7 @@ namespace PEMProV3
 		{
 			if (InvokeRequired)
 			{
-				object[] anonymousArray0 = { nX, nY };
-				SetCursorPositionDelegate target0 = SetCentroidPoint;
-				this.Invoke(target0, anonymousArray0);
+				this.Invoke(new SetCursorPositionDelegate(SetCentroidPoint), nX, nY);
 			}
 			else
 			{
@@ -430,9 +428,7 @@ namespace PEMProV3
 		{
 			if (InvokeRequired)
 			{
-				object[] anonymousArray0 = { nX, nY };
-				SetCursorPositionDelegate target0 = SetCursorPosition;
-				this.Invoke(target0, anonymousArray0);
+				this.Invoke(new SetCursorPositionDelegate(SetCursorPosition), nX, nY);
 			}
 			else
 			{
@@ -444,9 +440,7 @@ namespace PEMProV3
 		{
 			if (InvokeRequired)
 			{
-				object[] anonymousArray0 = null;
-				SimpleActionDelegate target0 = ResetFrameCounter;
-				this.Invoke(target0, anonymousArray0);
+				this.Invoke(new SimpleActionDelegate(ResetFrameCounter));
 			}
 			else
 			{
@@ -499,9 +493,7 @@ namespace PEMProV3
 		{
 			if (InvokeRequired)
 			{
-				object[] anonymousArray0 = { bEnable, nAddOffset, nContrast };
-				SetDarkFrameDelegate target0 = ConfigureDarkSubtract;
-				this.Invoke(target0, anonymousArray0);
+				this.Invoke(new SetDarkFrameDelegate(ConfigureDarkSubtract), bEnable, nAddOffset, nContrast);
 			}
 			else
 			{
@@ -513,9 +505,7 @@ namespace PEMProV3
 		{
 			if (InvokeRequired)
 			{
-				object[] anonymousArray0 = null;
-				RefreshDelegate target0 = RefreshVideoWindow;
-				this.Invoke(target0, anonymousArray0);
+				this.Invoke(new RefreshDelegate(RefreshVideoWindow));
 			}
 			else
 			{
@@ -527,9 +517,7 @@ namespace PEMProV3
 		{
 			if (InvokeRequired)
 			{
-				object[] anonymousArray0 = null;
-				RefreshOverlayDelegate target0 = RefreshOverlay;
-				this.Invoke(target0, anonymousArray0);
+				this.Invoke(new RefreshOverlayDelegate(RefreshOverlay));
 			}
 		}
 
@@ -537,9 +525,7 @@ namespace PEMProV3
 		{
 			if (InvokeRequired)
 			{
-				object[] anonymousArray0 = { bEnable };
-				SetControlsEnabledDelegate target0 = SetControlsEnabled;
-				this.Invoke(target0, anonymousArray0);
+				this.Invoke(new SetControlsEnabledDelegate(SetControlsEnabled), bEnable);
 			}
 			else
 			{
@@ -550,9 +536,7 @@ namespace PEMProV3
 		{
 			if (InvokeRequired)
 			{
-				object[] anonymousArray0 = null;
-				ResetDelegate target0 = DisableControls;
-				this.Invoke(target0, anonymousArray0);
+				this.Invoke(new ResetDelegate(DisableControls));
 			}
 			else
 			{
@@ -564,9 +548,7 @@ namespace PEMProV3
 		{
 			if (InvokeRequired)
 			{
-				object[] anonymousArray0 = null;
-				ResetStartTimeDelegate target0 = ResetStartTime;
-				this.Invoke(target0, anonymousArray0);
+				this.Invoke(new ResetStartTimeDelegate(ResetStartTime));
 			}
 			else
 			{
@@ -579,9 +561,7 @@ namespace PEMProV3
 		{
 			if (InvokeRequired)
 			{
-				object[] anonymousArray0 = { dRa, dDec, dSid };
-				SetMountCoordinatesDelegate target0 = SetMountCoordinates;
-				this.Invoke(target0, anonymousArray0);
+				this.Invoke(new SetMountCoordinatesDelegate(SetMountCoordinates), dRa, dDec, dSid);
 			}
 			else
 			{
@@ -596,9 +576,7 @@ namespace PEMProV3
 		{
 			if (InvokeRequired)
 			{
-				object[] anonymousArray0 = { dLat, dLong };
-				SetSiteLocationDelegate target0 = SetSiteLocation;
-				this.Invoke(target0, anonymousArray0);
+				this.Invoke(new SetSiteLocationDelegate(SetSiteLocation), dLat, dLong);
 			}
 			else
 			{
@@ -694,9 +672,7 @@ namespace PEMProV3
 		{
 			if (InvokeRequired)
 			{
-				object[] anonymousArray0 = { bTrack };
-				SetTrackingDelegate target0 = SetTrackingState;
-				this.Invoke(target0, anonymousArray0);
+				this.Invoke(new SetTrackingDelegate(SetTrackingState), bTrack);
 			}
 			else
 			{
