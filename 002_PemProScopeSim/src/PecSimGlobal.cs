@@ -55,14 +55,13 @@ namespace PemProScopeSim
             // With 200 cells and a period of 200, a phase of 50 rounds to cell 50, and cells 0
             // through 50 are summed. A phase just below the period rounds to cell 200, which is
             // why the table has cells + 1 entries.
-            int num2 = checked((int) Math.Round((double) ((m_nPecCells * dPhase) / m_dWormPeriod)));
-            double num4 = 0.0;
-            int num3 = num2;
-            for (int i = 0; i <= num3; i++)
+            int nCell = checked((int) Math.Round(m_nPecCells * dPhase / m_dWormPeriod));
+            double dSum = 0.0;
+            for (int i = 0; i <= nCell; i++)
             {
-                num4 += m_dPecTable[i];
+                dSum += m_dPecTable[i];
             }
-            return num4;
+            return dSum;
         }
 
         /// <summary>
@@ -72,8 +71,7 @@ namespace PemProScopeSim
         public static void ResetPecTable()
         {
             m_dPecTable = new double[m_nPecCells + 1];
-            int num2 = m_nPecCells;
-            for (int i = 0; i <= num2; i++)
+            for (int i = 0; i <= m_nPecCells; i++)
             {
                 m_dPecTable[i] = 0.0;
             }
