@@ -91,7 +91,7 @@ namespace AppState
                     }
                     form.txtStartingPE.Text = ApplicationState.FormatValue(AutoPecPeakToPeak(form), "0.00");
                     MakePecCurve(form, form.calibrationFrames[2], Conversions.ToInteger(Interaction.GetSetting("PEMProV3", "Settings", "PecCurveCells", "100")));
-                    smethod_477(form);
+                    UpdateRefineControls(form);
                     AutoPecStatus(form, control, "Created PEC Curve: " + form.txtStartingPE.Text + " arc-sec peak-to-peak PE.");
                     AutoPecStage(form, 2);
                     form.playbackCurve = form.calibrationFrames[2];

@@ -18,7 +18,7 @@ namespace AppState
         /// Shows the mount's PEC state (the simulator's numbers: 0 unknown, 1 on, 2 off,
         /// 3 recording, 4 record done, 5 updating) in lblPecState.
         /// </summary>
-        internal static void smethod_1436(frmMain form, MountType mountType)
+        internal static void ShowPecStateLabel(frmMain form, MountType mountType)
         {
             switch ((int)mountType)
             {
@@ -53,7 +53,7 @@ namespace AppState
         /// <summary>
         /// Applies the binning chosen in cbxBinning (1x1, 2x2, ...) to the connected ASCOM camera.
         /// </summary>
-        internal static void smethod_176(frmMain form)
+        internal static void ApplyCameraBinning(frmMain form)
         {
             if (form.sessionToken == null || form.cbxBinning.SelectedIndex < 0)
             {
@@ -62,14 +62,14 @@ namespace AppState
             short bin = checked((short)(form.cbxBinning.SelectedIndex + 1));
             NewLateBinding.LateSet(form.sessionToken, null, "BinX", new object[] { bin }, null, null);
             NewLateBinding.LateSet(form.sessionToken, null, "BinY", new object[] { bin }, null, null);
-            smethod_936(form);
+            ApplyCameraSubFrame(form);
         }
 
         /// <summary>
         /// Applies the subframe chosen in cbxSubFrame (full, 1/2, 1/4, 1/8 of the chip, centred)
         /// to the connected ASCOM camera, at its current binning.
         /// </summary>
-        internal static void smethod_936(frmMain form)
+        internal static void ApplyCameraSubFrame(frmMain form)
         {
             if (form.sessionToken == null)
             {
@@ -90,7 +90,7 @@ namespace AppState
         /// "Use Autoguider Port" was checked with the camera connected: the camera must be able to
         /// pulse-guide, or the box is cleared again.
         /// </summary>
-        internal static void smethod_272(frmMain form)
+        internal static void CheckCameraCanPulseGuide(frmMain form)
         {
             if (form.sessionToken == null)
             {
@@ -106,7 +106,7 @@ namespace AppState
         /// <summary>
         /// The autoguider's RA axis is chosen only while the scope is moved through the port.
         /// </summary>
-        internal static void smethod_1328(frmMain form)
+        internal static void EnableAutoGuiderAxis(frmMain form)
         {
             form.cbxAutoGuiderAxis.Enabled = form.chkUseAutoguiderPort.Checked;
         }
@@ -114,7 +114,7 @@ namespace AppState
         /// <summary>
         /// The ASCOM platform check: true when Platform 6.3 or later is there.
         /// </summary>
-        internal static bool smethod_246(frmMain form)
+        internal static bool IsAscomPlatformCurrent(frmMain form)
         {
             try
             {
@@ -132,7 +132,7 @@ namespace AppState
         /// <summary>
         /// The ASCOM camera chooser: returns the chosen camera's id (the old one when cancelled).
         /// </summary>
-        internal static string smethod_958(frmMain form, string cameraId)
+        internal static string ChooseAscomCamera(frmMain form, string cameraId)
         {
             ASCOM.Utilities.Chooser chooser = new ASCOM.Utilities.Chooser();
             chooser.DeviceType = "Camera";
@@ -143,7 +143,7 @@ namespace AppState
         /// <summary>
         /// Sends a custom command to the mount (the connected telescope's CommandBlind).
         /// </summary>
-        internal static void smethod_404(object mount, string command)
+        internal static void SendCommandBlind(object mount, string command)
         {
             NewLateBinding.LateCall(mount, null, "CommandBlind", new object[] { command, false }, null, null, null, true);
         }
@@ -152,7 +152,7 @@ namespace AppState
         /// Reads the custom command text, one "name=value" line per command or use flag, into the
         /// command set.
         /// </summary>
-        internal static void smethod_273(App.Navigation.CommandSet commandSet, string commands)
+        internal static void ReadCustomCommands(App.Navigation.CommandSet commandSet, string commands)
         {
             foreach (string line in (commands ?? "").Split('\n'))
             {
@@ -188,7 +188,7 @@ namespace AppState
         /// <summary>
         /// Saves the mount profiles: the checked one and each one's custom commands.
         /// </summary>
-        internal static void smethod_1034(ProductInfo profiles)
+        internal static void WriteMountProfiles(ProductInfo profiles)
         {
             Interaction.SaveSetting("PEMProV3", "MountProfiles", "CheckedIndex", Conversions.ToString(profiles.CheckedIndex));
             for (int i = 0; i < profiles.CustomCommands.Length; i++)
@@ -203,7 +203,7 @@ namespace AppState
         /// <summary>
         /// Opens the Mount Quick Setup wizard; the mount it picks becomes cbxScope's choice.
         /// </summary>
-        internal static void smethod_738(frmMain form)
+        internal static void RunMountWizard(frmMain form)
         {
             using (ns24.MountWizard wizard = new ns24.MountWizard())
             {
@@ -217,7 +217,7 @@ namespace AppState
         /// <summary>
         /// Shows the Setup page, where the mount is connected.
         /// </summary>
-        internal static void smethod_178(frmMain form)
+        internal static void ShowSetupPage(frmMain form)
         {
             form.TabControl.SelectedTabIndex = form.TabControl.Tabs.IndexOf(form.SetupPage_TabItem1);
         }
@@ -225,7 +225,7 @@ namespace AppState
         /// <summary>
         /// A PHD2 guide step: its star offset is the camera's latest star position.
         /// </summary>
-        internal static void smethod_1404(DateTime time, frmMain form, OblaTra.PHD2.EventMonitoring.GuideStep guideStep, string text)
+        internal static void KeepGuideStep(DateTime time, frmMain form, OblaTra.PHD2.EventMonitoring.GuideStep guideStep, string text)
         {
             form.lastGuideStep = guideStep;
             form.lastGuideStepTime = time;

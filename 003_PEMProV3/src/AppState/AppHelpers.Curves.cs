@@ -22,7 +22,7 @@ namespace AppState
         /// <summary>
         /// A curve's shift in cells.
         /// </summary>
-        internal static double smethod_200(CalibrationFrame frame)
+        internal static double GetCurveShift(CalibrationFrame frame)
         {
             return frame.GetShift();
         }
@@ -31,14 +31,14 @@ namespace AppState
         /// Curve 1 or 2 changed: with value, or with Auto-Create GREEN checked, the green curve is
         /// made again; the page's controls and the graph follow.
         /// </summary>
-        internal static void smethod_209(bool value, frmMain form)
+        internal static void OnCurveChanged(bool value, frmMain form)
         {
-            if (value || form.chkAutoCreateGreen.Checked) smethod_502(form);
-            smethod_477(form);
+            if (value || form.chkAutoCreateGreen.Checked) CreateGreenCurve(form);
+            UpdateRefineControls(form);
             form.m_Graph.Refresh();
         }
 
-        internal static void smethod_265(CalibrationFrame frame)
+        internal static void ClearCurve(CalibrationFrame frame)
         {
             frame.Clear();
         }
@@ -46,7 +46,7 @@ namespace AppState
         /// <summary>
         /// The graph and its axis labels redrawn.
         /// </summary>
-        internal static void smethod_330(frmMain form)
+        internal static void RefreshGraphAndAxes(frmMain form)
         {
             form.m_Graph.Refresh();
             form.pbXAxisLabel.Refresh();
@@ -57,7 +57,7 @@ namespace AppState
         /// The Refine page's shared controls follow the curves held: create and operation with
         /// curve 1 or 2, shift and save with the chosen curve, Save as CSV with a created curve.
         /// </summary>
-        internal static void smethod_477(frmMain form)
+        internal static void UpdateRefineControls(frmMain form)
         {
             bool any = false;
             for (int i = 0; i < 3; i++) any |= form.calibrationFrames[i].GetPeCount() > 0;
@@ -71,7 +71,7 @@ namespace AppState
             bool shift = index >= 0 && index <= 2 && form.calibrationFrames[index].GetPeCount() > 0;
             form.btnShiftCurveLeft.Enabled = shift;
             form.btnShiftCurveRight.Enabled = shift;
-            form.tbxCurveOffset.Text = shift ? ApplicationState.FormatValue(smethod_200(form.calibrationFrames[index]), "0") : "0";
+            form.tbxCurveOffset.Text = shift ? ApplicationState.FormatValue(GetCurveShift(form.calibrationFrames[index]), "0") : "0";
             index = form.cbxSaveCurve.SelectedIndex;
             form.btnSaveCurve.Enabled = index >= 0 && index <= 2 && form.calibrationFrames[index].GetPeCount() > 0;
             form.mnuSavePecAsCSV.Visible = form.calibrationFrames[2].GetPeCount() > 0;
@@ -86,7 +86,7 @@ namespace AppState
         /// The green curve made from curves 1 and 2 by the chosen operation ("No Curve" leaves it),
         /// and shown.
         /// </summary>
-        internal static void smethod_502(frmMain form)
+        internal static void CreateGreenCurve(frmMain form)
         {
             CalibrationFrame basis = form.calibrationFrames[0].GetPeCount() > 0 ? form.calibrationFrames[0] : form.calibrationFrames[1];
             int n = basis.GetPeCount();
@@ -98,7 +98,7 @@ namespace AppState
             green.dImageScale = basis.dImageScale;
             green.sDescription = form.cbxPeCurveOperation.Text;
             for (int i = 0; i < n; i++) green.SetPeCurvePoint(i, values[i]);
-            smethod_477(form);
+            UpdateRefineControls(form);
             form.m_Graph.Refresh();
         }
 
@@ -165,7 +165,7 @@ namespace AppState
             return values.Length == 0 ? 0.0 : Math.Sqrt(sum / values.Length);
         }
 
-        internal static void smethod_531(CurveInfo info, CalibrationFrame frame)
+        internal static void ShowCurveInfo(CurveInfo info, CalibrationFrame frame)
         {
             double min, max, rms;
             CurveFigures(frame, out min, out max, out rms);
@@ -183,7 +183,7 @@ namespace AppState
             info.txtInfo.Text = sb.ToString();
         }
 
-        internal static void smethod_802(CalibrationFrame frame)
+        internal static void InvertCurve(CalibrationFrame frame)
         {
             for (int i = 0; i < frame.GetPeCount(); i++) frame.SetPeCurvePoint(i, -frame.GetPeCurveValue(i));
         }
@@ -191,7 +191,7 @@ namespace AppState
         /// <summary>
         /// The curve run backwards through the worm period (for a worm turning the other way).
         /// </summary>
-        internal static void smethod_917(CalibrationFrame frame)
+        internal static void ReverseCurve(CalibrationFrame frame)
         {
             int n = frame.GetPeCount();
             double[] values = new double[n];
@@ -199,7 +199,7 @@ namespace AppState
             for (int i = 0; i < n; i++) frame.SetPeCurvePoint(i, values[(n - i) % n]);
         }
 
-        internal static void smethod_918(CalibrationFrame frame, int cells)
+        internal static void ShiftCurve(CalibrationFrame frame, int cells)
         {
             frame.ShiftPecCurve(cells);
         }
@@ -207,7 +207,7 @@ namespace AppState
         /// <summary>
         /// Create a PEC Curve: the correction curve of the analysed PE becomes the created curve.
         /// </summary>
-        internal static void smethod_921(frmMain form)
+        internal static void CreatePecCurve(frmMain form)
         {
             if (form.peLog == null || form.peLog.Count == 0)
             {
@@ -221,7 +221,7 @@ namespace AppState
             Interaction.SaveSetting("PEMProV3", "Settings", "PecCurveCells", Conversions.ToString(dialog.Cells));
             CalibrationFrame curve = dialog.Curve;
             form.calibrationFrames[2].Copy(ref curve);
-            smethod_477(form);
+            UpdateRefineControls(form);
             form.m_Graph.Refresh();
         }
 
@@ -285,7 +285,7 @@ namespace AppState
         /// <summary>
         /// The name a curve box shows when full file names are off.
         /// </summary>
-        internal static string smethod_1044(string fileName, frmMain form)
+        internal static string ShortCurveFileName(string fileName, frmMain form)
         {
             return Path.GetFileName(fileName);
         }
@@ -294,7 +294,7 @@ namespace AppState
         /// Saves a curve: the one chosen in the Save box as a curve file, or (value) the created
         /// curve as CSV.
         /// </summary>
-        internal static void smethod_1348(frmMain form, bool value)
+        internal static void SaveCurve(frmMain form, bool value)
         {
             int index = value ? 2 : form.cbxSaveCurve.SelectedIndex;
             if (index < 0 || index > 2)

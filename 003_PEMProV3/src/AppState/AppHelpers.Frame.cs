@@ -34,7 +34,7 @@ namespace AppState
         /// Leaves the polar-alignment page the window is on for nextPage: the timers that refresh
         /// the wizard's pages stop.
         /// </summary>
-        internal static void smethod_69(frmMain.PawPageNumbers page, frmMain form, frmMain.PawPageNumbers nextPage)
+        internal static void LeavePawPage(frmMain.PawPageNumbers page, frmMain form, frmMain.PawPageNumbers nextPage)
         {
             if (page != nextPage)
             {
@@ -69,7 +69,7 @@ namespace AppState
         /// Fits each column of the list to its widest entry or its header plus value pixels, and
         /// no narrower than count pixels.
         /// </summary>
-        internal static void smethod_275(int value, object control, int count)
+        internal static void FitListColumns(int value, object control, int count)
         {
             ListView list = (ListView)control;
             foreach (ColumnHeader column in list.Columns)
@@ -84,7 +84,7 @@ namespace AppState
         /// <summary>
         /// The program's folder.
         /// </summary>
-        internal static string smethod_368()
+        internal static string ProgramFolder()
         {
             return Application.StartupPath;
         }
@@ -93,7 +93,7 @@ namespace AppState
         /// Fills the log zipper's list with the work folder's files of the kinds that are checked
         /// and of the last nudDays days (0 = all), each checked for zipping, and shows their size.
         /// </summary>
-        internal static void smethod_570(Form form)
+        internal static void FillLogZipperList(Form form)
         {
             frmLogZipper zipper = (frmLogZipper)form;
             ListView list = zipper.lvwFileList;
@@ -149,7 +149,7 @@ namespace AppState
         /// Opens the folder with this machine's file manager: Explorer on Windows, elsewhere the
         /// desktop's own (xdg-open). The path goes in one pair of quotes, so spaces stay in it.
         /// </summary>
-        internal static void smethod_760(string folder)
+        internal static void OpenFolder(string folder)
         {
             Process.Start(Environment.OSVersion.Platform == PlatformID.Win32NT ? "Explorer.exe" : "xdg-open", "\"" + folder.Replace("\"", "") + "\"");
         }
@@ -157,7 +157,7 @@ namespace AppState
         /// <summary>
         /// Records whether the graph goes to a separate window, for the next start.
         /// </summary>
-        internal static void smethod_1041(frmMain form, bool value)
+        internal static void SaveSeparateGraph(frmMain form, bool value)
         {
             Interaction.SaveSetting("PEMProV3", "Settings", "SeparateGraph", Conversions.ToString(value));
         }
@@ -174,14 +174,14 @@ namespace AppState
         /// <summary>
         /// The program's window style: the main window's colours.
         /// </summary>
-        internal static void smethod_1303(Form form)
+        internal static void ApplyProgramStyle(Form form)
         {
             form.BackColor = ApplicationState.MainForm.BackColor;
         }
 
         internal static void ApplyFormStyle(frmShowUpdates form)
         {
-            smethod_1303(form);
+            ApplyProgramStyle(form);
         }
 
         /// <summary>

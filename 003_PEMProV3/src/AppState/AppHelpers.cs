@@ -113,12 +113,12 @@ namespace AppState
 
         internal static void SendMountCommand(object mount, string command)
         {
-            smethod_404(mount, command);
+            SendCommandBlind(mount, command);
         }
 
         internal static void SaveMountProfiles(ProductInfo profiles)
         {
-            smethod_1034(profiles);
+            WriteMountProfiles(profiles);
         }
     }
 }

@@ -3,7 +3,7 @@ namespace PEMProV3
     public partial class ProductInfo
     {
         /// <summary>
-        /// The custom command text of each mount profile (AppHelpers.smethod_1034 saves them).
+        /// The custom command text of each mount profile (AppHelpers.WriteMountProfiles saves them).
         /// </summary>
         public string[] CustomCommands = new string[0];
 

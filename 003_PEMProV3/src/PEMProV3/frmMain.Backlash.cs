@@ -136,9 +136,9 @@ namespace PEMProV3
                 string[] stop = { set.StopNorthCmd, set.StopSouthCmd, set.StopEastCmd, set.StopWestCmd };
                 if (use[(int)direction])
                 {
-                    AppHelpers.smethod_404(this.cameraState, move[(int)direction]);
+                    AppHelpers.SendCommandBlind(this.cameraState, move[(int)direction]);
                     Thread.Sleep(ms);
-                    AppHelpers.smethod_404(this.cameraState, stop[(int)direction]);
+                    AppHelpers.SendCommandBlind(this.cameraState, stop[(int)direction]);
                     return;
                 }
             }

@@ -42,7 +42,7 @@ namespace PEMProV3
         private bool cameraOnSimulator;
 
         /// <summary>
-        /// PHD2's latest guide step and when it came (AppHelpers.smethod_1404).
+        /// PHD2's latest guide step and when it came (AppHelpers.KeepGuideStep).
         /// </summary>
         internal OblaTra.PHD2.EventMonitoring.GuideStep lastGuideStep;
 
@@ -377,7 +377,7 @@ namespace PEMProV3
             this.wormCycleStart = DateTime.Now.AddSeconds(-Conversion.Val(parts[2]));
             this.guideRate = Conversion.Val(parts[3]);
             this.nudImageScale.Value = Conversion.Val(parts[4]);
-            AppHelpers.smethod_1436(this, (MountType)Conversions.ToInteger(Conversion.Val(parts[6])));
+            AppHelpers.ShowPecStateLabel(this, (MountType)Conversions.ToInteger(Conversion.Val(parts[6])));
         }
 
         /// <summary>
@@ -679,8 +679,8 @@ namespace PEMProV3
                 this.btnStart.Enabled = true;
                 this.btnStartAutoPec.Enabled = true;
                 this.cbxBinning.Enabled = this.sessionToken != null;
-                AppHelpers.smethod_176(this);
-                AppHelpers.smethod_936(this);
+                AppHelpers.ApplyCameraBinning(this);
+                AppHelpers.ApplyCameraSubFrame(this);
                 this.OnSwapOddEvenRowsChanged(this.chkCameraSwapOddEvenRows, EventArgs.Empty);
                 this.OnUseAutoguiderPortChanged(this.chkUseAutoguiderPort, EventArgs.Empty);
             }
@@ -881,7 +881,7 @@ namespace PEMProV3
             {
                 this.logText = this.m_frmBacklashCustomCommands.CustomCommands;
                 this.productInfo.set_CustomCommands(this.productInfo.CheckedIndex, this.logText);
-                AppHelpers.smethod_1034(this.productInfo);
+                AppHelpers.WriteMountProfiles(this.productInfo);
             }
         }
 

@@ -253,28 +253,28 @@ namespace PEMProV3
 		{
 			this.tbxCurve1File.Text = "";
 			this.tbxCurve1File.Tag = "";
-			AppHelpers.smethod_265(this.calibrationFrames[0]);
+			AppHelpers.ClearCurve(this.calibrationFrames[0]);
 			this.m_Graph.Refresh();
 			this.btnClearCurve1.Enabled = false;
 			this.btnInfoCurve1.Enabled = false;
 			this.btnInvertCurve1.Enabled = false;
 			this.btnReverseCurve1.Enabled = false;
-			AppHelpers.smethod_477(this);
-			AppHelpers.smethod_209(false, this);
+			AppHelpers.UpdateRefineControls(this);
+			AppHelpers.OnCurveChanged(false, this);
 		}
 
 		private void btnClearCurve2_Click(object sender, EventArgs e)
 		{
 			this.tbxCurve2File.Text = "";
 			this.tbxCurve2File.Tag = "";
-			AppHelpers.smethod_265(this.calibrationFrames[1]);
+			AppHelpers.ClearCurve(this.calibrationFrames[1]);
 			this.m_Graph.Refresh();
 			this.btnClearCurve2.Enabled = false;
 			this.btnInfoCurve2.Enabled = false;
 			this.btnInvertCurve2.Enabled = false;
 			this.btnReverseCurve2.Enabled = false;
-			AppHelpers.smethod_477(this);
-			AppHelpers.smethod_209(false, this);
+			AppHelpers.UpdateRefineControls(this);
+			AppHelpers.OnCurveChanged(false, this);
 		}
 
 		private void chkShowFullFilename_CheckedChanged(object sender, EventArgs e)
@@ -286,8 +286,8 @@ namespace PEMProV3
 			}
 			else
 			{
-				this.tbxCurve1File.Text = AppHelpers.smethod_1044(Conversions.ToString(this.tbxCurve1File.Tag), this);
-				this.tbxCurve2File.Text = AppHelpers.smethod_1044(Conversions.ToString(this.tbxCurve2File.Tag), this);
+				this.tbxCurve1File.Text = AppHelpers.ShortCurveFileName(Conversions.ToString(this.tbxCurve1File.Tag), this);
+				this.tbxCurve2File.Text = AppHelpers.ShortCurveFileName(Conversions.ToString(this.tbxCurve2File.Tag), this);
 			}
 		}
 
@@ -298,9 +298,9 @@ namespace PEMProV3
 				AppHelpers.ShowMsgBox(this, "No valid curve selected", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
-			AppHelpers.smethod_918(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex], checked(-(int)Math.Round(this.nudCurveShiftIncrement.Value)));
-			this.tbxCurveOffset.Text = ApplicationState.FormatValue(AppHelpers.smethod_200(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex]), "0");
-			AppHelpers.smethod_209(false, this);
+			AppHelpers.ShiftCurve(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex], checked(-(int)Math.Round(this.nudCurveShiftIncrement.Value)));
+			this.tbxCurveOffset.Text = ApplicationState.FormatValue(AppHelpers.GetCurveShift(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex]), "0");
+			AppHelpers.OnCurveChanged(false, this);
 		}
 
 		private void btnShiftCurveRight_Click(object sender, EventArgs e)
@@ -310,69 +310,69 @@ namespace PEMProV3
 				AppHelpers.ShowMsgBox(this, "No valid curve selected", MsgBoxStyle.OkOnly, "PEMPro V3", 0);
 				return;
 			}
-			AppHelpers.smethod_918(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex], (int)Math.Round(this.nudCurveShiftIncrement.Value));
-			this.tbxCurveOffset.Text = ApplicationState.FormatValue(AppHelpers.smethod_200(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex]), "0");
-			AppHelpers.smethod_209(false, this);
+			AppHelpers.ShiftCurve(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex], (int)Math.Round(this.nudCurveShiftIncrement.Value));
+			this.tbxCurveOffset.Text = ApplicationState.FormatValue(AppHelpers.GetCurveShift(this.calibrationFrames[this.cbxShiftCurve.SelectedIndex]), "0");
+			AppHelpers.OnCurveChanged(false, this);
 		}
 
 		private void nudRefineScaleRedCurve_ValueChanged(object sender, EventArgs e)
 		{
 			this.ratioNumerator = new decimal(this.nudRefineScaleRedCurve.Value);
-			AppHelpers.smethod_209(false, this);
+			AppHelpers.OnCurveChanged(false, this);
 		}
 
 		private void nudRefineScaleBlueCurve_ValueChanged(object sender, EventArgs e)
 		{
 			this.ratioDenominator = new decimal(this.nudRefineScaleBlueCurve.Value);
-			AppHelpers.smethod_209(false, this);
+			AppHelpers.OnCurveChanged(false, this);
 		}
 
 		private void chkCurve1Visible_CheckedChanged(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_209(false, this);
+			AppHelpers.OnCurveChanged(false, this);
 		}
 
 		private void chkCurve2Visible_CheckedChanged(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_209(false, this);
+			AppHelpers.OnCurveChanged(false, this);
 		}
 
 		private void cbxShiftCurve_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_477(this);
+			AppHelpers.UpdateRefineControls(this);
 		}
 
 		private void cbxSaveCurve_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_477(this);
+			AppHelpers.UpdateRefineControls(this);
 		}
 
 		private void method_155(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_477(this);
+			AppHelpers.UpdateRefineControls(this);
 		}
 
 		private void btnSaveCurve_Click(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_1348(this, false);
+			AppHelpers.SaveCurve(this, false);
 		}
 
 		private void nudCurveScaleFactor_ValueChanged(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_209(false, this);
+			AppHelpers.OnCurveChanged(false, this);
 		}
 
 		private void btnInfoCurve1_Click(object sender, EventArgs e)
 		{
 			CurveInfo curveInfo = new CurveInfo(Conversions.ToString(this.tbxCurve1File.Tag), false);
-			AppHelpers.smethod_531(curveInfo, this.calibrationFrames[0]);
+			AppHelpers.ShowCurveInfo(curveInfo, this.calibrationFrames[0]);
 			curveInfo.ShowDialog(this);
 		}
 
 		private void btnInfoCurve2_Click(object sender, EventArgs e)
 		{
 			CurveInfo curveInfo = new CurveInfo(Conversions.ToString(this.tbxCurve2File.Tag), false);
-			AppHelpers.smethod_531(curveInfo, this.calibrationFrames[1]);
+			AppHelpers.ShowCurveInfo(curveInfo, this.calibrationFrames[1]);
 			curveInfo.ShowDialog(this);
 		}
 
@@ -413,31 +413,31 @@ namespace PEMProV3
 
 		private void btnCreatePecCurve_Click(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_502(this);
+			AppHelpers.CreateGreenCurve(this);
 		}
 
 		private void btnInvertCurve1_Click(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_802(this.calibrationFrames[0]);
-			AppHelpers.smethod_209(false, this);
+			AppHelpers.InvertCurve(this.calibrationFrames[0]);
+			AppHelpers.OnCurveChanged(false, this);
 		}
 
 		private void btnInvertCurve2_Click(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_802(this.calibrationFrames[1]);
-			AppHelpers.smethod_209(false, this);
+			AppHelpers.InvertCurve(this.calibrationFrames[1]);
+			AppHelpers.OnCurveChanged(false, this);
 		}
 
 		private void btnReverseCurve1_Click(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_917(this.calibrationFrames[0]);
-			AppHelpers.smethod_209(false, this);
+			AppHelpers.ReverseCurve(this.calibrationFrames[0]);
+			AppHelpers.OnCurveChanged(false, this);
 		}
 
 		private void btnReverseCurve2_Click(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_917(this.calibrationFrames[1]);
-			AppHelpers.smethod_209(false, this);
+			AppHelpers.ReverseCurve(this.calibrationFrames[1]);
+			AppHelpers.OnCurveChanged(false, this);
 		}
 
 		private void mnuCalibrateImages_Click(object sender, EventArgs e)
@@ -457,7 +457,7 @@ namespace PEMProV3
 		{
 			try
 			{
-				Help.ShowHelp(this, AppHelpers.smethod_368() + "\\" + this.helpFileName);
+				Help.ShowHelp(this, AppHelpers.ProgramFolder() + "\\" + this.helpFileName);
 			}
 			catch (Exception ex)
 			{
@@ -470,17 +470,17 @@ namespace PEMProV3
 
 		private void method_175(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_330(this);
+			AppHelpers.RefreshGraphAndAxes(this);
 		}
 
 		private void method_176(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_330(this);
+			AppHelpers.RefreshGraphAndAxes(this);
 		}
 
 		private void method_177(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_330(this);
+			AppHelpers.RefreshGraphAndAxes(this);
 		}
 
 		private void mnuDisconnectScopeOnDisconnect_Click(object sender, EventArgs e)
@@ -577,7 +577,7 @@ namespace PEMProV3
 
 		private void ShowPecState(int state)
 		{
-			AppHelpers.smethod_1436(this, (MountType)state);
+			AppHelpers.ShowPecStateLabel(this, (MountType)state);
 		}
 
 		private void mnuParamountQuickStart_Click(object sender, EventArgs e)
@@ -761,14 +761,14 @@ namespace PEMProV3
 
 		private void mnuMountWizard_Click(object sender, EventArgs e)
 		{
-			AppHelpers.smethod_738(this);
+			AppHelpers.RunMountWizard(this);
 		}
 
 		private void mnuSeparateGraph_Click(object sender, EventArgs e)
 		{
 			this.showToolTips = !this.showToolTips;
 			this.mnuSeparateGraph.Checked = !this.showToolTips;
-			AppHelpers.smethod_1041(this, this.mnuSeparateGraph.Checked);
+			AppHelpers.SaveSeparateGraph(this, this.mnuSeparateGraph.Checked);
 		}
 
 		private void mnuRestoreLastPosition_Click(object sender, EventArgs e)

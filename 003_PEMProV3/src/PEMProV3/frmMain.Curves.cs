@@ -58,8 +58,8 @@ namespace PEMProV3
                 if (!calibrationFrames[index].ReadPecFile(name)) name = "";
             }
             box.Tag = name;
-            box.Text = chkShowFullFilename.Checked ? name : AppHelpers.smethod_1044(name, this);
-            AppHelpers.smethod_209(false, this);
+            box.Text = chkShowFullFilename.Checked ? name : AppHelpers.ShortCurveFileName(name, this);
+            AppHelpers.OnCurveChanged(false, this);
         }
 
         /// <summary>
@@ -73,14 +73,14 @@ namespace PEMProV3
             if (OpenFileDialog1.ShowDialog(this) == DialogResult.OK)
             {
                 calibrationFrames[2].ReadPecFile(OpenFileDialog1.FileName);
-                AppHelpers.smethod_477(this);
+                AppHelpers.UpdateRefineControls(this);
                 m_Graph.Refresh();
             }
         }
 
         private void mnuSavePecAsCSV_Click(object sender, EventArgs e)
         {
-            AppHelpers.smethod_1348(this, true);
+            AppHelpers.SaveCurve(this, true);
         }
 
         /// <summary>
@@ -127,9 +127,9 @@ namespace PEMProV3
                 AppHelpers.ShowMsgBox(this, "Find Min RMS failed: " + e.Error.Message, MsgBoxStyle.OkOnly, "PEMPro V3", 0);
                 return;
             }
-            AppHelpers.smethod_918(calibrationFrames[0], Conversions.ToInteger(e.Result));
-            AppHelpers.smethod_209(true, this);
-            tbxCurveOffset.Text = ApplicationState.FormatValue(AppHelpers.smethod_200(calibrationFrames[0]), "0");
+            AppHelpers.ShiftCurve(calibrationFrames[0], Conversions.ToInteger(e.Result));
+            AppHelpers.OnCurveChanged(true, this);
+            tbxCurveOffset.Text = ApplicationState.FormatValue(AppHelpers.GetCurveShift(calibrationFrames[0]), "0");
         }
 
         /// <summary>

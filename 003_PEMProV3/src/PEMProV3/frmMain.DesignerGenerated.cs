@@ -467,7 +467,7 @@ namespace PEMProV3
             {
                 if (cameraState != null)
                 {
-                    AppHelpers.smethod_404(RuntimeHelpers.GetObjectValue(cameraState), command);
+                    AppHelpers.SendCommandBlind(RuntimeHelpers.GetObjectValue(cameraState), command);
                     Console.WriteLine("Custom Command Sent: " + command);
                 }
             }
@@ -552,7 +552,7 @@ namespace PEMProV3
                 // The edited text is stored under the currently checked entry and then saved, so
                 // the in-memory copy and the stored settings stay the same.
                 productInfo.set_CustomCommands(productInfo.CheckedIndex, logText);
-                AppHelpers.smethod_1034(productInfo);
+                AppHelpers.WriteMountProfiles(productInfo);
             }
         }
 
@@ -573,7 +573,7 @@ namespace PEMProV3
             {
                 logText = m_frmBacklashCustomCommands.CustomCommands;
                 productInfo.set_CustomCommands(productInfo.CheckedIndex, logText);
-                AppHelpers.smethod_1034(productInfo);
+                AppHelpers.WriteMountProfiles(productInfo);
             }
         }
 
@@ -615,7 +615,7 @@ namespace PEMProV3
                 // The saved camera id, empty if none, is passed to the chooser, and its result is
                 // shown and saved back.
                 string str = Interaction.GetSetting("PEMProV3", "Settings", "ASCOMCam", "");
-                sessionName = AppHelpers.smethod_958(this, str);
+                sessionName = AppHelpers.ChooseAscomCamera(this, str);
                 lblASCOMCamera.Text = sessionName;
                 Interaction.SaveSetting("PEMProV3", "Settings", "ASCOMCam", sessionName);
             }
@@ -634,7 +634,7 @@ namespace PEMProV3
             // never repeated.
             timerCheckASCOM.Stop();
             tmrRevoked2.Start();
-            if (!AppHelpers.smethod_246(this))
+            if (!AppHelpers.IsAscomPlatformCurrent(this))
             {
                 string prompt = "Warning: ASCOM Platform 6.3 or later should be installed, but is not.";
                 string title = "";
@@ -859,7 +859,7 @@ namespace PEMProV3
             {
                 string text = "PHD2_GuiderEvent";
                 System.DateTime time = global::System.DateTime.Now;
-                AppHelpers.smethod_1404(time, this, guideStep, text);
+                AppHelpers.KeepGuideStep(time, this, guideStep, text);
             }
             catch (System.Exception ex)
             {
@@ -1058,7 +1058,7 @@ namespace PEMProV3
 
         private void OpenWorkFolderClick(object sender, EventArgs e)
         {
-            AppHelpers.smethod_760(txtWorkFolder.Text);
+            AppHelpers.OpenFolder(txtWorkFolder.Text);
         }
 
         private void CurveOperationChanged(object sender, EventArgs e)
@@ -1085,8 +1085,8 @@ namespace PEMProV3
         /// </summary>
         private void OnFindMinRmsProgress(object sender, ProgressChangedEventArgs e)
         {
-            tbxCurveOffset.Text = ApplicationState.FormatValue(AppHelpers.smethod_200(calibrationFrames[0]), "0");
-            AppHelpers.smethod_209(false, this);
+            tbxCurveOffset.Text = ApplicationState.FormatValue(AppHelpers.GetCurveShift(calibrationFrames[0]), "0");
+            AppHelpers.OnCurveChanged(false, this);
         }
     }
 }

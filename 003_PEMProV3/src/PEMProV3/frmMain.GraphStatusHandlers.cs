@@ -134,7 +134,7 @@ namespace PEMProV3
         {
             // Runs before the logging steps so it still runs if they throw. Only those later calls
             // are inside the try block.
-            AppHelpers.smethod_69(this.pawPage, this, PawPageNumbers.PEMPro);
+            AppHelpers.LeavePawPage(this.pawPage, this, PawPageNumbers.PEMPro);
             this.WriteProgramLog("PEMPro V3 Closing.");
             try
             {
@@ -168,8 +168,8 @@ namespace PEMProV3
             // Only an explicit Yes opens the wizard; No or closing the box does nothing.
             if (returnValue = AppHelpers.ShowMsgBox(this, "No Telescope or mount is defined. Would you like to open the Mount Quick Setup Wizard?\r\n\r\nIf you click 'No' you can later configure a mount from the Setup page or the Wizards menu.", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "PEMPro V3", 0) == MsgBoxResult.Yes)
             {
-                AppHelpers.smethod_738(this);
-                AppHelpers.smethod_178(this);
+                AppHelpers.RunMountWizard(this);
+                AppHelpers.ShowSetupPage(this);
             }
         }
 
@@ -425,18 +425,18 @@ namespace PEMProV3
         private void OnSubFrameSizeChanged(object sender, System.EventArgs e)
         {
             Interaction.SaveSetting("PEMProV3", "Settings", "CCDSubFrameSize", ApplicationState.FormatValue(this.cbxSubFrame.SelectedIndex, "0"));
-            AppHelpers.smethod_936(this);
+            AppHelpers.ApplyCameraSubFrame(this);
         }
 
         private void OnBinningChanged(object sender, System.EventArgs e)
         {
             Interaction.SaveSetting("PEMProV3", "Settings", "CCDBinning", ApplicationState.FormatValue(this.cbxBinning.SelectedIndex, "0"));
-            AppHelpers.smethod_176(this);
+            AppHelpers.ApplyCameraBinning(this);
         }
 
         private void OnRedrawButtonClick(object sender, System.EventArgs e)
         {
-            AppHelpers.smethod_921(this);
+            AppHelpers.CreatePecCurve(this);
         }
 
         private void OnDecrementOffsetClick(object sender, System.EventArgs e)
@@ -693,10 +693,10 @@ namespace PEMProV3
             // "Connect Camera", and the box is checked.
             if (returnValue = this.settingsLoaded & Operators.CompareString(this.btnCameraConnect.Text, "Connect Camera", false) != 0 & this.chkUseAutoguiderPort.Checked)
             {
-                AppHelpers.smethod_272(this);
+                AppHelpers.CheckCameraCanPulseGuide(this);
             }
             // Runs whether or not the condition above held, including when the box is cleared.
-            AppHelpers.smethod_1328(this);
+            AppHelpers.EnableAutoGuiderAxis(this);
         }
 
         private void OnGraphRefreshClick(object sender, System.EventArgs e)

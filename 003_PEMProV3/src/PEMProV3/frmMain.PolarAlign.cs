@@ -284,7 +284,7 @@ namespace PEMProV3
         /// </summary>
         private void wizPoleAlign_FinishButtonClick(object sender, EventArgs e)
         {
-            AppHelpers.smethod_69(this.pawPage, this, PawPageNumbers.PEMPro);
+            AppHelpers.LeavePawPage(this.pawPage, this, PawPageNumbers.PEMPro);
             this.poleAlignState = PoleAlignState.Idle;
             this.pawPage = PawPageNumbers.Welcome;
             this.wizPoleAlign.SelectedPage = this.wizpagPawWelcome;
@@ -296,7 +296,7 @@ namespace PEMProV3
         }
 
         /// <summary>
-        /// Leaves the page shown for page: the timers stop (smethod_69), and the new page's
+        /// Leaves the page shown for page: the timers stop (LeavePawPage), and the new page's
         /// refresh timer starts.
         /// </summary>
         private void PawGoToPage(PawPageNumbers page)
@@ -305,7 +305,7 @@ namespace PEMProV3
             {
                 return;
             }
-            AppHelpers.smethod_69(this.pawPage, this, page);
+            AppHelpers.LeavePawPage(this.pawPage, this, page);
             if (this.pawPage != page)
             {
                 this.poleAlignState = PoleAlignState.Idle;
@@ -596,14 +596,14 @@ namespace PEMProV3
                 App.Navigation.CommandSet commands = new App.Navigation.CommandSet(this.logText);
                 string[] move = new string[] { commands.MoveNorthCmd, commands.MoveSouthCmd, commands.MoveEastCmd, commands.MoveWestCmd };
                 string[] stop = new string[] { commands.StopNorthCmd, commands.StopSouthCmd, commands.StopEastCmd, commands.StopWestCmd };
-                AppHelpers.smethod_404(this.cameraState, move[(int)direction]);
+                AppHelpers.SendCommandBlind(this.cameraState, move[(int)direction]);
                 DateTime end = DateTime.Now.AddSeconds(seconds);
                 while (DateTime.Now < end)
                 {
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(1);
                 }
-                AppHelpers.smethod_404(this.cameraState, stop[(int)direction]);
+                AppHelpers.SendCommandBlind(this.cameraState, stop[(int)direction]);
                 return 0.0;
             }
             this.PulseGuide(direction, (int)Math.Round(seconds * 1000.0));

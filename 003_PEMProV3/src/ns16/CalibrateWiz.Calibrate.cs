@@ -188,9 +188,9 @@ namespace ns16
                     break;
                 case 3:
                     App.Navigation.CommandSet commands = new App.Navigation.CommandSet(main.logText);
-                    AppState.AppHelpers.smethod_404(this.GuideState, east ? commands.MoveEastCmd : commands.MoveWestCmd);
+                    AppState.AppHelpers.SendCommandBlind(this.GuideState, east ? commands.MoveEastCmd : commands.MoveWestCmd);
                     Wait(seconds);
-                    AppState.AppHelpers.smethod_404(this.GuideState, east ? commands.StopEastCmd : commands.StopWestCmd);
+                    AppState.AppHelpers.SendCommandBlind(this.GuideState, east ? commands.StopEastCmd : commands.StopWestCmd);
                     break;
                 default:
                     this.Pulse(east ? GuideDirections.guideEast : GuideDirections.guideWest, seconds);

@@ -36,7 +36,7 @@ namespace ns21
     }
 
     /// <summary>
-    /// Opens the double-clicked file the way the work folder opens (smethod_760).
+    /// Opens the double-clicked file the way the work folder opens (OpenFolder).
     /// </summary>
     private void lvwFileList_MouseDoubleClick(object sender, MouseEventArgs e)
     {
@@ -45,7 +45,7 @@ namespace ns21
         return;
       try
       {
-        AppHelpers.smethod_760(Conversions.ToString(item.Tag));
+        AppHelpers.OpenFolder(Conversions.ToString(item.Tag));
       }
       catch (Exception ex)
       {

@@ -522,14 +522,14 @@ namespace ns21
         ProjectData.ClearProjectError();
       }
       this.UserName = ApplicationState.MainForm.userName;
-      AppHelpers.smethod_1303(this);
+      AppHelpers.ApplyProgramStyle(this);
       // loaded must turn true only after the stored day count has been applied; until then the
       // change handler skips both saving the setting and rebuilding the list, so the value read on
       // open is never echoed back to the registry.
       this.loaded = true;
       // The list is built once here, after loading; every later rebuild comes from a control
       // change handler.
-      AppHelpers.smethod_570(this);
+      AppHelpers.FillLogZipperList(this);
     }
 
     private void nudDays_ValueChanged(object sender, EventArgs e)
@@ -541,7 +541,7 @@ namespace ns21
       // The value is saved under the same application, section and key that the Load handler
       // reads, so the day count carries over to the next session.
       Interaction.SaveSetting("PEMProV3", "ZipLogs", "Days", Conversions.ToString(this.nudDays.Value));
-      AppHelpers.smethod_570(this);
+      AppHelpers.FillLogZipperList(this);
     }
 
     private void chkDebugLogFiles_CheckedChanged(object sender, EventArgs e)
@@ -551,31 +551,31 @@ namespace ns21
       NewLateBinding.LateCall(sender, null, "BringToFront", new object[0], null, null, null, true);
       // Each check box change rebuilds the list through the same call the Load handler and the day
       // count handler use, so all of them stay in step with the current selections.
-      AppHelpers.smethod_570(this);
+      AppHelpers.FillLogZipperList(this);
     }
 
     private void chkPolarAlignmentLogFiles_CheckedChanged(object sender, EventArgs e)
     {
       NewLateBinding.LateCall(sender, null, "BringToFront", new object[0], null, null, null, true);
-      AppHelpers.smethod_570(this);
+      AppHelpers.FillLogZipperList(this);
     }
 
     private void chkPEMProLogFiles_CheckedChanged(object sender, EventArgs e)
     {
       NewLateBinding.LateCall(sender, null, "BringToFront", new object[0], null, null, null, true);
-      AppHelpers.smethod_570(this);
+      AppHelpers.FillLogZipperList(this);
     }
 
     private void chkShowFullName_CheckedChanged(object sender, EventArgs e)
     {
       NewLateBinding.LateCall(sender, null, "BringToFront", new object[0], null, null, null, true);
-      AppHelpers.smethod_570(this);
+      AppHelpers.FillLogZipperList(this);
     }
 
     private void chkImageFiles_CheckedChanged(object sender, EventArgs e)
     {
       NewLateBinding.LateCall(sender, null, "BringToFront", new object[0], null, null, null, true);
-      AppHelpers.smethod_570(this);
+      AppHelpers.FillLogZipperList(this);
     }
 
     private void btnClose_Click(object sender, EventArgs e)
@@ -588,7 +588,7 @@ namespace ns21
       // Stopped first so the timer acts as a one-shot: each Start yields exactly one call to the
       // work below.
       this.Timer1.Stop();
-      AppHelpers.smethod_275(5, this.lvwFileList, 10);
+      AppHelpers.FitListColumns(5, this.lvwFileList, 10);
     }
 
     /// <summary>

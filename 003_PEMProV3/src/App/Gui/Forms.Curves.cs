@@ -198,7 +198,7 @@ namespace ns20
 namespace PEMProV3
 {
     /// <summary>
-    /// A curve's figures (smethod_531 fills them in); flag shows the full file name in the title.
+    /// A curve's figures (ShowCurveInfo fills them in); flag shows the full file name in the title.
     /// </summary>
     public class CurveInfo : Form
     {
@@ -206,7 +206,7 @@ namespace PEMProV3
 
         public CurveInfo(string fileName, bool flag)
         {
-            Text = "Curve Info - " + (flag ? fileName : AppHelpers.smethod_1044(fileName, null));
+            Text = "Curve Info - " + (flag ? fileName : AppHelpers.ShortCurveFileName(fileName, null));
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             MinimizeBox = false;

@@ -9,7 +9,7 @@ namespace ns7
 {
     /// <summary>
     /// Edits the mount's custom commands (start/stop tracking, move and stop in each direction)
-    /// and sends them to try them; the text is one "name=value" line each (AppHelpers.smethod_273).
+    /// and sends them to try them; the text is one "name=value" line each (AppHelpers.ReadCustomCommands).
     /// </summary>
     public partial class frmCustomCommands
     {

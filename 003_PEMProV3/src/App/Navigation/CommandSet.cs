@@ -258,7 +258,7 @@ namespace App.Navigation
 
 		/// <summary>
 		/// Every field is set to empty text or false before the custom command string is stored and
-		/// handed to AppHelpers.smethod_273, so that call always sees a fully initialised object
+		/// handed to AppHelpers.ReadCustomCommands, so that call always sees a fully initialised object
 		/// with no null strings or leftover state.
 		/// </summary>
 		public CommandSet(string sCustomCommandString)
@@ -285,7 +285,7 @@ namespace App.Navigation
 			this.CustomCommand = sCustomCommandString;
 			// Runs last because it receives this instance together with the stored string, after
 			// all defaults are in place.
-			AppHelpers.smethod_273(this, this.CustomCommand);
+			AppHelpers.ReadCustomCommands(this, this.CustomCommand);
 		}
 	}
 }
