@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -55,6 +56,9 @@ namespace Tests
         {
             var f = new frmMain();
             f.Show();
+            // Where the decimal separator is a comma, the simulator's reply still reads whole.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
             try
             {
                 f.cbxScope.SelectedIndex = f.cbxScope.FindStringExact(frmMain.SimulatorScopeName);
@@ -68,6 +72,7 @@ namespace Tests
             }
             finally
             {
+                CultureInfo.CurrentCulture = culture;
                 f.m_frmPecSim?.Close();
                 f.Close();
             }
