@@ -439,9 +439,9 @@ namespace PEMProV3
             AppHelpers.CreatePecCurve(this);
         }
 
-        private void OnDecrementOffsetClick(object sender, System.EventArgs e)
+        private void CountdownTimer_Tick(object sender, System.EventArgs e)
         {
-            // Each click lowers the offset by exactly one unit; there is no lower bound here.
+            // Each tick takes one second off the playback countdown; there is no lower bound here.
             this.playbackSecondsLeft -= 1.0;
             AppHelpers.ShowPlaybackCountdown(this);
         }

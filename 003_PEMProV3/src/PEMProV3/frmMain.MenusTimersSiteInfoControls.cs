@@ -491,9 +491,8 @@ namespace PEMProV3
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // Each Tick of CountdownTimer calls OnDecrementOffsetClick, the same method
-                // signature a click handler would use.
-                EventHandler handler = new EventHandler(this.OnDecrementOffsetClick);
+                // Each Tick of CountdownTimer calls CountdownTimer_Tick.
+                EventHandler handler = new EventHandler(this.CountdownTimer_Tick);
                 System.Windows.Forms.Timer timer = this._CountdownTimer;
                 if (timer != null)
                 {
