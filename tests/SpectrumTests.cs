@@ -114,6 +114,16 @@ namespace Tests
         }
 
         [Fact]
+        public void TheFftStartsAtTheFirstSampleAndLeavesTheStoredSamples()
+        {
+            var fft = new OblaTra.FFT.FftInput();
+            for (int t = 10; t < 18; t++) fft.AddPoint(t, 1.0);
+            // A constant 1 has the DC magnitude 2 (the norm) from every span.
+            Assert.Equal(2.0, fft.CalcFFT(OblaTra.FFT.WindowType.None, 12.0).MagnitudeArray[0], 9);
+            Assert.Equal(2.0, fft.CalcFFT(OblaTra.FFT.WindowType.None).MagnitudeArray[0], 9);
+        }
+
+        [Fact]
         public void CalculatorGivesTheWormPeriodOfAWormWheel()
         {
             using (var calc = new WormPeriodCalculator())

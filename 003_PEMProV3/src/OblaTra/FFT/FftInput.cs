@@ -64,8 +64,8 @@ namespace OblaTra.FFT
 
 
         /// <summary>
-        /// Filters to tStart &lt;= Time &lt;= tEnd and rebases the shared DataPoint objects in
-        /// place, so repeated calls shift Points again. Fewer than two selected samples throw.
+        /// Filters to tStart &lt;= Time &lt;= tEnd and rebases copies of them, so Points stay as
+        /// added. Fewer than two selected samples throw.
         /// </summary>
         public FFTResult CalcFFT(WindowType w, double tStart, double tEnd)
         {
@@ -74,7 +74,7 @@ namespace OblaTra.FFT
                 FFTResult result = new FFTResult();
 
                 // Select all data in the time range
-                result.OriginalData = Points.Where(p => p.Time >= tStart && p.Time <= tEnd).ToList();
+                result.OriginalData = Points.Where(p => p.Time >= tStart && p.Time <= tEnd).Select(p => new DataPoint(p.Time, p.Value)).ToList();
 
                 // Zero-time data starting at tStart
                 for (int i = 0; i < result.OriginalData.Count; i++)
@@ -139,15 +139,15 @@ namespace OblaTra.FFT
             int fftLen = fft.FFTSize;
 
             DenseVector fftData = Vector.Create(fftLen);
-            // Slots 0 and fftLen-1 start as time values. Only slot 0 survives the resampling loop.
-            fftData[0] = fft.t0;
+            // Slot 0 is the first sample; the resampling loop overwrites slot fftLen-1.
+            fftData[0] = fft.OriginalData[0].Value;
             fftData[fftLen - 1] = fft.tLast;
 
             double curTime = fft.tFrac;
             int i = 0;
             DataPoint p0 = fft.OriginalData[0];
             double t0 = p0.Time;
-            // Mutates the shared samples so times count from the first selected point.
+            // Rebases the selected copies so times count from the first selected point.
             p0.Time = 0;
             DataPoint p1 = fft.OriginalData[i + 1];
             p1.Time -= t0;

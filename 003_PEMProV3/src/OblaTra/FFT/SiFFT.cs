@@ -99,7 +99,7 @@ namespace OblaTra.FFT
                 FFTResult result = new FFTResult();
 
                 // Select all data in the time range
-                result.OriginalData = Points.Where(p => p.Time >= tStart && p.Time <= tEnd).ToList();
+                result.OriginalData = Points.Where(p => p.Time >= tStart && p.Time <= tEnd).Select(p => new DataPoint(p.Time, p.Value)).ToList();
 
                 /*
                  * DEBUG CODE - BEGIN
@@ -120,8 +120,6 @@ namespace OblaTra.FFT
                 // Zero-time data starting at tStart
                 for (int i = 0; i < result.OriginalData.Count; i++)
                 {
-                    // The selected DataPoint objects are the same ones held in Points, so this
-                    // shifts the stored times too, and a second call rebases them again.
                     result.OriginalData[i].Time -= tStart;
                 }
 
@@ -190,18 +188,17 @@ namespace OblaTra.FFT
             int fftLen = fft.FFTSize;
 
             DenseVector fftData = Vector.Create(fftLen);
-            // Slots 0 and fftLen-1 are seeded with the first and last times, not sample values.
-            // The loop below overwrites the last slot, while slot 0 keeps t0 through the window
-            // and the FFT.
-            fftData[0] = fft.t0;
+            // Slot 0 is the first sample. Slot fftLen-1 is seeded with the last time, which the
+            // loop below overwrites.
+            fftData[0] = fft.OriginalData[0].Value;
             fftData[fftLen - 1] = fft.tLast;
 
             double curTime = fft.tFrac;
             int i = 0;
             DataPoint p0 = fft.OriginalData[0];
             double t0 = p0.Time;
-            // This rebases the shared DataPoint objects in place. Each p1 is shifted once, when it
-            // becomes the current right-hand point.
+            // This rebases the selected copies in place. Each p1 is shifted once, when it becomes
+            // the current right-hand point.
             p0.Time = 0;
             DataPoint p1 = fft.OriginalData[i + 1];
             p1.Time -= t0;
